@@ -408,6 +408,16 @@ namespace BRITETO.Printer
         {
             InitLanguageFromD_1();
         }
+
+        /// <summary>
+        /// Fills the texts that come from the resources.
+        /// </summary>
+        public static void InitLanguageFromD_1()
+        {
+            GlobalLang_ResourceMine.InitLanguage_ResourceMine();
+            GlobalLang_MyResources.InitLanguage_MyResources();
+            InitLanguage_ResourceMine_2();
+        }
         #endregion
 
 

@@ -9,7 +9,7 @@ namespace BRITETO.Printer
     /// calling convention and character set must match the native export, or the stack or the text
     /// is corrupted.
     /// </summary>
-    public class GlobalLangVar
+    public partial class GlobalLangVar
     {
         #region LanguageLibrary Var
         /// <summary>
