@@ -8,6 +8,14 @@ namespace BRITETO.Printer
     /// </summary>
     public partial class GlobalCmnVar
     {
+        /// <summary>
+        /// Replaces every occurrence of oldValue in s.
+        /// </summary>
+        public static string StringFullReplace(string s, string oldValue, string newValue)
+        {
+            return s.Replace(oldValue, newValue);
+        }
+
         #region 动态库 (the loader of this OS)
         [DllImport("libdl.so.2")]
         private static extern IntPtr dlopen(string fileName, int flags);
