@@ -9,9 +9,7 @@ using System.Data;
 
 using BRITETO.ProvideBase;
 using BRITETO.EntLib.Ports;
-using BRITETO.EntLib.UI;
 using BRITETO.Printer;
-using CommonAPI;
 using BRITETO.Printer.PrinterConfigure;
 
 namespace BRITETO.ControlsInfo.Res
@@ -359,8 +357,8 @@ namespace BRITETO.ControlsInfo.Res
                     {
                         if (GlobalConst.FTN_N_UsbAuto_Printer1400.Contains("," + strTemp_PortSettingsDriverName + ","))
                         {
-                            strTemp_usbPort = dataRow[GlobalConstVar.ColName_PortSettingsPos].ToString();
-                            strTemp_usbPortIs = dataRow[GlobalConstVar.ColName_PortSettingsPosIs].ToString();
+                            strTemp_usbPort = dataRow[PrinterConnectSettings.ColName_PortSettingsPos].ToString();
+                            strTemp_usbPortIs = dataRow[PrinterConnectSettings.ColName_PortSettingsPosIs].ToString();
                         }
                     }
                     strTemp_PortSettingsDriverName = dataRow["DriverName"].ToString();

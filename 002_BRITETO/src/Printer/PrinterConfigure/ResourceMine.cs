@@ -72,10 +72,10 @@ namespace BRITETO.Printer.PrinterConfigure
     }
 }
 
-namespace BRITETO.PrinterSetting.PrinterConfigure
+namespace BRITETO.PrinterConfigure
 {
     /// <summary>
-    /// The dialogs of BRITETO.PrinterSetting read the same texts as PrinterConfigure.ResourceMine.
+    /// The files of BRITETO.PrinterSetting and BRITETO.ControlsInfo read the same texts as PrinterConfigure.ResourceMine.
     /// </summary>
     public class ResourceMine : BRITETO.Printer.PrinterConfigure.ResourceMine
     {

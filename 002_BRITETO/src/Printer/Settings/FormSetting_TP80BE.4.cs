@@ -4,10 +4,8 @@ using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using BRITETO;
-using BRITETO.PublicClass;
 using BRITETO.Printer;
 using BRITETO.Printer.PrinterConfigure;
-using BRITETO.HPRTMSPos;
 
 namespace BRITETO.Printer.Settings
 {

@@ -1,6 +1,5 @@
 using BRITETO.Printer;
 using BRITETO.Printer.PrinterConfigure;
-using BRITETO.Resource.RCtr;
 using System;
 using System.Collections.Generic;
 using System.IO;

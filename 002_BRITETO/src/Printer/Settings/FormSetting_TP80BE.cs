@@ -4,17 +4,10 @@ using System.Windows.Forms;
 using Action = System.Action;
 using BRITETO.Printer;
 
-using BRITETO.MiniPrinter;
 
 
-using BRITETO.MiniPrinter.HDLC;
-using BRITETO.MiniPrinter.HDLC.ESC;
-using BRITETO.MiniPrinter.HDLC.GS;
-using BRITETO.MiniPrinter.HDLC.GP;
-using BRITETO.MiniPrinter.HDLC.Z;
 
 
-using BRITETO.Common;
 
 namespace BRITETO.Printer.Settings
 {
