@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.IO.Ports;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -158,6 +159,36 @@ namespace JalnoTra.Tests
                 socat.WaitForExit();
                 listener.Stop();
             }
+        }
+
+        [Fact]
+        public void PortSettingsComeBackFromTheirSavedString()
+        {
+            SerialPortSettings com = new SerialPortSettings { PortName = "/tmp/ttyPrinter", BaudRate = SerialPortBaudRates.BaudRate_115200, Parity = Parity.Even, StopBits = StopBits.Two };
+            SerialPortSettings com2 = new SerialPortSettings();
+            PrinterConnectSettings.SetPortSettingsByConfigureString(com2, PrinterConnectSettings.GenPortSettingConfigureString(com), "", "");
+            Assert.Equal(com.PortName, com2.PortName);
+            Assert.Equal(com.BaudRate, com2.BaudRate);
+            Assert.Equal(com.Parity, com2.Parity);
+            Assert.Equal(com.StopBits, com2.StopBits);
+
+            USBSettings usb = new USBSettings { PortName = "/dev/usb/lp1" };
+            USBSettings usb2 = new USBSettings();
+            PrinterConnectSettings.SetPortSettingsByConfigureString(usb2, PrinterConnectSettings.GenPortSettingConfigureString(usb), "pos", "1");
+            Assert.Equal("/dev/usb/lp1", usb2.PortName);
+            Assert.Equal("pos", usb2.PortSettingsPos);
+            Assert.Equal("1", usb2.PortSettingsPosIs);
+
+            ParallelPortSettings lpt = new ParallelPortSettings { PortName = "LPT2" };
+            ParallelPortSettings lpt2 = new ParallelPortSettings();
+            PrinterConnectSettings.SetPortSettingsByConfigureString(lpt2, PrinterConnectSettings.GenPortSettingConfigureString(lpt), "", "");
+            Assert.Equal("LPT2", lpt2.PortName);
+
+            TCPIPSettings tcp = new TCPIPSettings { IPAddress = "127.0.0.1", Port = 9101 };
+            TCPIPSettings tcp2 = new TCPIPSettings();
+            PrinterConnectSettings.SetPortSettingsByConfigureString(tcp2, PrinterConnectSettings.GenPortSettingConfigureString(tcp), "", "");
+            Assert.Equal("127.0.0.1", tcp2.IPAddress);
+            Assert.Equal(9101, tcp2.Port);
         }
     }
 }
