@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using BRITETO.Printer;
+using CurrentProvider = BRITETO.Printer.CurrentError;
 
 namespace JalnoTra
 {

@@ -415,7 +415,6 @@ namespace BRITETO.Printer
         public static void InitLanguageFromD_1()
         {
             GlobalLang_ResourceMine.InitLanguage_ResourceMine();
-            GlobalLang_MyResources.InitLanguage_MyResources();
             InitLanguage_ResourceMine_2();
         }
         #endregion

@@ -2,6 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using BRITETO.Printer;
+using CurrentError = BRITETO.Printer.CurrentError;
 
 namespace BRITETO.PrinterSetting
 {
