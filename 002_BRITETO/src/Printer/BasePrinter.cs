@@ -339,19 +339,15 @@ namespace BRITETO.Printer
         }
 
         /// <summary>
-        /// Asks the printer for one parameter (getval, as PrinterGDS sends it). True when it gives
-        /// a value that is not empty, "NG", "0", "off" or "disable".
+        /// Asks the printer for one parameter (PrinterGDS getval). True when it gives a value that
+        /// is not empty, "NG", "0", "off" or "disable".
         /// </summary>
         public bool GetConnectPort(string key)
         {
             return OnOpenPort(() =>
             {
-                string cmd = "\x1b\x1c& V1 getval " + key + "\r\n";
-                byte[] b = new byte[255];
                 ReadOldData();
-                WriteData(Encoding.ASCII.GetBytes(cmd), cmd.Length);
-                int n = ReadDataUtilEOF(b, 0, 0, b.Length);
-                string val = Encoding.Default.GetString(b, 0, n).Trim('\0', '\r', '\n', ' ');
+                string val = new PrinterGDS(this).GetVal(key).Trim('\r', '\n', ' ');
                 return val != "" && val != "NG" && val != "0" && val != "off" && val != "disable";
             });
         }
