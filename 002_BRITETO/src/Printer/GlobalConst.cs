@@ -216,7 +216,7 @@ namespace BRITETO.Printer
         /// Read and write both take effect for TSPL models; compare this with the "WhenNotFactory"
         /// variant below.
         /// </summary>
-        public static string FTN_Bt_BritetoCfgBt_GetAndSetStyle__01_RIsY_WIsY = TSPL_PrinterList;
+        public static string FTN_Bt_BritetoCfgBt_GetAndSetStyle__01_RIsY_WIsY = "," +GlobalPrintConst.GetBas__CModelName_1057() + "," +GlobalPrintConst.GetBas__CModelName_1095() + "," + GlobalPrintConst.GetMNBas_CModelName_1018() +",";
         /// <summary>
         /// 0为工厂模式；1为用户模式
         /// 
@@ -271,7 +271,7 @@ namespace BRITETO.Printer
         /// <summary>
         /// ESC-only value format for simple pairing.
         /// </summary>
-        public static string FTN_BtSimplePairing_ValueType_02_1IsY = ESC_PrinterList;
+        public static string FTN_BtSimplePairing_ValueType_02_1IsY = "," + GlobalPrintConst.PMN_HM_T230 + "," + GlobalPrintConst.GetMNBas_CModelName_1018() + ",";
 
         //修改蓝牙密码
         public static string FTN_Set_BtPwd_ValueLen4IsY = ZPL_PrinterList;
@@ -313,7 +313,7 @@ namespace BRITETO.Printer
         /// The read style applies only to CPCL and TSPL. ZPL and ESC are excluded by the field
         /// above.
         /// </summary>
-        public static string FTN_BtVer_CmdRStyle__02_IKey = CPCL_PrinterList + TSPL_PrinterList;  // "0102080001";
+        public static string FTN_BtVer_CmdRStyle__02_IKey = "," + GlobalPrintConst.GetBas__CModelName_1057() + "," + GlobalPrintConst.GetBas__CModelName_1095() + "," + GlobalPrintConst.GetMNBas_CModelName_1018()+",";  // "0102080001";
 
         //恢复蓝牙出厂设置
         public static string FTN_Bt_RestorePara_Type01IsY = TSPL_PrinterList + CPCL_PrinterList;
@@ -321,10 +321,10 @@ namespace BRITETO.Printer
         /// <summary>
         /// The complement of the restore field above: ZPL and ESC do not support Bluetooth restore.
         /// </summary>
-        public static string FTN_BtRestorePara_SupportStyle__02_IsN = ZPL_PrinterList + ESC_PrinterList;
+        public static string FTN_BtRestorePara_SupportStyle__02_IsN = ",HM-A300S," + GlobalPrintConst.GetMNBas_CModelName_1018() + ",";
 
         //蓝牙OtaMode、FwUpdate
-        public static string FTN_BtOtaModeFwUpd_SupportStyle__02_IsN = CPCL_PrinterList + TSPL_PrinterList + ZPL_PrinterList + ESC_PrinterList;
+        public static string FTN_BtOtaModeFwUpd_SupportStyle__02_IsN = ",HM-A300C," + GlobalPrintConst.GetMNBas_CModelName_1018() + ",";
 
         /// <summary>
         /// The three ESC flags go together: send a reset after setting, then show one of the two
@@ -336,13 +336,13 @@ namespace BRITETO.Printer
         /// Alternative tip text for the same ESC models. Which tip is shown depends on how the
         /// caller tests these two fields.
         /// </summary>
-        public static string FTN_Bt_TipWhenSetSucc__PleaseToRestartBriteto = ESC_PrinterList;
+        public static string FTN_Bt_TipWhenSetSucc__PleaseToRestartBriteto = "," + GlobalPrintConst.GetMNBas_CModelName_1018() + ",";
 
         /// <summary>
         /// ZPL models use the RS button and ESC models use Save; the two lists do not overlap.
         /// </summary>
         public static string IsbtnSetBTFunctionRS = ZPL_PrinterList;
-        public static string IsbtnSetBTFunctionSave = ESC_PrinterList;
+        public static string IsbtnSetBTFunctionSave = ",D31L,DL-886A,DL-886B,DL-886AW,DL-886BW,D21,D31,D21S,D31S,D31X,KPOS HY80," + "HM-R300,HM-T260,HM-T360,HM-A300C," + GlobalPrintConst.GetMNBas_CModelName_1018() + ",";
         /// <summary>
         /// Only the trailing tip text is affected.
         /// </summary>
@@ -2195,14 +2195,14 @@ namespace BRITETO.Printer
         public static string IsbtnHeadLength_GDS = HTHD_ParameterSetting;
 
         //设置T系列WiFi
-        public static string IsbtnTP_Wifi_Set = "TP_Wifi_Set";
+        public static string IsbtnTP_Wifi_Set = ",UNTP18,PT72A,WFE-300,RW873,P31,TP801,G91,JPOS873,POS80A,RW973,P35,G80,TP805,TP700,XPRT-085H,BTP-301,Vline80,"+ "TP-6030,PAT-120,MP-3310,PM251,PM271,PM381,WTP-800,SPRINT,TP808,PR-7120,TP808-H,BP-260,TP808S,PRP 100,"+ "POS80H,TP 3260,BTP-300,SATQ10BT,"+ "SATQ10USE,DPT200-URE-BK,"+ "BRITETO650,FFSP8U01+,FFSP8U01+BM,VT400,TP85,"+GlobalPrintConst.GetMNDef_CModelName_3004()+",KP806,G80i,Vline80L,WL88S,"+ "BASIC 230,TP40,RTP-80,SAT23TUSE,"+ "BP-206,PP-82,AG85L,TP808-i,TP808-Si,TP585i,"+ "POS80B,SMP-R385,"+ "MAX80I,HKA80,DT-210,WT-810,TP80A,"+ ",HM-T300PRO,,WTP-300,"+ "TP-400,DL-801P,KP806PLUS,TP806,TP300 PRO,"+ "TP806BM,SAT38TUSE,TP-800,POS80C,JZ-PT250,DT-230,ZUMA 310D,SMP-R386,ELGIN i9,"+ "MAX80II,WT-820,STEP-5,"+GlobalPrintConst.GetBas__CModelName_HM_A400()+ ","+GlobalPrintConst.PMN_HM_T230+",XPRT-085HF,IT-102,BRITETO 120,JZ-PT350,HT300,"+ GlobalPrintConst.GetDef__CModelName_FT800()+ ","+GlobalPrintConst.GetMNBas_CModelName_1018()+",";
         /// <summary>
         /// Copied from cls_PrinterList when this type is initialized.
         /// </summary>
         public static string IsbtnTP_Wifi_Set__N = cls_PrinterList.TP585;
 
         //设置Mobile WiFi
-        public static string IsMobile_Wifi_Set = "Mobile_Wifi_Set";
+        public static string IsMobile_Wifi_Set = ",HM-T300,HM-T300PRO" + "," +GlobalPrintConst.GetBas__CModelName_HM_A400() + "," +GlobalPrintConst.GetDef__CModelName_FT800() + "," +GlobalPrintConst.GetMNBas_CModelName_1018() + ",";
         /// <summary>
         /// Copied from cls_PrinterList when this type is initialized.
         /// </summary>
@@ -2444,7 +2444,7 @@ namespace BRITETO.Printer
         /// <summary>
         /// A single model name.
         /// </summary>
-        public static string FTN_XiaoChenXi_Type1 = "Q21BT"; //特殊处理蓝牙
+        public static string FTN_XiaoChenXi_Type1 = ",HM-R300,HM-T260,HM-T360,HM-A300C," + GlobalPrintConst.GetMNBas_CModelName_1018() + ","; //特殊处理蓝牙
         /// <summary>
         /// A single model name.
         /// </summary>
@@ -2799,7 +2799,7 @@ namespace BRITETO.Printer
         /// <summary>
         /// The "New" value order.
         /// </summary>
-        public static string FTN_WifiStaWifiIpAddr_ValueOrder__02_New = cls_PrinterList.TP80KC;
+        public static string FTN_WifiStaWifiIpAddr_ValueOrder__02_New = "," + GlobalPrintConst.PMN_HM_T230+ "," +GlobalPrintConst.GetBas__CModelName_HM_A400__MachineCode3() + "," +GlobalPrintConst.GetMNBas_CModelName_1018() + ",";
         /// <summary>
         /// The "New" value order.
         /// </summary>
@@ -2815,7 +2815,7 @@ namespace BRITETO.Printer
         /// <summary>
         /// The "New" value order.
         /// </summary>
-        public static string FTN_WifiApWifiIpAddr_ValueOrder__02_New = cls_PrinterList.TP80KC;
+        public static string FTN_WifiApWifiIpAddr_ValueOrder__02_New = "," + GlobalPrintConst.PMN_HM_T230+ "," +GlobalPrintConst.GetBas__CModelName_HM_A400__MachineCode3() + "," +GlobalPrintConst.GetMNBas_CModelName_1018() + ",";
         /// <summary>
         /// Same model as the block above.
         /// </summary>
@@ -3405,7 +3405,7 @@ namespace BRITETO.Printer
         /// <summary>
         /// Same setting as the field above.
         /// </summary>
-        public static string FTN_btnBritetoConfigurationSet_Visible__01_IsY = TP805LW_ParameterSetting;
+        public static string FTN_btnBritetoConfigurationSet_Visible__01_IsY = "," +GlobalPrintConst.GetBas__CModelName_1057() + "," +GlobalPrintConst.GetMNBas_CModelName_1018() +",HM-T300PRO,";
         /// <summary>
         /// Same setting as the Visible flag above, so the non-factory "IsN" and the "IsY" both
         /// apply to the same models.
