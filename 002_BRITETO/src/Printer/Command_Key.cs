@@ -187,6 +187,19 @@ namespace BRITETO.Printer
         }
 
         /// <summary>
+        /// Writes bytes (each as the character of its code) and reads the answer: true for "OK".
+        /// </summary>
+        public bool SetValResult(byte area, string Para, byte[] bValue)
+        {
+            string sValue = "";
+            foreach (byte b in bValue)
+            {
+                sValue = sValue + (char)b;
+            }
+            return SetVal(Para, true, sValue, false);
+        }
+
+        /// <summary>
         /// Reads the printer's answer to the setval of Para just sent: tmpfState gets
         /// GlobalConstVar.CSKRState_Ok for "OK", else CSKRState_Fail. Returns whether an answer came;
         /// with tmpfIsToRaiseExp a missing answer throws.
