@@ -2,9 +2,11 @@ using BRITETO.Printer;
 using JalnoTra;
 using Xunit;
 
+// The program keeps its state in static classes: tests run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace JalnoTra.Tests
 {
-    [Collection("Global")]
     public class StartTests
     {
         [Fact]
