@@ -10,6 +10,7 @@ namespace BRITETO.Printer
     public class GlobalCmnDalnerixVar
     {
         public static Obj_OemTC OemTC = new Obj_OemTC();
+        public static Obj_CurrBriteto CurrBriteto = new Obj_CurrBriteto();
 
         /// <summary>
         /// The base model name of a model name (a name wrapped in commas stays wrapped); a name
