@@ -15,54 +15,14 @@ namespace JalnoTra.Tests
 {
     public class BasePrinterTests
     {
-        /// <summary>
-        /// A listener on 127.0.0.1 that answers each received chunk with answer(chunk) (null: no
-        /// answer) and logs what it received.
-        /// </summary>
-        private static TcpListener StartPrinter(Func<byte[], byte[]> answer, MemoryStream received)
-        {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            Task.Run(() =>
-            {
-                try
-                {
-                    using (TcpClient client = listener.AcceptTcpClient())
-                    {
-                        NetworkStream stream = client.GetStream();
-                        byte[] buffer = new byte[256];
-                        int n;
-                        while ((n = stream.Read(buffer, 0, buffer.Length)) > 0)
-                        {
-                            byte[] chunk = buffer.Take(n).ToArray();
-                            lock (received) received.Write(chunk, 0, n);
-                            byte[] reply = answer(chunk);
-                            if (reply != null) stream.Write(reply, 0, reply.Length);
-                        }
-                    }
-                }
-                catch (Exception)
-                {
-                }
-            });
-            return listener;
-        }
-
-        private static BasePrinter PrinterOn(TcpListener listener)
-        {
-            TCPIPSettings settings = new TCPIPSettings();
-            settings.SetByConfigureString("127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
-            return new Standard("TP80BE") { Port = PortUtility.CreatePortObjectFromPortSettins(settings) };
-        }
-
         [Fact]
         public void WritesACommandAndReadsTheAnswerOverTcp()
         {
             MemoryStream received = new MemoryStream();
-            TcpListener listener = StartPrinter(c => new byte[] { 0x12 }, received);
+            TcpListener listener = FakePrinter.Start(c => new byte[] { 0x12 }, received);
             try
             {
-                BasePrinter printer = PrinterOn(listener);
+                BasePrinter printer = FakePrinter.PrinterOn(listener);
                 printer.OpenPort();
                 Assert.True(printer.IsPortOpen);
                 Assert.Equal("TCPIP", printer.PortType);
@@ -83,10 +43,10 @@ namespace JalnoTra.Tests
         [Fact]
         public void ReadGivesZeroWithinReadTimeoutWhenThePrinterIsSilent()
         {
-            TcpListener listener = StartPrinter(c => null, new MemoryStream());
+            TcpListener listener = FakePrinter.Start(c => null, new MemoryStream());
             try
             {
-                BasePrinter printer = PrinterOn(listener);
+                BasePrinter printer = FakePrinter.PrinterOn(listener);
                 printer.OpenPort();
                 printer.WriteData(new byte[] { 0x12, 0x62 }, 2);
                 byte[] block = new byte[256];
@@ -113,11 +73,11 @@ namespace JalnoTra.Tests
         public void CheckVersionEscIsTrueForOlderOrNoFirmware(string answer, string version, bool older)
         {
             // GS I A asks the firmware version.
-            TcpListener listener = StartPrinter(c => answer != null && c.SequenceEqual(new byte[] { 0x1D, 0x49, 0x41 })
+            TcpListener listener = FakePrinter.Start(c => answer != null && c.SequenceEqual(new byte[] { 0x1D, 0x49, 0x41 })
                 ? System.Text.Encoding.ASCII.GetBytes(answer) : null, new MemoryStream());
             try
             {
-                BasePrinter printer = PrinterOn(listener);
+                BasePrinter printer = FakePrinter.PrinterOn(listener);
                 Assert.Equal(older, printer.CheckVersionESC(version));
                 // The port it opened itself is closed again.
                 Assert.False(printer.IsPortOpen);
@@ -135,7 +95,7 @@ namespace JalnoTra.Tests
         public void ComUsbAndLptReachThePrinterThroughAPseudoTerminal(string portType)
         {
             MemoryStream received = new MemoryStream();
-            TcpListener listener = StartPrinter(c => new byte[] { 0x12 }, received);
+            TcpListener listener = FakePrinter.Start(c => new byte[] { 0x12 }, received);
             string link = Path.Combine(Path.GetTempPath(), "ttyPrinter" + Guid.NewGuid().ToString("N"));
             Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + link + " tcp:127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port) { UseShellExecute = false });
             try
