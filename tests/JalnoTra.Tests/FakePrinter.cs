@@ -24,13 +24,21 @@ namespace JalnoTra.Tests
             listener.Start();
             Task.Run(() =>
             {
-                try
+                while (true)
                 {
-                    while (true)
-                    using (TcpClient client = listener.AcceptTcpClient())
+                    TcpClient client;
+                    try
+                    {
+                        client = listener.AcceptTcpClient();
+                    }
+                    catch (Exception)
+                    {
+                        return;
+                    }
+                    try
                     {
                         NetworkStream stream = client.GetStream();
-                        byte[] buffer = new byte[256];
+                        byte[] buffer = new byte[4096];
                         int n;
                         while ((n = stream.Read(buffer, 0, buffer.Length)) > 0)
                         {
@@ -40,9 +48,10 @@ namespace JalnoTra.Tests
                             if (reply != null) stream.Write(reply, 0, reply.Length);
                         }
                     }
-                }
-                catch (Exception)
-                {
+                    catch (Exception)
+                    {
+                    }
+                    client.Close();
                 }
             });
             return listener;
