@@ -4,6 +4,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
+using System.Windows.Forms;
 using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
 
@@ -62,6 +63,40 @@ namespace JalnoTra.Tests
             TCPIPSettings settings = new TCPIPSettings();
             settings.SetByConfigureString("127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
             return new Standard(model) { Port = PortUtility.CreatePortObjectFromPortSettins(settings) };
+        }
+
+        /// <summary>
+        /// Runs action on this thread and answers each message box it shows with answer (Yes or
+        /// OK when asked for OK); returns the texts of the message boxes.
+        /// </summary>
+        public static System.Collections.Generic.List<string> AnswerMessageBoxes(Action action, DialogResult answer = DialogResult.Yes)
+        {
+            System.Collections.Generic.List<string> texts = new System.Collections.Generic.List<string>();
+            Timer timer = new Timer();
+            timer.Interval = 50;
+            timer.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+                {
+                    if (f.GetType().FullName.Contains("MessageBox"))
+                    {
+                        texts.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(f));
+                        f.DialogResult = answer;
+                        f.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
+            return texts;
         }
     }
 }
