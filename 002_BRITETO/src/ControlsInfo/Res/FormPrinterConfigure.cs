@@ -144,7 +144,7 @@ namespace BRITETO.ControlsInfo.Res
         private void InitializeComponent()
         {
             this.lblModel = new Label() { Text = "Model:", Location = new System.Drawing.Point(12, 15), AutoSize = true };
-            this.cmbModel = new ComboBox() { Location = new System.Drawing.Point(130, 12), Width = 220, DropDownStyle = ComboBoxStyle.DropDownList };
+            this.cmbModel = new ComboBox() { Location = new System.Drawing.Point(130, 12), Width = 220 };
             this.lblPortType = new Label() { Text = "Port type:", Location = new System.Drawing.Point(12, 45), AutoSize = true };
             this.cmbPortType = new ComboBox() { Location = new System.Drawing.Point(130, 42), Width = 220, DropDownStyle = ComboBoxStyle.DropDownList };
             this.lblPortName = new Label() { Text = "Port / IP address:port:", Location = new System.Drawing.Point(12, 75), AutoSize = true };
