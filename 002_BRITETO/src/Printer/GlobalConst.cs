@@ -3910,29 +3910,29 @@ namespace BRITETO.Printer
         /// </summary>
         public static string PPL_TL31 = cls_PrinterList.TL31;
         /// <summary>
-        /// Uninitialized, so it stays null until assigned.
+        /// Empty: no model has this row.
         /// </summary>
-        public static string WiFi_Flashing_Light;
+        public static string WiFi_Flashing_Light = "";
         /// <summary>
-        /// Uninitialized, so it stays null until assigned.
+        /// Empty: no model has this row.
         /// </summary>
-        public static string feedButtonFunc;
+        public static string feedButtonFunc = "";
         /// <summary>
-        /// Uninitialized, so it stays null until assigned.
+        /// Empty: no model has this row.
         /// </summary>
-        public static string QrcodeSizeSetting;
+        public static string QrcodeSizeSetting = "";
         /// <summary>
-        /// Uninitialized, so it stays null until assigned.
+        /// Empty: no model has this row.
         /// </summary>
-        public static string DetectionTP900i;
+        public static string DetectionTP900i = "";
         /// <summary>
-        /// Uninitialized, so it stays null until assigned.
+        /// Empty: no model has this row.
         /// </summary>
-        public static string VirtualBuzzerTP900i;
+        public static string VirtualBuzzerTP900i = "";
         /// <summary>
-        /// Uninitialized, so it stays null until assigned.
+        /// Empty: no model has this row.
         /// </summary>
-        public static string PPL_TP807;
+        public static string PPL_TP807 = "";
         /// <summary>
         /// Copied from the value TL31_ParameterSetting holds when this line runs.
         /// </summary>
