@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
+using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
 using BRITETO.Printer.Settings;
 using Xunit;
@@ -15,7 +16,7 @@ namespace JalnoTra.Tests
         /// <summary>
         /// A printer on a TCP/IP port to a listener on 127.0.0.1 that answers each packet of 1024
         /// bytes (the last one shorter) with the given byte, or not at all when answer is null.
-        /// Returns the packets received.
+        /// The packets received go to packets.
         /// </summary>
         private static DownloadNoticeEventType Download(byte[] file, byte? answer, List<byte[]> packets)
         {
@@ -48,9 +49,9 @@ namespace JalnoTra.Tests
                         }
                     }
                 });
-                BasePrinter printer = new BasePrinter("");
-                printer.Port = ((IPEndPoint)listener.LocalEndpoint).Port;
-                printer.ReadTimeout = 500;
+                TCPIPSettings settings = new TCPIPSettings();
+                settings.SetByConfigureString("127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
+                BasePrinter printer = new Standard("") { Port = PortUtility.CreatePortObjectFromPortSettins(settings) };
                 using (FormDFUUpdata form = new FormDFUUpdata(printer))
                 {
                     form.FileType = GlobalConstVar.CV_DownFileType_Dfu_WithDoOtaInPacket;

@@ -1,13 +1,11 @@
-using System;
-using System.IO.Ports;
 using BRITETO.EntLib.Ports;
 
 namespace BRITETO.Printer.Settings
 {
     /// <summary>
     /// Sends the file with YModem through a serial port opened from ComSetting, the serial settings
-    /// of the selected printer. A printer set with SetPrinter only has its own port closed first,
-    /// so that the serial port is free.
+    /// of the selected printer (a COMObject: System.IO.Ports.SerialPort). A printer set with
+    /// SetPrinter only has its own port closed first, so that the serial port is free.
     /// </summary>
     public class FormDFUByYModem : FormDownloadBase
     {
@@ -17,7 +15,7 @@ namespace BRITETO.Printer.Settings
         private const int YModem_ReadTimeout = 3000;
 
         private SerialPortSettings comSetting;
-        private SerialPort serialPort;
+        private COMObject comPort;
 
         public FormDFUByYModem()
         {
@@ -47,37 +45,30 @@ namespace BRITETO.Printer.Settings
 
         protected override bool OpenPort()
         {
-            if (printer != null && printer.IsPortOpen)
+            if (printer != null)
             {
                 printer.ClosePort();
             }
-            serialPort = new SerialPort(comSetting.PortName, (int)comSetting.BaudRate, comSetting.Parity, 8, comSetting.StopBits);
-            serialPort.ReadTimeout = YModem_ReadTimeout;
-            serialPort.Open();
-            return serialPort.IsOpen;
+            comPort = new COMObject(comSetting);
+            comPort.ReadTimeout = YModem_ReadTimeout;
+            comPort.OpenPort();
+            return comPort.IsOpen;
         }
 
         protected override void ClosePort()
         {
-            serialPort.Close();
+            comPort.ClosePort();
         }
 
         protected override bool WriteData(byte[] data, int length)
         {
-            serialPort.Write(data, 0, length);
+            comPort.WriteData(data, 0, length);
             return true;
         }
 
         protected override int ReadData(byte[] buffer, int offset, int count)
         {
-            try
-            {
-                return serialPort.Read(buffer, offset, count);
-            }
-            catch (TimeoutException)
-            {
-                return 0;
-            }
+            return comPort.ReadData(buffer, offset, count);
         }
     }
 }
