@@ -44,8 +44,8 @@ namespace JalnoTra.Tests
                             }
                             packets.Add(packet);
                             left -= packet.Length;
-                            if (answer == null) return;
-                            stream.WriteByte(answer.Value);
+                            // Silent: the connection stays open until the dialog closes it.
+                            if (answer != null) stream.WriteByte(answer.Value);
                         }
                     }
                 });
