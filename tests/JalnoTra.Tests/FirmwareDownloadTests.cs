@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
-using System.Threading.Tasks;
-using BRITETO.EntLib.Ports;
 using BRITETO.Printer;
 using BRITETO.Printer.Settings;
 using Xunit;
@@ -14,50 +11,21 @@ namespace JalnoTra.Tests
     public class FirmwareDownloadTests
     {
         /// <summary>
-        /// A printer on a TCP/IP port to a listener on 127.0.0.1 that answers each packet of 1024
-        /// bytes (the last one shorter) with the given byte, or not at all when answer is null.
-        /// The packets received go to packets.
+        /// Downloads the file with FormDFUUpdata (a type that reads an answer per packet) to the
+        /// fake printer, which answers each packet with answer (null: silence). The sizes of the
+        /// packets received go to packets, their bytes to received.
         /// </summary>
-        private static DownloadNoticeEventType Download(byte[] file, byte? answer, List<byte[]> packets)
+        private static DownloadNoticeEventType Download(byte[] file, byte[] answer, List<int> packets, MemoryStream received)
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
+            TcpListener listener = FakePrinter.Start(c => { lock (packets) packets.Add(c.Length); return answer; }, received);
             string fileName = Path.GetTempFileName();
             try
             {
                 File.WriteAllBytes(fileName, file);
-                Task server = Task.Run(() =>
-                {
-                    using (TcpClient client = listener.AcceptTcpClient())
-                    {
-                        NetworkStream stream = client.GetStream();
-                        int left = file.Length;
-                        while (left > 0)
-                        {
-                            byte[] packet = new byte[Math.Min(1024, left)];
-                            int got = 0;
-                            while (got < packet.Length)
-                            {
-                                int n = stream.Read(packet, got, packet.Length - got);
-                                if (n == 0) return;
-                                got += n;
-                            }
-                            packets.Add(packet);
-                            left -= packet.Length;
-                            // Silent: the connection stays open until the dialog closes it.
-                            if (answer != null) stream.WriteByte(answer.Value);
-                        }
-                    }
-                });
-                TCPIPSettings settings = new TCPIPSettings();
-                settings.SetByConfigureString("127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port);
-                BasePrinter printer = new Standard("") { Port = PortUtility.CreatePortObjectFromPortSettins(settings) };
-                using (FormDFUUpdata form = new FormDFUUpdata(printer))
+                using (FormDFUUpdata form = new FormDFUUpdata(FakePrinter.PrinterOn(listener, "")))
                 {
                     form.FileType = GlobalConstVar.CV_DownFileType_Dfu_WithDoOtaInPacket;
-                    DownloadNoticeEventType end = form.DownloadFile(fileName);
-                    server.Wait(5000);
-                    return end;
+                    return form.DownloadFile(fileName);
                 }
             }
             finally
@@ -72,25 +40,24 @@ namespace JalnoTra.Tests
         {
             byte[] file = new byte[2500];
             new Random(1).NextBytes(file);
-            List<byte[]> packets = new List<byte[]>();
+            List<int> packets = new List<int>();
+            MemoryStream received = new MemoryStream();
 
-            Assert.Equal(DownloadNoticeEventType.DownloadCompleteSuccessful, Download(file, 0x06, packets));
-            Assert.Equal(new[] { 1024, 1024, 452 }, packets.ConvertAll(p => p.Length));
-            List<byte> received = new List<byte>();
-            packets.ForEach(received.AddRange);
+            Assert.Equal(DownloadNoticeEventType.DownloadCompleteSuccessful, Download(file, new byte[] { 0x06 }, packets, received));
+            Assert.Equal(new[] { 1024, 1024, 452 }, packets);
             Assert.Equal(file, received.ToArray());
         }
 
         [Theory]
-        [InlineData((byte)0x15)]
+        [InlineData(new byte[] { 0x15 })]
         [InlineData(null)]
-        public void RefusalOrSilenceEndsInFailure(byte? answer)
+        public void RefusalOrSilenceEndsInFailure(byte[] answer)
         {
-            List<byte[]> packets = new List<byte[]>();
+            List<int> packets = new List<int>();
 
-            Assert.Equal(DownloadNoticeEventType.DownloadCompleteFailed, Download(new byte[2500], answer, packets));
+            Assert.Equal(DownloadNoticeEventType.DownloadCompleteFailed, Download(new byte[2500], answer, packets, new MemoryStream()));
             // The send stops at the first packet that is not acknowledged.
-            Assert.Single(packets);
+            Assert.Equal(new[] { 1024 }, packets);
         }
 
         [Fact]
