@@ -35,6 +35,28 @@ namespace JalnoTra
             {
                 return new FormSetting_TP80BE(printer);
             }
+            if (ModelInList(GlobalConst.R42P_ParameterSetting))
+            {
+                return new FormSetting_R42P(printer);
+            }
+            if (ModelInList(GlobalConst.A300_ParameterSetting))
+            {
+                FormSetting_A300S tmpfA300S = new FormSetting_A300S(printer.ModelName);
+                tmpfA300S.SetPrinter(printer);
+                return tmpfA300S;
+            }
+            if (ModelInList(GlobalConst.T300PRO_ParameterSetting))
+            {
+                return new FormSetting_T300PRO(printer);
+            }
+            if (ModelInList(GlobalConst.LPG4_NoEthernet_ParameterSetting))
+            {
+                FormSetting_LPG4NoNet tmpfLPG4 = new FormSetting_LPG4NoNet();
+                tmpfLPG4.SetPrinter(printer);
+                tmpfLPG4.WhichProtocol = printer.IsESCProtocol();
+                tmpfLPG4.IsFactory = GlobalConst.IsFactory;
+                return tmpfLPG4;
+            }
             return null;
         }
 

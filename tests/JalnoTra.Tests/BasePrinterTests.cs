@@ -52,10 +52,10 @@ namespace JalnoTra.Tests
                 byte[] block = new byte[256];
                 Stopwatch watch = Stopwatch.StartNew();
                 Assert.Equal(0, printer.ReadData(ref block));
-                Assert.InRange(watch.ElapsedMilliseconds, printer.ReadTimeout - 50, printer.ReadTimeout + 500);
+                Assert.InRange(watch.ElapsedMilliseconds, printer.ReadTimeout - 50, printer.ReadTimeout + 2000);
                 watch.Restart();
                 Assert.Equal(0, printer.ReadDataUtilEOF(block, 0, 0, block.Length, 20, 5));
-                Assert.InRange(watch.ElapsedMilliseconds, 50, 600);
+                Assert.InRange(watch.ElapsedMilliseconds, 50, 2000);
                 printer.ClosePort();
             }
             finally

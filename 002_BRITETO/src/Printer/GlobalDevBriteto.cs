@@ -169,8 +169,13 @@ namespace BRITETO.Printer
         public static bool GetCodepage(int tmpfNumKey, ref string tmpfValue, BasePrinter printer, PrinterGDS gds, Command_Key key, ref string tmpfRtn, bool tmpfIsSupportQueryStatus)
         {
             byte tmpfCodepage = 0;
+            bool tmpfOpened = printer.IsPortOpen;
             try
             {
+                if (!tmpfOpened)
+                {
+                    printer.OpenPort();
+                }
                 if (key.GetVal(1, Command_Key.PARA_character_code_page, ref tmpfCodepage) == 0)
                 {
                     tmpfRtn = GlobalLang_ResourceMine.ReadDataNotSucess;
@@ -183,6 +188,13 @@ namespace BRITETO.Printer
             {
                 tmpfRtn = ex.Message;
                 return false;
+            }
+            finally
+            {
+                if (!tmpfOpened && printer.IsPortOpen)
+                {
+                    printer.ClosePort();
+                }
             }
         }
 

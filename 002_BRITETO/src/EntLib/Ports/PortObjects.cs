@@ -89,7 +89,13 @@ namespace BRITETO.EntLib.Ports
         public virtual int ReadData(byte[] buffer, int offset, int count)
         {
             PollFd pfd = new PollFd { fd = fd, events = POLLIN };
-            if (poll(ref pfd, 1, ReadTimeout) <= 0)
+            int deadline = Environment.TickCount + ReadTimeout;
+            int ready;
+            // A signal to the runtime interrupts poll (-1): wait again for the rest of the time.
+            while ((ready = poll(ref pfd, 1, Math.Max(0, deadline - Environment.TickCount))) < 0 && deadline - Environment.TickCount > 0)
+            {
+            }
+            if (ready <= 0)
             {
                 return 0;
             }
