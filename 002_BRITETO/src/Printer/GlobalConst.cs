@@ -649,22 +649,6 @@ namespace BRITETO.Printer
         /// </summary>
         public static string PPTII_A_Series = "PPTII_ASeries";
 
-        //打印机状态1        
-        public static string FTN_PrinterStatus01_PaperStatus01 = PPTII_A_COM_ParameterSetting;
-        /// <summary>
-        /// All four status flags alias the same setting string, so they always select the same
-        /// models together.
-        /// </summary>
-        public static string FTN_PrinterStatus01_OfflineStatus01 = PPTII_A_COM_ParameterSetting;
-        /// <summary>
-        /// Same alias as the field above.
-        /// </summary>
-        public static string FTN_PrinterStatus01_ErrorStatus01 = PPTII_A_COM_ParameterSetting;
-        /// <summary>
-        /// Same alias as the field above.
-        /// </summary>
-        public static string FTN_PrinterStatus01_OtherStatus01 = PPTII_A_COM_ParameterSetting;
-
         //了解擦除，操作比较危险，请谨慎操作
         public static string OnePackegIs4096 = "4096";
         //判断是否为unicode图形，即为User Font,分包长度为1024
@@ -1035,6 +1019,22 @@ namespace BRITETO.Printer
         /// Reused by the status flags at lines 419–422.
         /// </summary>
         public static string PPTII_A_COM_ParameterSetting = "PPTIIA";
+        //打印机状态1        
+        public static string FTN_PrinterStatus01_PaperStatus01 = PPTII_A_COM_ParameterSetting;
+        /// <summary>
+        /// All four status flags alias the same setting string, so they always select the same
+        /// models together.
+        /// </summary>
+        public static string FTN_PrinterStatus01_OfflineStatus01 = PPTII_A_COM_ParameterSetting;
+        /// <summary>
+        /// Same alias as the field above.
+        /// </summary>
+        public static string FTN_PrinterStatus01_ErrorStatus01 = PPTII_A_COM_ParameterSetting;
+        /// <summary>
+        /// Same alias as the field above.
+        /// </summary>
+        public static string FTN_PrinterStatus01_OtherStatus01 = PPTII_A_COM_ParameterSetting;
+
         /// <summary>
         /// A setting key.
         /// </summary>
@@ -1555,9 +1555,9 @@ namespace BRITETO.Printer
         /// </summary>
         public static string BarcodeTestDelay2Second = "BarcodeTestDelay2Second";
         /// <summary>
-        /// Uninitialized, so it stays null until assigned.
+        /// Empty: no model is in this list.
         /// </summary>
-        public static string TP585W_WiFiSetting;
+        public static string TP585W_WiFiSetting = "";
 
         //TL47 = 测试页单独测试，命令(无GhostScript)
         public static string IsbtnCharacterTest = TP582S_ParameterSetting + "," + MPT8_ParameterSetting + "," + MT810_ParameterSetting + "," + cls_PrinterList.TL47;
@@ -3975,9 +3975,9 @@ namespace BRITETO.Printer
         /// </summary>
         public static string FormConfigurationPrinting_Downkey_TP808 = TP808_ParameterSetting;
         /// <summary>
-        /// Uninitialized, so it stays null until assigned.
+        /// Empty: no model is in this list.
         /// </summary>
-        public static string FormConfigurationPrinting_Downkey_T3180;
+        public static string FormConfigurationPrinting_Downkey_T3180 = "";
         /// <summary>
         /// Copied from cls_PrinterList when this type is initialized.
         /// </summary>
