@@ -454,14 +454,14 @@ namespace BRITETO.PrinterSetting
                 n = P_GDS.GetVal(PrinterGDS.PARA_printer_version, ref printerVersion, printerVersion.Length);
                 if (n > 0)
                 {
-                    rtbxPrinterInfo.Text += GlobalLangVar.SLang_All_00241209_05 + ":" + Encoding.ASCII.GetString(printerVersion) + "\r\n";
+                    rtbxPrinterInfo.Text += GlobalLangVar.SLang_All_00241209_05 + ":" + Encoding.ASCII.GetString(printerVersion).TrimEnd('\0') + "\r\n";
                 }
 
                 printerVersion = new byte[3];
                 n = P_GDS.GetVal(PrinterGDS.PARA_temperature, ref printerVersion, printerVersion.Length);
                 if (n > 0)
                 {
-                    rtbxPrinterInfo.Text += GlobalLangVar.SLang_All_00241209_06 + ":" + Encoding.ASCII.GetString(printerVersion) + "\r\n";
+                    rtbxPrinterInfo.Text += GlobalLangVar.SLang_All_00241209_06 + ":" + Encoding.ASCII.GetString(printerVersion).TrimEnd('\0') + "\r\n";
                 }
 
                 int ad = 0;
