@@ -1,0 +1,462 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using BRITETO.Printer;
+using BRITETO.PrinterSetting;
+using Xunit;
+
+namespace JalnoTra.Tests
+{
+    /// <summary>
+    /// The dialogs of the main window's advanced part: Bluetooth settings (FormSetBT), 4G switch
+    /// (Form4GSwitch) and factory test (FormFactoryTest).
+    /// </summary>
+    public class AdvancedDialogsTests
+    {
+        private const string Head = "\x1b\x1c& V1 ";
+        private const string Restart = Head + "do \"reset_printer\"\r\n";
+        private static readonly Encoding Latin1 = Encoding.GetEncoding("ISO-8859-1");
+        private static readonly byte[] BtHead = { 0x12, 0xB9, 0xA4, 0xB3, 0xCC, 0xC3, 0xFC, 0xC1, 0xEE, 0x42, 0x00 };
+        private static readonly byte[] SelfPage = { 0x1d, 0x28, 0x41, 0x02, 0x00, 0x00, 0x02 };
+
+        public AdvancedDialogsTests()
+        {
+            GlobalLangVar.MY_CurCulture = "en-US";
+            GlobalLangVar.InitLanguage();
+        }
+
+        /// <summary>
+        /// Answers a getval with the value of its key followed by 0x00 (no answer for other keys),
+        /// other commands by the first matching prefix in raw.
+        /// </summary>
+        private static Func<byte[], byte[]> Answers(Dictionary<string, string> values, Dictionary<string, byte[]> raw = null)
+        {
+            return chunk =>
+            {
+                string text = Latin1.GetString(chunk);
+                if (text.StartsWith(Head + "getval \""))
+                {
+                    string value;
+                    return values.TryGetValue(text.Substring(Head.Length + 8).Split('"')[0], out value)
+                        ? Latin1.GetBytes(value + "\0") : null;
+                }
+                foreach (KeyValuePair<string, byte[]> r in raw ?? new Dictionary<string, byte[]>())
+                {
+                    if (text.StartsWith(r.Key)) return r.Value;
+                }
+                return null;
+            };
+        }
+
+        private static T Field<T>(Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        private static void Click(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
+        }
+
+        private static string Sent(MemoryStream received)
+        {
+            lock (received) return Latin1.GetString(received.ToArray());
+        }
+
+        private static void Clear(MemoryStream received)
+        {
+            lock (received) received.SetLength(0);
+        }
+
+        #region FormSetBT
+
+        [Fact]
+        public void SetBTShowsTheBluetoothSettingsAndWritesTheChangedName()
+        {
+            MemoryStream received = new MemoryStream();
+            TcpListener listener = FakePrinter.Start(Answers(new Dictionary<string, string>
+            {
+                { "bt_name", "Printer-Kitchen" }, { "bt_pwd", "1234" }, { "bt_simple_pairing", "enable" },
+            }), received);
+            try
+            {
+                // As the main window opens it for a model of GlobalConst.IsbtnSetBTFunction.
+                BasePrinter printer = FakePrinter.PrinterOn(listener, "TP806");
+                Assert.Contains("," + printer.ModelName + ",", GlobalConst.IsbtnSetBTFunction);
+                using (FormSetBT form = new FormSetBT())
+                {
+                    form.SetPrinter(printer);
+                    Assert.Empty(FakePrinter.AnswerMessageBoxes(() => form.Show()));
+                    // The name is cut to 10 characters.
+                    Assert.Equal("Printer-Ki", Field<TextBox>(form, "txtBluetoothName").Text);
+                    Assert.Equal("1234", Field<TextBox>(form, "txtPassword").Text);
+                    Assert.True(Field<CheckBox>(form, "chkSimplePairing").Checked);
+                    Assert.False(printer.IsPortOpen);
+
+                    Clear(received);
+                    Field<TextBox>(form, "txtBluetoothName").Text = "Bar";
+                    List<string> texts = FakePrinter.AnswerMessageBoxes(() => Click(form, "btnWrite_Click"), DialogResult.OK);
+                    Assert.Equal(new[] { GlobalLangVar.SCmn_ResourceMine_SetOKRestaring }, texts);
+                }
+                Thread.Sleep(200);
+                Assert.Equal(Head + "setval \"bt_name\" \"Bar\"\r\n" + Head + "setval \"bt_pwd\" \"1234\"\r\n"
+                    + Head + "setval \"bt_simple_pairing\" \"enable\"\r\n" + Restart, Sent(received));
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void SetBTReadsItsOwnBlockByPositionAndWritesItBackWithTheChanges()
+        {
+            // Models in neither GDS list use the 34-byte block: name 0-15, PIN 22-25, pairing 31.
+            byte[] block = Enumerable.Range(0x40, 34).Select(i => (byte)i).ToArray();
+            Array.Copy(Encoding.ASCII.GetBytes("BT-Cash\0\0\0\0\0\0\0\0\0"), block, 16);
+            Array.Copy(Encoding.ASCII.GetBytes("0000"), 0, block, 22, 4);
+            block[31] = 1;
+            MemoryStream received = new MemoryStream();
+            TcpListener listener = FakePrinter.Start(Answers(new Dictionary<string, string>(), new Dictionary<string, byte[]>
+            {
+                { Latin1.GetString(BtHead) + "RA", block },
+            }), received);
+            try
+            {
+                BasePrinter printer = FakePrinter.PrinterOn(listener, "TP807");
+                using (FormSetBT form = new FormSetBT())
+                {
+                    form.SetPrinter(printer);
+                    Assert.Empty(FakePrinter.AnswerMessageBoxes(() => form.Show()));
+                    Assert.Equal("BT-Cash", Field<TextBox>(form, "txtBluetoothName").Text.TrimEnd('\0'));
+                    Assert.Equal("0000", Field<TextBox>(form, "txtPassword").Text);
+                    Assert.True(Field<CheckBox>(form, "chkSimplePairing").Checked);
+
+                    Clear(received);
+                    Field<TextBox>(form, "txtPassword").Text = "4321";
+                    Field<CheckBox>(form, "chkSimplePairing").Checked = false;
+                    FakePrinter.AnswerMessageBoxes(() => Click(form, "btnWrite_Click"), DialogResult.OK);
+                }
+                Thread.Sleep(200);
+                // The other bytes of the block go back as they came.
+                Array.Copy(Encoding.ASCII.GetBytes("4321"), 0, block, 22, 4);
+                block[31] = 0;
+                byte[] expected = BtHead.Concat(new byte[] { (byte)'W', (byte)'A' }).Concat(block).ToArray();
+                Assert.Equal(Latin1.GetString(expected) + Restart, Sent(received));
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void SetBTSaysSoWhenTheBlockIsShortOrMissingOrThePinHasTheWrongLength()
+        {
+            foreach (byte[] answer in new[] { new byte[20], null })
+            {
+                TcpListener listener = FakePrinter.Start(c => c[0] == 0x12 ? answer : null, new MemoryStream());
+                try
+                {
+                    using (FormSetBT form = new FormSetBT())
+                    {
+                        form.SetPrinter(FakePrinter.PrinterOn(listener, "TP807"));
+                        List<string> texts = FakePrinter.AnswerMessageBoxes(() => form.Show(), DialogResult.OK);
+                        Assert.Equal(new[] { BRITETO.Printer.PrinterConfigure.ResourceMine.ReadDataNotSucess }, texts);
+                    }
+                }
+                finally
+                {
+                    listener.Stop();
+                }
+            }
+
+            MemoryStream received = new MemoryStream();
+            TcpListener listener2 = FakePrinter.Start(c => null, received);
+            try
+            {
+                using (FormSetBT form = new FormSetBT())
+                {
+                    form.SetPrinter(FakePrinter.PrinterOn(listener2, "TP806"));
+                    FakePrinter.AnswerMessageBoxes(() => form.Show());
+                    Clear(received);
+                    Field<TextBox>(form, "txtPassword").Text = "123";
+                    List<string> texts = FakePrinter.AnswerMessageBoxes(() => Click(form, "btnWrite_Click"), DialogResult.OK);
+                    Assert.Equal(new[] { BRITETO.Printer.PrinterConfigure.ResourceMine.BTPWD4Len }, texts);
+                }
+                Thread.Sleep(100);
+                Assert.Equal("", Sent(received));
+            }
+            finally
+            {
+                listener2.Stop();
+            }
+        }
+
+        #endregion
+
+        #region Form4GSwitch
+
+        [Fact]
+        public void FourGSwitchShowsTheStateAndWritesTheOtherOne()
+        {
+            MemoryStream received = new MemoryStream();
+            TcpListener listener = FakePrinter.Start(Answers(new Dictionary<string, string> { { "4g_set", "on" } }), received);
+            try
+            {
+                // As the main window opens it for a model of GlobalConst.Isbtn4GSwitch.
+                BasePrinter printer = FakePrinter.PrinterOn(listener, "TP80BE");
+                using (Form4GSwitch form = new Form4GSwitch(printer))
+                {
+                    Assert.Empty(FakePrinter.AnswerMessageBoxes(() => form.Show()));
+                    Assert.True(Field<RadioButton>(form, "radioButton1").Checked);
+
+                    Clear(received);
+                    Field<RadioButton>(form, "radioButton2").Checked = true;
+                    List<string> texts = FakePrinter.AnswerMessageBoxes(() => Click(form, "button1_Click"), DialogResult.OK);
+                    Assert.Equal(new[] { BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK }, texts);
+                }
+                Thread.Sleep(100);
+                Assert.Equal(Head + "setval \"4g_set\" \"off\"\r\n", Sent(received));
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Theory]
+        [InlineData("off")]
+        [InlineData("NG")]
+        [InlineData(null)]
+        public void FourGSwitchShowsOffForAnyOtherAnswerOrSilence(string answer)
+        {
+            Dictionary<string, string> values = new Dictionary<string, string>();
+            if (answer != null) values["4g_set"] = answer;
+            TcpListener listener = FakePrinter.Start(Answers(values), new MemoryStream());
+            try
+            {
+                using (Form4GSwitch form = new Form4GSwitch(FakePrinter.PrinterOn(listener)))
+                {
+                    Assert.Empty(FakePrinter.AnswerMessageBoxes(() => form.Show()));
+                    Assert.True(Field<RadioButton>(form, "radioButton2").Checked);
+                }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void FourGSwitchReportsAPrinterThatCannotBeReached()
+        {
+            TcpListener listener = FakePrinter.Start(c => null, new MemoryStream());
+            BasePrinter printer = FakePrinter.PrinterOn(listener);
+            listener.Stop();
+            using (Form4GSwitch form = new Form4GSwitch(printer))
+            {
+                List<string> texts = FakePrinter.AnswerMessageBoxes(() => form.Show(), DialogResult.OK);
+                Assert.Single(texts);
+                Assert.False(form.Visible);
+            }
+        }
+
+        #endregion
+
+        #region FormFactoryTest
+
+        private static readonly string InfoFile = AppDomain.CurrentDomain.BaseDirectory + "FactoryTestInfo";
+
+        /// <summary>
+        /// Runs the factory test as the main window does for a model of GlobalConst.FactoryTest:
+        /// the printer's port open while the dialog (given the printer by SetPrinter) is up.
+        /// </summary>
+        private static void RunFactoryTest(BasePrinter printer, Action<FormFactoryTest> act)
+        {
+            Assert.Contains("," + printer.ModelName + ",", GlobalConst.FactoryTest);
+            printer.OpenPort();
+            try
+            {
+                using (FormFactoryTest form = new FormFactoryTest())
+                {
+                    form.SetPrinter(printer);
+                    form.Show();
+                    act(form);
+                }
+            }
+            finally
+            {
+                printer.ClosePort();
+            }
+        }
+
+        [Fact]
+        public void FactoryTestReadsAllAndSetsTheChangedSerialNumber()
+        {
+            File.Delete(InfoFile);
+            MemoryStream received = new MemoryStream();
+            TcpListener listener = FakePrinter.Start(Answers(new Dictionary<string, string>
+            {
+                { "sn_number", "TL31A001" }, { "eth_mac", "\x12\x34\x56\x78\x1a\x2b" }, { "eth_dhcp", "\x01" },
+            }), received);
+            try
+            {
+                RunFactoryTest(FakePrinter.PrinterOn(listener, "TL31"), form =>
+                {
+                    Field<CheckBox>(form, "cbxSN").Checked = true;
+                    Field<CheckBox>(form, "cbxMAC").Checked = true;
+                    Field<CheckBox>(form, "cbxNet").Checked = true;
+                    Click(form, "btnReadAll_Click");
+                    Assert.Equal("TL31A001", Field<TextBox>(form, "tbxReadSN").Text.TrimEnd('\0'));
+                    Assert.Equal("123456781A2B", Field<TextBox>(form, "tbxReadMAC").Text);
+                    Assert.Equal(1, Field<ComboBox>(form, "cbxDHCP").SelectedIndex);
+
+                    Clear(received);
+                    Field<CheckBox>(form, "cbxMAC").Checked = false;
+                    Field<CheckBox>(form, "cbxNet").Checked = false;
+                    Field<TextBox>(form, "tbxSN").Text = "TL31B002";
+                    Click(form, "btnSettingAll_Click");
+                    Click(form, "btnRestartPrinter_Click");
+                });
+                Thread.Sleep(100);
+                Assert.Equal(Head + "do \"unlock_para\"\r\n" + Head + "do \"ip_set_unlock\"\r\n"
+                    + Head + "setval \"sn_number\" \"TL31B002\"\r\n" + Head + "do \"ip_set_lock\"\r\n"
+                    + Head + "do \"save_param_zone\"\r\n" + Restart, Sent(received));
+            }
+            finally
+            {
+                listener.Stop();
+                File.Delete(InfoFile);
+            }
+        }
+
+        [Theory]
+        [InlineData("\x12\x34\x56\x78\x1a\x2b", "123456781A2C", "123456781A2C")]
+        [InlineData("\x12\x34\x56\x78\x1a\x2a", "123456781A2B", "123456781A2B\n123456781A2C")]
+        public void FactoryTestMovesToTheNextMacOnlyWhenTheMacReadBackIsTheOneWritten(string readBack, string shown, string left)
+        {
+            // The saved state (read again when the dialog loads) names the list of MACs to use.
+            string macFile = Path.GetTempFileName();
+            File.WriteAllLines(macFile, new[] { "123456781A2B", "123456781A2C" });
+            File.WriteAllLines(InfoFile, new[] { "False", "False", "False", "False", "False", "", "9600", "", "",
+                "False", "False", "False", "True", "False", "False", "0", macFile });
+            MemoryStream received = new MemoryStream();
+            TcpListener listener = FakePrinter.Start(Answers(new Dictionary<string, string> { { "eth_mac", readBack } }), received);
+            try
+            {
+                RunFactoryTest(FakePrinter.PrinterOn(listener, "TL31"), form =>
+                {
+                    Assert.Equal("123456781A2B", Field<TextBox>(form, "tbxMAC").Text);
+                    Click(form, "btnSettingAll_Click");
+                    Assert.Equal(shown, Field<TextBox>(form, "tbxMAC").Text);
+                });
+                Assert.Equal(left, string.Join("\n", File.ReadAllLines(macFile)));
+                Assert.Contains(Head + "setval \"eth_mac\" \"\x12\x34\x56\x78\x1a\x2b\0\0\"\r\n", Sent(received));
+            }
+            finally
+            {
+                listener.Stop();
+                File.Delete(InfoFile);
+                File.Delete(macFile);
+            }
+        }
+
+        [Theory]
+        [InlineData(0x00, 0x00, 0x00, 0x00, "have paper|ready")]
+        [InlineData(0x09, 0x08, 0x0C, 0xA8, "have paper|Paper near end|printing|Open the lid|The feed button is pressed|Cutting blade error！|There are unrecoverable errors|Print head overheating")]
+        [InlineData(0x40, 0x00, 0x00, 0x00, "no paper|ready")]
+        public void FactoryTestShowsThePrinterInfoAndWhatTheStatusBitsSay(int paper, int status, int offline, int error, string lines)
+        {
+            TcpListener listener = FakePrinter.Start(Answers(new Dictionary<string, string>
+            {
+                { "printer_version", "V1.02.3" }, { "temperature", "45" }, { "paper_voltage", "1234" },
+            }, new Dictionary<string, byte[]>
+            {
+                { "\x10\x04\x04", new[] { (byte)paper } }, { "\x10\x04\x01", new[] { (byte)status } },
+                { "\x10\x04\x02", new[] { (byte)offline } }, { "\x10\x04\x03", new[] { (byte)error } },
+            }), new MemoryStream());
+            try
+            {
+                RunFactoryTest(FakePrinter.PrinterOn(listener, "TL31"), form =>
+                {
+                    Click(form, "btnUSBRead_Click");
+                    string[] shown = Field<RichTextBox>(form, "rtbxPrinterInfo").Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                    Assert.Equal(new[] { "Firmware version:V1.02.3", "Head temperature:45", "ADThreshold value:1234" }.Concat(lines.Split('|')), shown);
+                });
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void FactoryTestPrintsTheSelfPageOverThePrinterPortAndTheNetwork()
+        {
+            // (The COM page opens a System.IO.Ports.SerialPort, which Mono cannot open on a
+            // pseudo-terminal, so it is not tried here.)
+            File.Delete(InfoFile);
+            MemoryStream usb = new MemoryStream(), net = new MemoryStream();
+            TcpListener usbListener = FakePrinter.Start(c => null, usb);
+            TcpListener netListener = FakePrinter.Start(c => null, net);
+            try
+            {
+                RunFactoryTest(FakePrinter.PrinterOn(usbListener, "TL31"), form =>
+                {
+                    Field<CheckBox>(form, "cbxPrintSelfPage").Checked = true;
+                    Click(form, "btnUSBTest_Click");
+                    // The network page goes to the address typed in the dialog.
+                    Field<TextBox>(form, "tbxIPAddress").Text = "127.0.0.1";
+                    Field<TextBox>(form, "tbxIPPort").Text = ((IPEndPoint)netListener.LocalEndpoint).Port.ToString();
+                    Click(form, "btnNetPrintSelfPage_Click");
+                });
+                Thread.Sleep(200);
+                lock (usb) Assert.Equal(SelfPage, usb.ToArray());
+                lock (net) Assert.Equal(SelfPage, net.ToArray());
+            }
+            finally
+            {
+                usbListener.Stop();
+                netListener.Stop();
+                File.Delete(InfoFile);
+            }
+        }
+
+        [Theory]
+        [InlineData(new byte[] { 0x01, 0x00 }, true, "The cash box has been successfully opened！")]
+        [InlineData(new byte[] { 0x01, 0x01 }, true, "Error: Opening the cash box failed")]
+        [InlineData(new byte[] { }, false, "The cash box has been successfully opened！")]
+        public void FactoryTestCashDrawerMessageFollowsTheDrawerStatus(byte[] statuses, bool opened, string message)
+        {
+            File.Delete(InfoFile);
+            Queue<byte> answers = new Queue<byte>(statuses);
+            MemoryStream received = new MemoryStream();
+            TcpListener listener = FakePrinter.Start(c => c[0] == 0x1D && c[1] == 0x72 && answers.Count > 0 ? new[] { answers.Dequeue() } : null, received);
+            try
+            {
+                RunFactoryTest(FakePrinter.PrinterOn(listener, "TL31"), form =>
+                {
+                    Field<CheckBox>(form, "cbxBoxTest").Checked = true;
+                    List<string> texts = FakePrinter.AnswerMessageBoxes(() => Click(form, "btnUSBTest_Click"), DialogResult.OK);
+                    Assert.Equal(new[] { message }, texts);
+                });
+                Assert.Equal(opened, Sent(received).Contains("\x1b\x70\x00\x19\xfa"));
+            }
+            finally
+            {
+                listener.Stop();
+                File.Delete(InfoFile);
+            }
+        }
+
+        #endregion
+    }
+}
