@@ -18,6 +18,7 @@ namespace JalnoTra.Tests
     /// The settings dialogs of D21, HD, D31S, Q21 and R42, opened as the main window opens them
     /// on a printer whose TCP/IP port goes to a listener on 127.0.0.1.
     /// </summary>
+    [Collection("Global")]
     public class SettingsDialogs2Tests
     {
         private static readonly byte[] ReadTspl = Encoding.ASCII.GetBytes("ZZZCR\n");
