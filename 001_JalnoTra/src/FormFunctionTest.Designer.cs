@@ -98,6 +98,9 @@ namespace JalnoTra
         private Button btnParameterSetting;
         private GroupBox grpAdvancedSettings;
         private Button btnWifiSetting;
+        private Button btnSetBT;
+        private Button btn4GSwitch;
+        private Button btnFactoryTest;
 
         private void InitializeComponent()
         {
@@ -106,6 +109,9 @@ namespace JalnoTra
             this.btnParameterSetting = new Button();
             this.grpAdvancedSettings = new GroupBox();
             this.btnWifiSetting = new Button();
+            this.btnSetBT = new Button();
+            this.btn4GSwitch = new Button();
+            this.btnFactoryTest = new Button();
             this.SuspendLayout();
             this.ucPrinterList.Location = new System.Drawing.Point(12, 12);
             this.ucPrinterList.Name = "ucPrinterList";
@@ -129,6 +135,24 @@ namespace JalnoTra
             this.btnWifiSetting.Text = "Wi-Fi";
             this.btnWifiSetting.Click += new EventHandler(this.btnWifiSetting_Click);
             this.grpAdvancedSettings.Controls.Add(this.btnWifiSetting);
+            this.btnSetBT.Location = new System.Drawing.Point(160, 20);
+            this.btnSetBT.Size = new System.Drawing.Size(140, 30);
+            this.btnSetBT.Name = "btnSetBT";
+            this.btnSetBT.Text = "Bluetooth";
+            this.btnSetBT.Click += new EventHandler(this.btnSetBT_Click);
+            this.grpAdvancedSettings.Controls.Add(this.btnSetBT);
+            this.btn4GSwitch.Location = new System.Drawing.Point(310, 20);
+            this.btn4GSwitch.Size = new System.Drawing.Size(140, 30);
+            this.btn4GSwitch.Name = "btn4GSwitch";
+            this.btn4GSwitch.Text = "4G";
+            this.btn4GSwitch.Click += new EventHandler(this.btn4GSwitch_Click);
+            this.grpAdvancedSettings.Controls.Add(this.btn4GSwitch);
+            this.btnFactoryTest.Location = new System.Drawing.Point(460, 20);
+            this.btnFactoryTest.Size = new System.Drawing.Size(140, 30);
+            this.btnFactoryTest.Name = "btnFactoryTest";
+            this.btnFactoryTest.Text = GlobalLangVar.SLang_All_00241209_19;
+            this.btnFactoryTest.Click += new EventHandler(this.btnFactoryTest_Click);
+            this.grpAdvancedSettings.Controls.Add(this.btnFactoryTest);
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(this.ucPrinterList.Right + 12, this.grpAdvancedSettings.Bottom + 12);

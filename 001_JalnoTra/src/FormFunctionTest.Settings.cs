@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using BRITETO.Printer;
 using BRITETO.Printer.Settings;
 using BRITETO.PrinterSetting;
+using CurrentError = BRITETO.Printer.CurrentError;
 
 namespace JalnoTra
 {
@@ -57,6 +58,39 @@ namespace JalnoTra
                 tmpfLPG4.IsFactory = GlobalConst.IsFactory;
                 return tmpfLPG4;
             }
+            if (ModelInList(GlobalConst.D21_ParameterSetting))
+            {
+                FormSetting_D21 tmpfD21 = new FormSetting_D21();
+                tmpfD21.SetPrinter(printer);
+                return tmpfD21;
+            }
+            if (ModelInList(GlobalConst.HD_ParameterSetting))
+            {
+                FormSetting_HD tmpfHD = new FormSetting_HD();
+                tmpfHD.SetPrinter(printer);
+                tmpfHD.IsFactory = GlobalConst.IsFactory;
+                return tmpfHD;
+            }
+            if (ModelInList(GlobalConst.D31SBuyCarden) || ModelInList(GlobalConst.D31SBuyCarden_D31XCMD))
+            {
+                FormSetting_D31S tmpfD31S = new FormSetting_D31S();
+                tmpfD31S.SetPrinter(printer);
+                return tmpfD31S;
+            }
+            if (ModelInList(GlobalConst.ParameteSett_Q21) || ModelInList(GlobalConst.ParameteSett_Q21_WithBT))
+            {
+                FormSetting_Q21 tmpfQ21 = new FormSetting_Q21();
+                tmpfQ21.SetPrinter(printer);
+                return tmpfQ21;
+            }
+            if (ModelInList(GlobalConst.R42_ParameterSetting))
+            {
+                FormSetting_R42 tmpfR42 = new FormSetting_R42();
+                tmpfR42.SetPrinter(printer);
+                tmpfR42.WhichProtocol = printer.IsESCProtocol();
+                tmpfR42.IsCustomer = !GlobalConst.IsFactory;
+                return tmpfR42;
+            }
             return null;
         }
 
@@ -77,6 +111,63 @@ namespace JalnoTra
         private void SetAdvancedButtonsEnabled()
         {
             this.btnWifiSetting.Enabled = ModelInList(GlobalConst.IsMobile_Wifi_Set);
+            this.btnSetBT.Enabled = ModelInList(GlobalConst.IsbtnSetBTFunction);
+            this.btn4GSwitch.Enabled = ModelInList(GlobalConst.Isbtn4GSwitch);
+            this.btnFactoryTest.Enabled = ModelInList(GlobalConst.FactoryTest);
+        }
+
+        private void btnSetBT_Click(object sender, EventArgs e)
+        {
+            if (portChanged)
+            {
+                SetCurrentPrinter();
+            }
+            FormSetBT frmSetBT = new FormSetBT();
+            frmSetBT.SetPrinter(printer);
+            frmSetBT.ShowDialog(this);
+        }
+
+        private void btn4GSwitch_Click(object sender, EventArgs e)
+        {
+            if (portChanged)
+            {
+                SetCurrentPrinter();
+            }
+            new Form4GSwitch(printer).ShowDialog(this);
+        }
+
+        /// <summary>
+        /// The factory test writes through the printer's port while it is open: it stays open as
+        /// long as the dialog is.
+        /// </summary>
+        private void btnFactoryTest_Click(object sender, EventArgs e)
+        {
+            if (portChanged)
+            {
+                SetCurrentPrinter();
+            }
+            bool tmpfOpened = printer.IsPortOpen;
+            try
+            {
+                if (!tmpfOpened)
+                {
+                    printer.OpenPort();
+                }
+                FormFactoryTest frmFactoryTest = new FormFactoryTest();
+                frmFactoryTest.SetPrinter(printer);
+                frmFactoryTest.ShowDialog(this);
+            }
+            catch (Exception ex)
+            {
+                CurrentError.ExceptionHandler.ProcessException(this, ex);
+            }
+            finally
+            {
+                if (!tmpfOpened && printer.IsPortOpen)
+                {
+                    printer.ClosePort();
+                }
+            }
         }
 
         private void btnWifiSetting_Click(object sender, EventArgs e)

@@ -68,6 +68,21 @@ namespace JalnoTra.Tests
             }
         }
 
+        [Fact]
+        public void AdvancedButtonsAreEnabledForTheModelsOfTheirLists()
+        {
+            using (FormFunctionTest window = WindowWith("-Factory", "TL31", "USB", "Auto"))
+            {
+                Assert.True(((Button)Field(window, "btnFactoryTest")).Enabled);
+                Assert.False(((Button)Field(window, "btnSetBT")).Enabled);
+            }
+            using (FormFunctionTest window = WindowWith("-Factory", "TP806", "USB", "Auto"))
+            {
+                Assert.False(((Button)Field(window, "btnFactoryTest")).Enabled);
+                Assert.True(((Button)Field(window, "btnSetBT")).Enabled);
+            }
+        }
+
         /// <summary>
         /// Runs the firmware update as the window's button does and returns the dialog it opened.
         /// </summary>
@@ -126,7 +141,7 @@ namespace JalnoTra.Tests
             {
                 Assert.IsType<FormSetting_R42P>(Call(window, "GetParameterSettingForm"));
             }
-            using (FormFunctionTest window = WindowWith("", "R42", "USB", "Auto"))
+            using (FormFunctionTest window = WindowWith("", "NOSUCHMODEL", "USB", "Auto"))
             {
                 Assert.Null(Call(window, "GetParameterSettingForm"));
             }
