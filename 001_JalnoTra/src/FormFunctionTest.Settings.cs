@@ -91,6 +91,46 @@ namespace JalnoTra
                 tmpfR42.IsCustomer = !GlobalConst.IsFactory;
                 return tmpfR42;
             }
+            if (ModelInList(GlobalConst.KM108_ParameterSetting))
+            {
+                FormSetting_KM108 tmpfKM108 = new FormSetting_KM108();
+                tmpfKM108.SetPrinter(printer);
+                tmpfKM108.WhichProtocol = printer.IsESCProtocol();
+                tmpfKM108.IsFactory = GlobalConst.IsFactory;
+                return tmpfKM108;
+            }
+            if (ModelInList(GlobalConst.SMP_M240L_ParameterSetting))
+            {
+                FormSetting_M240 tmpfM240 = new FormSetting_M240();
+                tmpfM240.SetPrinter(printer);
+                tmpfM240.IsCustomer = !GlobalConst.IsFactory;
+                return tmpfM240;
+            }
+            if (ModelInList(GlobalConst.MLP2_Serial))
+            {
+                FormSetting_MLP2 tmpfMLP2 = new FormSetting_MLP2();
+                tmpfMLP2.SetPrinter(printer);
+                tmpfMLP2.IsCustomer = !GlobalConst.IsFactory;
+                return tmpfMLP2;
+            }
+            if (ModelInList(GlobalConst.DL886_ParameterSetting))
+            {
+                FormSetting_DL886 tmpfDL886 = new FormSetting_DL886();
+                tmpfDL886.SetPrinter(printer);
+                return tmpfDL886;
+            }
+            if (ModelInList(GlobalConst.WT567_ParameterSetting))
+            {
+                return new FormSetting_WT567(printer);
+            }
+            if (ModelInList(GlobalConst.N41_ParameterSetting))
+            {
+                FormSetting_N41 tmpfN41 = new FormSetting_N41();
+                tmpfN41.SetPrinter(printer);
+                tmpfN41.WhichProtocol = printer.IsESCProtocol();
+                tmpfN41.IsCustomer = !GlobalConst.IsFactory;
+                return tmpfN41;
+            }
             return null;
         }
 
