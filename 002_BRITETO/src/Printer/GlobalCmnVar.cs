@@ -17,7 +17,7 @@ namespace BRITETO.Printer
         /// When set, SetCursorStop restores Cursor_OfTemp_OfOld_Value instead of the default cursor.
         /// </summary>
         public static bool Cursor_OfTemp_OfOld_UseIsY = false;
-        public static System.Windows.Forms.Cursor Cursor_OfTemp_OfOld_Value = System.Windows.Forms.Cursors.Default;
+        public static System.Windows.Forms.Cursor Cursor_OfTemp_OfOld_Value = null;
 
         public static void SetCursorStart(System.Windows.Forms.Control tmpfCtl)
         {
