@@ -131,6 +131,18 @@ namespace JalnoTra
                 tmpfN41.IsCustomer = !GlobalConst.IsFactory;
                 return tmpfN41;
             }
+            if (ModelInList(GlobalConst.TP585_ParameterSetting))
+            {
+                return new FormSetting_TP585(printer);
+            }
+            if (ModelInList(GlobalConst.TP582S_ParameterSetting))
+            {
+                return new FormSetting_TP582S(printer);
+            }
+            if (ModelInList(GlobalConst.SPL900_ParaSetting))
+            {
+                return new FormSetting_SPL900(printer);
+            }
             return null;
         }
 
