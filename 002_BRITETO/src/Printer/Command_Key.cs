@@ -130,12 +130,18 @@ namespace BRITETO.Printer
         }
 
         /// <summary>
-        /// Reads the answer's bytes into bValue, at most len of them; returns how many.
+        /// Reads the answer's bytes as they come (its closing 0x00 left out) into bValue, at most
+        /// len of them; returns how many.
         /// </summary>
         public int GetVal(byte area, string Para, ref byte[] bValue, byte len)
         {
-            byte[] tmpfBytes = System.Text.Encoding.Default.GetBytes(GetValText(Para));
-            int n = Math.Min(Math.Min(tmpfBytes.Length, len), bValue.Length);
+            byte[] tmpfBytes = new byte[len + 1];
+            int n = GetVal(Para, ref tmpfBytes, tmpfBytes.Length);
+            if (n > 0 && tmpfBytes[n - 1] == 0)
+            {
+                n--;
+            }
+            n = Math.Min(Math.Min(Math.Max(n, 0), len), bValue.Length);
             Array.Copy(tmpfBytes, bValue, n);
             return n;
         }
