@@ -4,13 +4,13 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using BRITETO.Printer;
 using BRITETO.PrinterSetting;
 using Xunit;
+using static JalnoTra.Tests.DialogHelper;
 
 namespace JalnoTra.Tests
 {
@@ -20,9 +20,7 @@ namespace JalnoTra.Tests
     /// </summary>
     public class AdvancedDialogsTests
     {
-        private const string Head = "\x1b\x1c& V1 ";
-        private const string Restart = Head + "do \"reset_printer\"\r\n";
-        private static readonly Encoding Latin1 = Encoding.GetEncoding("ISO-8859-1");
+        private static readonly string Restart = Gds("do", "reset_printer");
         private static readonly byte[] BtHead = { 0x12, 0xB9, 0xA4, 0xB3, 0xCC, 0xC3, 0xFC, 0xC1, 0xEE, 0x42, 0x00 };
         private static readonly byte[] SelfPage = { 0x1d, 0x28, 0x41, 0x02, 0x00, 0x00, 0x02 };
 
@@ -38,41 +36,9 @@ namespace JalnoTra.Tests
         /// </summary>
         private static Func<byte[], byte[]> Answers(Dictionary<string, string> values, Dictionary<string, byte[]> raw = null)
         {
-            return chunk =>
-            {
-                string text = Latin1.GetString(chunk);
-                if (text.StartsWith(Head + "getval \""))
-                {
-                    string value;
-                    return values.TryGetValue(text.Substring(Head.Length + 8).Split('"')[0], out value)
-                        ? Latin1.GetBytes(value + "\0") : null;
-                }
-                foreach (KeyValuePair<string, byte[]> r in raw ?? new Dictionary<string, byte[]>())
-                {
-                    if (text.StartsWith(r.Key)) return r.Value;
-                }
-                return null;
-            };
-        }
-
-        private static T Field<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        private static void Click(Form form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { null, EventArgs.Empty });
-        }
-
-        private static string Sent(MemoryStream received)
-        {
-            lock (received) return Latin1.GetString(received.ToArray());
-        }
-
-        private static void Clear(MemoryStream received)
-        {
-            lock (received) received.SetLength(0);
+            Func<byte[], byte[]> keys = Keys(values);
+            return chunk => keys(chunk) ?? (raw ?? new Dictionary<string, byte[]>())
+                .Where(r => Latin1.GetString(chunk).StartsWith(r.Key)).Select(r => r.Value).FirstOrDefault();
         }
 
         #region FormSetBT
@@ -95,19 +61,19 @@ namespace JalnoTra.Tests
                     form.SetPrinter(printer);
                     Assert.Empty(FakePrinter.AnswerMessageBoxes(() => form.Show()));
                     // The name is cut to 10 characters.
-                    Assert.Equal("Printer-Ki", Field<TextBox>(form, "txtBluetoothName").Text);
-                    Assert.Equal("1234", Field<TextBox>(form, "txtPassword").Text);
-                    Assert.True(Field<CheckBox>(form, "chkSimplePairing").Checked);
+                    Assert.Equal("Printer-Ki", Get<TextBox>(form, "txtBluetoothName").Text);
+                    Assert.Equal("1234", Get<TextBox>(form, "txtPassword").Text);
+                    Assert.True(Get<CheckBox>(form, "chkSimplePairing").Checked);
                     Assert.False(printer.IsPortOpen);
 
                     Clear(received);
-                    Field<TextBox>(form, "txtBluetoothName").Text = "Bar";
-                    List<string> texts = FakePrinter.AnswerMessageBoxes(() => Click(form, "btnWrite_Click"), DialogResult.OK);
+                    Get<TextBox>(form, "txtBluetoothName").Text = "Bar";
+                    List<string> texts = Call(form, "btnWrite_Click");
                     Assert.Equal(new[] { GlobalLangVar.SCmn_ResourceMine_SetOKRestaring }, texts);
                 }
                 Thread.Sleep(200);
-                Assert.Equal(Head + "setval \"bt_name\" \"Bar\"\r\n" + Head + "setval \"bt_pwd\" \"1234\"\r\n"
-                    + Head + "setval \"bt_simple_pairing\" \"enable\"\r\n" + Restart, Sent(received));
+                Assert.Equal(Gds("setval", "bt_name", "Bar") + Gds("setval", "bt_pwd", "1234")
+                    + Gds("setval", "bt_simple_pairing", "enable") + Restart, Sent(received));
             }
             finally
             {
@@ -135,14 +101,14 @@ namespace JalnoTra.Tests
                 {
                     form.SetPrinter(printer);
                     Assert.Empty(FakePrinter.AnswerMessageBoxes(() => form.Show()));
-                    Assert.Equal("BT-Cash", Field<TextBox>(form, "txtBluetoothName").Text.TrimEnd('\0'));
-                    Assert.Equal("0000", Field<TextBox>(form, "txtPassword").Text);
-                    Assert.True(Field<CheckBox>(form, "chkSimplePairing").Checked);
+                    Assert.Equal("BT-Cash", Get<TextBox>(form, "txtBluetoothName").Text.TrimEnd('\0'));
+                    Assert.Equal("0000", Get<TextBox>(form, "txtPassword").Text);
+                    Assert.True(Get<CheckBox>(form, "chkSimplePairing").Checked);
 
                     Clear(received);
-                    Field<TextBox>(form, "txtPassword").Text = "4321";
-                    Field<CheckBox>(form, "chkSimplePairing").Checked = false;
-                    FakePrinter.AnswerMessageBoxes(() => Click(form, "btnWrite_Click"), DialogResult.OK);
+                    Get<TextBox>(form, "txtPassword").Text = "4321";
+                    Get<CheckBox>(form, "chkSimplePairing").Checked = false;
+                    Call(form, "btnWrite_Click");
                 }
                 Thread.Sleep(200);
                 // The other bytes of the block go back as they came.
@@ -187,8 +153,8 @@ namespace JalnoTra.Tests
                     form.SetPrinter(FakePrinter.PrinterOn(listener2, "TP806"));
                     FakePrinter.AnswerMessageBoxes(() => form.Show());
                     Clear(received);
-                    Field<TextBox>(form, "txtPassword").Text = "123";
-                    List<string> texts = FakePrinter.AnswerMessageBoxes(() => Click(form, "btnWrite_Click"), DialogResult.OK);
+                    Get<TextBox>(form, "txtPassword").Text = "123";
+                    List<string> texts = Call(form, "btnWrite_Click");
                     Assert.Equal(new[] { BRITETO.Printer.PrinterConfigure.ResourceMine.BTPWD4Len }, texts);
                 }
                 Thread.Sleep(100);
@@ -212,19 +178,19 @@ namespace JalnoTra.Tests
             try
             {
                 // As the main window opens it for a model of GlobalConst.Isbtn4GSwitch.
-                BasePrinter printer = FakePrinter.PrinterOn(listener, "TP80BE");
+                BasePrinter printer = FakePrinter.PrinterOn(listener, GlobalConst.Isbtn4GSwitch);
                 using (Form4GSwitch form = new Form4GSwitch(printer))
                 {
                     Assert.Empty(FakePrinter.AnswerMessageBoxes(() => form.Show()));
-                    Assert.True(Field<RadioButton>(form, "radioButton1").Checked);
+                    Assert.True(Get<RadioButton>(form, "radioButton1").Checked);
 
                     Clear(received);
-                    Field<RadioButton>(form, "radioButton2").Checked = true;
-                    List<string> texts = FakePrinter.AnswerMessageBoxes(() => Click(form, "button1_Click"), DialogResult.OK);
+                    Get<RadioButton>(form, "radioButton2").Checked = true;
+                    List<string> texts = Call(form, "button1_Click");
                     Assert.Equal(new[] { BRITETO.Printer.PrinterConfigure.ResourceMine.SavingSettingOK }, texts);
                 }
                 Thread.Sleep(100);
-                Assert.Equal(Head + "setval \"4g_set\" \"off\"\r\n", Sent(received));
+                Assert.Equal(Gds("setval", "4g_set", "off"), Sent(received));
             }
             finally
             {
@@ -246,7 +212,7 @@ namespace JalnoTra.Tests
                 using (Form4GSwitch form = new Form4GSwitch(FakePrinter.PrinterOn(listener)))
                 {
                     Assert.Empty(FakePrinter.AnswerMessageBoxes(() => form.Show()));
-                    Assert.True(Field<RadioButton>(form, "radioButton2").Checked);
+                    Assert.True(Get<RadioButton>(form, "radioButton2").Checked);
                 }
             }
             finally
@@ -276,15 +242,20 @@ namespace JalnoTra.Tests
         private static readonly string InfoFile = AppDomain.CurrentDomain.BaseDirectory + "FactoryTestInfo";
 
         /// <summary>
-        /// Runs the factory test as the main window does for a model of GlobalConst.FactoryTest:
-        /// the printer's port open while the dialog (given the printer by SetPrinter) is up.
+        /// Runs the factory test as the main window's btnFactoryTest_Click does for a model of
+        /// GlobalConst.FactoryTest: the printer's port open while the dialog (given the printer by
+        /// SetPrinter) is up, closed after unless it was open before.
         /// </summary>
         private static void RunFactoryTest(BasePrinter printer, Action<FormFactoryTest> act)
         {
             Assert.Contains("," + printer.ModelName + ",", GlobalConst.FactoryTest);
-            printer.OpenPort();
+            bool opened = printer.IsPortOpen;
             try
             {
+                if (!opened)
+                {
+                    printer.OpenPort();
+                }
                 using (FormFactoryTest form = new FormFactoryTest())
                 {
                     form.SetPrinter(printer);
@@ -294,7 +265,10 @@ namespace JalnoTra.Tests
             }
             finally
             {
-                printer.ClosePort();
+                if (!opened && printer.IsPortOpen)
+                {
+                    printer.ClosePort();
+                }
             }
         }
 
@@ -311,25 +285,25 @@ namespace JalnoTra.Tests
             {
                 RunFactoryTest(FakePrinter.PrinterOn(listener, "TL31"), form =>
                 {
-                    Field<CheckBox>(form, "cbxSN").Checked = true;
-                    Field<CheckBox>(form, "cbxMAC").Checked = true;
-                    Field<CheckBox>(form, "cbxNet").Checked = true;
-                    Click(form, "btnReadAll_Click");
-                    Assert.Equal("TL31A001", Field<TextBox>(form, "tbxReadSN").Text.TrimEnd('\0'));
-                    Assert.Equal("123456781A2B", Field<TextBox>(form, "tbxReadMAC").Text);
-                    Assert.Equal(1, Field<ComboBox>(form, "cbxDHCP").SelectedIndex);
+                    Get<CheckBox>(form, "cbxSN").Checked = true;
+                    Get<CheckBox>(form, "cbxMAC").Checked = true;
+                    Get<CheckBox>(form, "cbxNet").Checked = true;
+                    Call(form, "btnReadAll_Click");
+                    Assert.Equal("TL31A001", Get<TextBox>(form, "tbxReadSN").Text.TrimEnd('\0'));
+                    Assert.Equal("123456781A2B", Get<TextBox>(form, "tbxReadMAC").Text);
+                    Assert.Equal(1, Get<ComboBox>(form, "cbxDHCP").SelectedIndex);
 
                     Clear(received);
-                    Field<CheckBox>(form, "cbxMAC").Checked = false;
-                    Field<CheckBox>(form, "cbxNet").Checked = false;
-                    Field<TextBox>(form, "tbxSN").Text = "TL31B002";
-                    Click(form, "btnSettingAll_Click");
-                    Click(form, "btnRestartPrinter_Click");
+                    Get<CheckBox>(form, "cbxMAC").Checked = false;
+                    Get<CheckBox>(form, "cbxNet").Checked = false;
+                    Get<TextBox>(form, "tbxSN").Text = "TL31B002";
+                    Call(form, "btnSettingAll_Click");
+                    Call(form, "btnRestartPrinter_Click");
                 });
                 Thread.Sleep(100);
-                Assert.Equal(Head + "do \"unlock_para\"\r\n" + Head + "do \"ip_set_unlock\"\r\n"
-                    + Head + "setval \"sn_number\" \"TL31B002\"\r\n" + Head + "do \"ip_set_lock\"\r\n"
-                    + Head + "do \"save_param_zone\"\r\n" + Restart, Sent(received));
+                Assert.Equal(Gds("do", "unlock_para") + Gds("do", "ip_set_unlock")
+                    + Gds("setval", "sn_number", "TL31B002") + Gds("do", "ip_set_lock")
+                    + Gds("do", "save_param_zone") + Restart, Sent(received));
             }
             finally
             {
@@ -354,12 +328,12 @@ namespace JalnoTra.Tests
             {
                 RunFactoryTest(FakePrinter.PrinterOn(listener, "TL31"), form =>
                 {
-                    Assert.Equal("123456781A2B", Field<TextBox>(form, "tbxMAC").Text);
-                    Click(form, "btnSettingAll_Click");
-                    Assert.Equal(shown, Field<TextBox>(form, "tbxMAC").Text);
+                    Assert.Equal("123456781A2B", Get<TextBox>(form, "tbxMAC").Text);
+                    Call(form, "btnSettingAll_Click");
+                    Assert.Equal(shown, Get<TextBox>(form, "tbxMAC").Text);
                 });
                 Assert.Equal(left, string.Join("\n", File.ReadAllLines(macFile)));
-                Assert.Contains(Head + "setval \"eth_mac\" \"\x12\x34\x56\x78\x1a\x2b\0\0\"\r\n", Sent(received));
+                Assert.Contains(Gds("setval", "eth_mac", "\x12\x34\x56\x78\x1a\x2b\0\0"), Sent(received));
             }
             finally
             {
@@ -387,8 +361,8 @@ namespace JalnoTra.Tests
             {
                 RunFactoryTest(FakePrinter.PrinterOn(listener, "TL31"), form =>
                 {
-                    Click(form, "btnUSBRead_Click");
-                    string[] shown = Field<RichTextBox>(form, "rtbxPrinterInfo").Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
+                    Call(form, "btnUSBRead_Click");
+                    string[] shown = Get<RichTextBox>(form, "rtbxPrinterInfo").Text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                     Assert.Equal(new[] { "Firmware version:V1.02.3", "Head temperature:45", "ADThreshold value:1234" }.Concat(lines.Split('|')), shown);
                 });
             }
@@ -411,12 +385,12 @@ namespace JalnoTra.Tests
             {
                 RunFactoryTest(FakePrinter.PrinterOn(usbListener, "TL31"), form =>
                 {
-                    Field<CheckBox>(form, "cbxPrintSelfPage").Checked = true;
-                    Click(form, "btnUSBTest_Click");
+                    Get<CheckBox>(form, "cbxPrintSelfPage").Checked = true;
+                    Call(form, "btnUSBTest_Click");
                     // The network page goes to the address typed in the dialog.
-                    Field<TextBox>(form, "tbxIPAddress").Text = "127.0.0.1";
-                    Field<TextBox>(form, "tbxIPPort").Text = ((IPEndPoint)netListener.LocalEndpoint).Port.ToString();
-                    Click(form, "btnNetPrintSelfPage_Click");
+                    Get<TextBox>(form, "tbxIPAddress").Text = "127.0.0.1";
+                    Get<TextBox>(form, "tbxIPPort").Text = ((IPEndPoint)netListener.LocalEndpoint).Port.ToString();
+                    Call(form, "btnNetPrintSelfPage_Click");
                 });
                 Thread.Sleep(200);
                 lock (usb) Assert.Equal(SelfPage, usb.ToArray());
@@ -444,8 +418,8 @@ namespace JalnoTra.Tests
             {
                 RunFactoryTest(FakePrinter.PrinterOn(listener, "TL31"), form =>
                 {
-                    Field<CheckBox>(form, "cbxBoxTest").Checked = true;
-                    List<string> texts = FakePrinter.AnswerMessageBoxes(() => Click(form, "btnUSBTest_Click"), DialogResult.OK);
+                    Get<CheckBox>(form, "cbxBoxTest").Checked = true;
+                    List<string> texts = Call(form, "btnUSBTest_Click");
                     Assert.Equal(new[] { message }, texts);
                 });
                 Assert.Equal(opened, Sent(received).Contains("\x1b\x70\x00\x19\xfa"));

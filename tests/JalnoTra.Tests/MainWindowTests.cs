@@ -6,35 +6,23 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
-using BRITETO.ControlsInfo.Res;
 using BRITETO.Printer;
 using BRITETO.Printer.Settings;
 using BRITETO.PrinterSetting;
 using Xunit;
+using static JalnoTra.Tests.DialogHelper;
 
 namespace JalnoTra.Tests
 {
     /// <summary>
     /// The main window as the program starts it, with a printer list of the test's own.
     /// </summary>
-    public class MainWindowTests : IDisposable
+    public class MainWindowTests : OwnConfigFolder
     {
-        private readonly string configHome = Path.Combine(Path.GetTempPath(), "MainWindowTests" + Guid.NewGuid().ToString("N"));
-
-        public MainWindowTests()
-        {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
-        }
-
-        public void Dispose()
+        public override void Dispose()
         {
             Program.Init(new string[0]);
-            if (Directory.Exists(configHome)) Directory.Delete(configHome, true);
-        }
-
-        private static object Field(FormFunctionTest window, string name)
-        {
-            return typeof(FormFunctionTest).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(window);
+            base.Dispose();
         }
 
         private static object Call(FormFunctionTest window, string name)
@@ -42,27 +30,14 @@ namespace JalnoTra.Tests
             return typeof(FormFunctionTest).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window, null);
         }
 
-        /// <summary>
-        /// The main window of the role with one printer of the model on the port selected.
-        /// </summary>
-        private static FormFunctionTest WindowWith(string role, string model, string portType, string portSettings)
-        {
-            Program.Init(role == "" ? new string[0] : new[] { role });
-            FormFunctionTest window = new FormFunctionTest();
-            ucPrinterListWithConfigure list = (ucPrinterListWithConfigure)Field(window, "ucPrinterList");
-            PrinterConnectSettings.AddNewRow(list.dtPrinters, model, portType, portSettings, "", "", "");
-            list.lstPrinter.SelectedIndex = 0;
-            return window;
-        }
-
         [Fact]
         public void AdvancedPartFollowsTheRole()
         {
-            using (FormFunctionTest window = WindowWith("-Factory", "TP80BE", "USB", "Auto"))
+            using (FormFunctionTest window = Window("-Factory", "TP80BE", "USB", "Auto"))
             {
                 Assert.True((bool)Call(window, "IsAdvancedSettings"));
             }
-            using (FormFunctionTest window = WindowWith("", "TP80BE", "USB", "Auto"))
+            using (FormFunctionTest window = Window("", "TP80BE", "USB", "Auto"))
             {
                 Assert.False((bool)Call(window, "IsAdvancedSettings"));
             }
@@ -71,15 +46,15 @@ namespace JalnoTra.Tests
         [Fact]
         public void AdvancedButtonsAreEnabledForTheModelsOfTheirLists()
         {
-            using (FormFunctionTest window = WindowWith("-Factory", "TL31", "USB", "Auto"))
+            using (FormFunctionTest window = Window("-Factory", "TL31", "USB", "Auto"))
             {
-                Assert.True(((Button)Field(window, "btnFactoryTest")).Enabled);
-                Assert.False(((Button)Field(window, "btnSetBT")).Enabled);
+                Assert.True(Get<Button>(window, "btnFactoryTest").Enabled);
+                Assert.False(Get<Button>(window, "btnSetBT").Enabled);
             }
-            using (FormFunctionTest window = WindowWith("-Factory", "TP806", "USB", "Auto"))
+            using (FormFunctionTest window = Window("-Factory", "TP806", "USB", "Auto"))
             {
-                Assert.False(((Button)Field(window, "btnFactoryTest")).Enabled);
-                Assert.True(((Button)Field(window, "btnSetBT")).Enabled);
+                Assert.False(Get<Button>(window, "btnFactoryTest").Enabled);
+                Assert.True(Get<Button>(window, "btnSetBT").Enabled);
             }
         }
 
@@ -108,22 +83,22 @@ namespace JalnoTra.Tests
             string tcp = "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
             try
             {
-                using (FormFunctionTest window = WindowWith("", "TP80BE", "TCP/IP", tcp))
+                using (FormFunctionTest window = Window("", "TP80BE", "TCP/IP", tcp))
                 {
                     FormDFU dfu = Assert.IsType<FormDFU>(UpdateDialog(window));
                     Assert.False(dfu.bSendCMD);
                 }
-                using (FormFunctionTest window = WindowWith("", "OA6", "TCP/IP", tcp))
+                using (FormFunctionTest window = Window("", "OA6", "TCP/IP", tcp))
                 {
                     FormDFUUpdata updata = Assert.IsType<FormDFUUpdata>(UpdateDialog(window));
                     Assert.Equal(GlobalConstVar.CV_DownFileType_Bin_WithDoEnterOtaInHead_WithDoOtaInPacket, updata.FileType);
                 }
-                using (FormFunctionTest window = WindowWith("", "TP806", "COM", "/tmp/ttyNone,BaudRate_9600,None,One"))
+                using (FormFunctionTest window = Window("", "TP806", "COM", "/tmp/ttyNone,BaudRate_9600,None,One"))
                 {
                     FormDFUByYModem ymodem = Assert.IsType<FormDFUByYModem>(UpdateDialog(window));
                     Assert.Equal("/tmp/ttyNone", ymodem.ComSetting.PortName);
                 }
-                using (FormFunctionTest window = WindowWith("", "TP806", "TCP/IP", tcp))
+                using (FormFunctionTest window = Window("", "TP806", "TCP/IP", tcp))
                 {
                     Assert.IsType<FormDFU>(UpdateDialog(window));
                 }
@@ -137,11 +112,11 @@ namespace JalnoTra.Tests
         [Fact]
         public void ParameterSettingsOpenTheDialogOfTheModelsList()
         {
-            using (FormFunctionTest window = WindowWith("", "R42P", "USB", "Auto"))
+            using (FormFunctionTest window = Window("", "R42P", "USB", "Auto"))
             {
                 Assert.IsType<FormSetting_R42P>(Call(window, "GetParameterSettingForm"));
             }
-            using (FormFunctionTest window = WindowWith("", "NOSUCHMODEL", "USB", "Auto"))
+            using (FormFunctionTest window = Window("", "NOSUCHMODEL", "USB", "Auto"))
             {
                 Assert.Null(Call(window, "GetParameterSettingForm"));
             }

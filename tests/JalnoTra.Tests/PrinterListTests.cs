@@ -20,19 +20,11 @@ namespace JalnoTra.Tests
     /// <summary>
     /// The printer list of the main window: its file lives in a folder of the test.
     /// </summary>
-    public class PrinterListTests : IDisposable
+    public class PrinterListTests : OwnConfigFolder
     {
-        private readonly string configHome = Path.Combine(Path.GetTempPath(), "PrinterListTests" + Guid.NewGuid().ToString("N"));
-
         public PrinterListTests()
         {
-            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
             Program.Init(new string[0]);
-        }
-
-        public void Dispose()
-        {
-            if (Directory.Exists(configHome)) Directory.Delete(configHome, true);
         }
 
         private static void Click(ucPrinterListWithConfigure list, string handler)

@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using BRITETO.Printer;
 using BRITETO.Printer.PrinterConfigure;
-using BRITETO.PrinterSetting;
 using Xunit;
+using static JalnoTra.Tests.DialogHelper;
 
 namespace JalnoTra.Tests
 {
@@ -18,7 +16,7 @@ namespace JalnoTra.Tests
     /// The settings dialogs of KM108, M240, MLP2, DL886, WT567 and N41: each read from and written
     /// to a fake printer on 127.0.0.1, then the rules their decoding rests on.
     /// </summary>
-    public class SettingsDialogs1Tests
+    public class SettingsDialogs1Tests : OwnConfigFolder
     {
         private static readonly byte[] EscRead = { 0x12, 0x62 };
         private static readonly byte[] EscWrite = { 0x12, 0x63 };
@@ -27,46 +25,12 @@ namespace JalnoTra.Tests
         private static readonly byte[] CrLf = { 0x0D, 0x0A };
         private static readonly byte[] VersionCommand = { 0x1D, 0x49, 0x41 };
 
-        /// <summary>
-        /// A 256-byte settings block: marker 0x78, filler, the given offset/value pairs, and the
-        /// checksum (sum of bytes 0..253, low byte at 254, high byte at 255).
-        /// </summary>
-        private static byte[] Block(params int[] pairs)
-        {
-            byte[] b = new byte[256];
-            for (int i = 1; i < 254; i++) b[i] = (byte)(i * 7);
-            b[0] = 0x78;
-            return Set(b, pairs);
-        }
-
-        /// <summary>
-        /// A copy of the block with the pairs set and its checksum mended.
-        /// </summary>
-        private static byte[] Set(byte[] block, params int[] pairs)
-        {
-            byte[] b = (byte[])block.Clone();
-            for (int i = 0; i < pairs.Length; i += 2) b[pairs[i]] = (byte)pairs[i + 1];
-            int sum = b.Take(254).Sum(x => x);
-            b[254] = (byte)(sum % 256);
-            b[255] = (byte)(sum / 256);
-            return b;
-        }
-
-        /// <summary>
-        /// Offset/value pairs of a text field of the given length, padded with zeros.
-        /// </summary>
-        private static int[] Text(int at, string text, int length)
-        {
-            byte[] t = Encoding.ASCII.GetBytes(text);
-            return Enumerable.Range(0, length).SelectMany(i => new[] { at + i, i < t.Length ? t[i] : 0 }).ToArray();
-        }
-
         // Blocks whose every field the dialog writes holds a value the dialog shows, so writing
         // them back unchanged sends the same bytes.
-        private static readonly byte[] KM108Block = Block(34, 7, 58, 1, 83, 1, 100, 0, 113, 1, 114, 25, 130, 0xFB, 131, 0xFF, 132, 3);
-        private static readonly byte[] DL886Block = Block(34, 12, 58, 1, 83, 0, 100, 1, 113, 0, 114, 40, 130, 4, 131, 0, 132, 4);
-        private static readonly byte[] N41Block = Block(8, 30, 12, 5, 14, 8, 57, 10, 58, 21, 60, 2, 76, 1, 78, 5, 80, 0, 82, 60, 84, 2, 85, 0);
-        private static readonly byte[] M240Block = Block(Text(10, "M240-Shop", 16).Concat(Text(28, "4321", 6))
+        private static readonly byte[] KM108Block = Block(true, 34, 7, 58, 1, 83, 1, 100, 0, 113, 1, 114, 25, 130, 0xFB, 131, 0xFF, 132, 3);
+        private static readonly byte[] DL886Block = Block(true, 34, 12, 58, 1, 83, 0, 100, 1, 113, 0, 114, 40, 130, 4, 131, 0, 132, 4);
+        private static readonly byte[] N41Block = Block(true, 8, 30, 12, 5, 14, 8, 57, 10, 58, 21, 60, 2, 76, 1, 78, 5, 80, 0, 82, 60, 84, 2, 85, 0);
+        private static readonly byte[] M240Block = Block(true, Text(10, "M240-Shop", 16).Concat(Text(28, "4321", 6))
             .Concat(new[] { 4, 1, 9, 1, 34, 44, 35, 1, 36, 0x08, 37, 0x07, 42, 5, 45, 16, 63, 0xAA, 69, 1 }).ToArray());
 
         /// <summary>
@@ -74,7 +38,7 @@ namespace JalnoTra.Tests
         /// </summary>
         private static byte[] MLP2Block(int offset, string name)
         {
-            return Block(Text(10, name, 10 + offset).Concat(Text(20 + offset, "5678", 6))
+            return Block(true, Text(10, name, 10 + offset).Concat(Text(20 + offset, "5678", 6))
                 .Concat(Text(80 + offset, "1F0A2C", 6))
                 .Concat(new[] { 4, 2, 26 + offset, 120, 27 + offset, 0, 28 + offset, 0x10, 29 + offset, 0x0E, 34 + offset, 6,
                     37 + offset, 17, 55 + offset, 0x55, 58 + offset, 1 }).ToArray());
@@ -102,44 +66,6 @@ namespace JalnoTra.Tests
             };
         }
 
-        /// <summary>
-        /// The dialog opened as the main window opens it for a model of its GlobalConst list.
-        /// </summary>
-        private static Form Open(string dialog, BasePrinter printer)
-        {
-            switch (dialog)
-            {
-                case "KM108":
-                    FormSetting_KM108 km108 = new FormSetting_KM108();
-                    km108.SetPrinter(printer);
-                    km108.WhichProtocol = printer.IsESCProtocol();
-                    km108.IsFactory = GlobalConst.IsFactory;
-                    return km108;
-                case "M240":
-                    FormSetting_M240 m240 = new FormSetting_M240();
-                    m240.SetPrinter(printer);
-                    m240.IsCustomer = !GlobalConst.IsFactory;
-                    return m240;
-                case "MLP2":
-                    FormSetting_MLP2 mlp2 = new FormSetting_MLP2();
-                    mlp2.SetPrinter(printer);
-                    mlp2.IsCustomer = !GlobalConst.IsFactory;
-                    return mlp2;
-                case "DL886":
-                    FormSetting_DL886 dl886 = new FormSetting_DL886();
-                    dl886.SetPrinter(printer);
-                    return dl886;
-                case "N41":
-                    FormSetting_N41 n41 = new FormSetting_N41();
-                    n41.SetPrinter(printer);
-                    n41.WhichProtocol = printer.IsESCProtocol();
-                    n41.IsCustomer = !GlobalConst.IsFactory;
-                    return n41;
-                default:
-                    return new FormSetting_WT567(printer);
-            }
-        }
-
         private static string Model(string dialog)
         {
             switch (dialog)
@@ -163,42 +89,6 @@ namespace JalnoTra.Tests
             return dialog == "DL886" ? TsplWrite.Concat(block).Concat(CrLf).ToArray() : EscWrite.Concat(block).ToArray();
         }
 
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-        }
-
-        /// <summary>
-        /// Calls a private handler of the form; returns the texts of the message boxes it shows.
-        /// </summary>
-        private static List<string> Call(Form form, string handler)
-        {
-            MethodInfo m = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
-            return FakePrinter.AnswerMessageBoxes(() => m.Invoke(form, new object[] { null, EventArgs.Empty }), DialogResult.OK);
-        }
-
-        /// <summary>
-        /// What the printer received from position from on, once nothing more comes in.
-        /// </summary>
-        private static byte[] ReceivedSince(MemoryStream received, long from)
-        {
-            long length = -1;
-            while (true)
-            {
-                Thread.Sleep(200);
-                lock (received)
-                {
-                    if (received.Length == length) return received.ToArray().Skip((int)from).ToArray();
-                    length = received.Length;
-                }
-            }
-        }
-
-        private static long Position(MemoryStream received)
-        {
-            lock (received) return received.Length;
-        }
-
         /// <summary>
         /// Opens the dialog on a fake printer, runs its Load handler, checks it showed no message
         /// and runs check, then runs change and the write handler; returns the write's messages
@@ -210,13 +100,15 @@ namespace JalnoTra.Tests
             TcpListener listener = FakePrinter.Start(answer, received);
             try
             {
-                Form form = Open(dialog, FakePrinter.PrinterOn(listener, Model(dialog)));
-                Assert.Empty(Call(form, dialog == "WT567" ? "FormSetting_WT567_Load" : "FormSetting_Load"));
-                check(form);
-                long from = Position(received);
-                change(form);
-                List<string> messages = Call(form, "btnWrite_Click");
-                return Tuple.Create(messages, ReceivedSince(received, from));
+                using (Form form = SettingsDialog(listener, Model(dialog)))
+                {
+                    Assert.Empty(Call(form, dialog == "WT567" ? "FormSetting_WT567_Load" : "FormSetting_Load"));
+                    check(form);
+                    long from = Length(received);
+                    change(form);
+                    List<string> messages = Call(form, "btnWrite_Click");
+                    return Tuple.Create(messages, Received(received, from));
+                }
             }
             finally
             {
@@ -232,7 +124,7 @@ namespace JalnoTra.Tests
             TcpListener listener = FakePrinter.Start(answer, received ?? new MemoryStream());
             try
             {
-                form = Open(dialog, FakePrinter.PrinterOn(listener, Model(dialog)));
+                form = SettingsDialog(listener, Model(dialog));
                 return Call(form, dialog == "WT567" ? "FormSetting_WT567_Load" : "FormSetting_Load");
             }
             finally
@@ -375,32 +267,20 @@ namespace JalnoTra.Tests
                 { "1D2845020006" + "08", new byte[] { 0x37, 0x21, 0x06, 0x08, 16, 0 } },
                 { "1D2845020006" + "06", new byte[] { 0x37, 0x21, 0x06, 0x06, speed, 0 } },
             };
-            Dictionary<string, string> values = new Dictionary<string, string>
+            Func<byte[], byte[]> keys = Keys(new Dictionary<string, string>
             {
-                { PrinterGDS.PARA_fetch_sns, "1" }, { PrinterGDS.PARA_code_page, "950" }, { PrinterGDS.PARA_print_width, "360" },
-                { PrinterGDS.PARA_paper_type, paperType }, { PrinterGDS.PARA_viet_mode, "2" },
-            };
+                { "fetch_sns", "1" }, { "code_page", "950" }, { "print_width", "360" }, { "paper_type", paperType }, { "viet_mode", "2" },
+            });
             return c =>
             {
                 byte[] a;
-                if (answers.TryGetValue(BitConverter.ToString(c).Replace("-", ""), out a)) return a;
-                string text = Encoding.ASCII.GetString(c);
-                foreach (KeyValuePair<string, string> v in values)
-                {
-                    if (text == GetVal(v.Key)) return Encoding.ASCII.GetBytes(v.Value + "\0");
-                }
-                return null;
+                return answers.TryGetValue(BitConverter.ToString(c).Replace("-", ""), out a) ? a : keys(c);
             };
-        }
-
-        private static string GetVal(string key)
-        {
-            return PrinterGDS.Begin_CMD + "getval " + key + PrinterGDS.CMD_End;
         }
 
         private static byte[] SetVal(string key, string value)
         {
-            return Encoding.ASCII.GetBytes(PrinterGDS.Begin_CMD + "setval " + key + " \"" + value + "\"" + PrinterGDS.CMD_End);
+            return Encoding.ASCII.GetBytes(Gds("setval", key, value));
         }
 
         private static byte[] Bytes(params byte[][] parts)
@@ -437,9 +317,9 @@ namespace JalnoTra.Tests
                 Gs, new byte[] { 4, 0, 0x05, 0x08, 16, 0 },
                 Gs, new byte[] { 4, 0, 0x02, 0x4F, 0x55, 0x54 },
                 new byte[] { 0x1B, 0x63, 0x30, 1 },
-                SetVal(PrinterGDS.PARA_viet_mode, "2"),
-                SetVal(PrinterGDS.PARA_fetch_sns, "enable"),
-                SetVal(PrinterGDS.PARA_code_page, "950")), r.Item2);
+                SetVal("viet_mode", "2"),
+                SetVal("fetch_sns", "enable"),
+                SetVal("code_page", "950")), r.Item2);
         }
 
         [Theory]
@@ -571,7 +451,7 @@ namespace JalnoTra.Tests
                 Assert.Equal(shown, Get<ComboBox>(f, "comboBox4").Text);
             }, f => { });
             Assert.True(Holds(r.Item2, speedFrame));
-            Assert.True(Holds(r.Item2, paperFrame ?? SetVal(PrinterGDS.PARA_paper_type, "A")));
+            Assert.True(Holds(r.Item2, paperFrame ?? SetVal("paper_type", "A")));
         }
 
         [Fact]
@@ -581,9 +461,9 @@ namespace JalnoTra.Tests
             Form form;
             List<string> messages = Load("WT567", c => null, out form, received);
             Assert.Single(messages);
-            string sent = Encoding.ASCII.GetString(ReceivedSince(received, 0));
-            Assert.Contains(GetVal(PrinterGDS.PARA_paper_type), sent);
-            Assert.DoesNotContain(GetVal(PrinterGDS.PARA_viet_mode), sent);
+            string sent = Encoding.ASCII.GetString(Received(received, 0));
+            Assert.Contains(Gds("getval", "paper_type"), sent);
+            Assert.DoesNotContain(Gds("getval", "viet_mode"), sent);
         }
     }
 }

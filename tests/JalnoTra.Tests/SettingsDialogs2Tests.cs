@@ -3,14 +3,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using BRITETO.Printer;
 using BRITETO.Printer.PrinterConfigure;
-using BRITETO.PrinterSetting;
 using Xunit;
+using static JalnoTra.Tests.DialogHelper;
 
 namespace JalnoTra.Tests
 {
@@ -19,7 +17,7 @@ namespace JalnoTra.Tests
     /// on a printer whose TCP/IP port goes to a listener on 127.0.0.1.
     /// </summary>
     [Collection("Global")]
-    public class SettingsDialogs2Tests
+    public class SettingsDialogs2Tests : OwnConfigFolder
     {
         private static readonly byte[] ReadTspl = Encoding.ASCII.GetBytes("ZZZCR\n");
         private static readonly byte[] WriteTspl = Encoding.ASCII.GetBytes("ZZZCW ");
@@ -27,103 +25,9 @@ namespace JalnoTra.Tests
         private static readonly byte[] WriteEsc = { 0x12, 0x63 };
         private static readonly byte[] CrLf = { 0x0D, 0x0A };
 
-        /// <summary>
-        /// A 256-byte settings block: marker 0x78, then offset/value pairs, then the sum of bytes
-        /// 0..253 low byte first at 254.
-        /// </summary>
-        private static byte[] Block(params int[] offsetValue)
-        {
-            byte[] block = new byte[256];
-            block[0] = 0x78;
-            for (int i = 0; i < offsetValue.Length; i += 2)
-            {
-                block[offsetValue[i]] = (byte)offsetValue[i + 1];
-            }
-            return Mend(block);
-        }
-
-        private static byte[] Mend(byte[] block)
-        {
-            int sum = block.Take(254).Sum(b => (int)b);
-            block[254] = (byte)(sum % 256);
-            block[255] = (byte)(sum / 256);
-            return block;
-        }
-
-        private static byte[] Changed(byte[] block, params int[] offsetValue)
-        {
-            byte[] copy = (byte[])block.Clone();
-            for (int i = 0; i < offsetValue.Length; i += 2)
-            {
-                copy[offsetValue[i]] = (byte)offsetValue[i + 1];
-            }
-            return Mend(copy);
-        }
-
-        private static byte[] Ascii(string text, int length)
-        {
-            byte[] bytes = new byte[length];
-            Encoding.ASCII.GetBytes(text).CopyTo(bytes, 0);
-            return bytes;
-        }
-
-        private static int[] At(int offset, byte[] bytes)
-        {
-            return bytes.SelectMany((b, i) => new[] { offset + i, (int)b }).ToArray();
-        }
-
-        /// <summary>
-        /// The dialog as the main window opens it for the model of its list.
-        /// </summary>
-        private static Form Open(string dialog, BasePrinter printer)
-        {
-            switch (dialog)
-            {
-                case "D21":
-                    FormSetting_D21 d21 = new FormSetting_D21();
-                    d21.SetPrinter(printer);
-                    return d21;
-                case "HD":
-                    FormSetting_HD hd = new FormSetting_HD();
-                    hd.SetPrinter(printer);
-                    hd.IsFactory = GlobalConst.IsFactory;
-                    return hd;
-                case "D31S":
-                    FormSetting_D31S d31s = new FormSetting_D31S();
-                    d31s.SetPrinter(printer);
-                    return d31s;
-                case "Q21":
-                    GlobalCmnDalnerixVar.CurrBriteto.TheModelName = printer.ModelName;
-                    GlobalCmnDalnerixVar.CurrBriteto.DoAfterInitPara_TheModelName();
-                    FormSetting_Q21 q21 = new FormSetting_Q21();
-                    q21.SetPrinter(printer);
-                    return q21;
-                default:
-                    FormSetting_R42 r42 = new FormSetting_R42();
-                    r42.SetPrinter(printer);
-                    r42.WhichProtocol = printer.IsESCProtocol();
-                    r42.IsCustomer = !GlobalConst.IsFactory;
-                    return r42;
-            }
-        }
-
         private static string Model(string dialog)
         {
             return dialog == "D31S" ? "VIVI-D31S" : dialog;
-        }
-
-        /// <summary>
-        /// Runs a private handler of the form and gives the texts of the message boxes it showed.
-        /// </summary>
-        private static List<string> Call(Form form, string handler)
-        {
-            MethodInfo method = form.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
-            return FakePrinter.AnswerMessageBoxes(() => method.Invoke(form, new object[] { null, EventArgs.Empty }), DialogResult.OK);
-        }
-
-        private static T Get<T>(Form form, string name)
-        {
-            return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
 
         /// <summary>
@@ -144,21 +48,6 @@ namespace JalnoTra.Tests
                 string name = pair.Substring(0, pair.IndexOf('='));
                 Assert.Equal(name + "=" + pair.Substring(name.Length + 1), name + "=" + Shown(form, name));
             }
-        }
-
-        private static long Length(MemoryStream received)
-        {
-            lock (received) return received.Length;
-        }
-
-        /// <summary>
-        /// The bytes received after from, once at least count of them have come.
-        /// </summary>
-        private static byte[] SentAfter(MemoryStream received, long from, int count)
-        {
-            for (int i = 0; i < 100 && Length(received) < from + count; i++) Thread.Sleep(20);
-            Thread.Sleep(100);
-            lock (received) return received.ToArray().Skip((int)from).ToArray();
         }
 
         /// <summary>
@@ -188,16 +77,16 @@ namespace JalnoTra.Tests
             TcpListener listener = BlockPrinter(readCommand, block, received);
             try
             {
-                Form form = Open(dialog, FakePrinter.PrinterOn(listener, model));
+                Form form = SettingsDialog(listener, model);
                 long mark = Length(received);
                 Assert.Empty(Call(form, "FormSetting_Load"));
-                Assert.Equal(readCommand, SentAfter(received, mark, readCommand.Length));
+                Assert.Equal(readCommand, Received(received, mark, readCommand.Length));
                 AssertShown(form, expectedShown);
 
                 change(form);
                 mark = Length(received);
                 Assert.Equal(new[] { ResourceMine.SettingsSuccess }, Call(form, "btnWrite_Click"));
-                Assert.Equal(expectedFrame, SentAfter(received, mark, expectedFrame.Length));
+                Assert.Equal(expectedFrame, Received(received, mark, expectedFrame.Length));
                 return form;
             }
             finally
@@ -217,11 +106,11 @@ namespace JalnoTra.Tests
             // Density 5, code page 16 (WPC1252), character set 2 (Germany), black mark paper,
             // no auto feed, no reprint, reprint hint on, anti-stick 40, heat -2, speed 3; bytes 1
             // and 253 (the last one the checksum covers) are not the dialog's and go back as they came.
-            byte[] block = Block(1, 0x11, 34, 5, 55, 16, 56, 2, 58, 1, 59, 1, 83, 0, 100, 0, 113, 1, 114, 40,
+            byte[] block = Block(false, 1, 0x11, 34, 5, 55, 16, 56, 2, 58, 1, 59, 1, 83, 0, 100, 0, 113, 1, 114, 40,
                 130, 0xFE, 131, 0xFF, 132, 3, 253, 0x55);
             ReadThenWrite("D21", "D21", ReadTspl, block,
                 f => Get<ComboBox>(f, "cmbPrintDensity").Text = "9",
-                Frame(WriteTspl, Changed(block, 34, 9), true),
+                Frame(WriteTspl, Set(block, 34, 9), true),
                 new[] { "cmbPrintDensity=5", "cmbCodepage=WPC1252", "cmbInternatCharSet=Germany",
                     "cmbJudgePaperMode=Black mark paper", "rdoAutoFeedLabelDisable=True", "rdoReprintDisable=True",
                     "rdoPrintReprintHintE=True", "txtPreventGluePaper=40", "cmbHeatAdjust=-2", "cmbPrintSpeed=3" });
@@ -234,11 +123,11 @@ namespace JalnoTra.Tests
         {
             // The D31X takes the two-byte ESC commands and a frame without CR LF.
             bool d31x = model == "D31X";
-            byte[] block = Block(At(199, Ascii("VIVI-BT", 16)).Concat(At(20, Ascii("5678", 4))).Concat(new[] {
+            byte[] block = Block(false, Text(199, "VIVI-BT", 16).Concat(Text(20, "5678", 4)).Concat(new[] {
                 162, 1, 34, 12, 55, 0, 56, 1, 58, 0, 59, 0, 83, 1, 100, 1, 113, 0, 114, 7, 130, 4, 131, 0, 132, 4, 253, 0x33 }).ToArray());
             ReadThenWrite("D31S", model, d31x ? ReadEsc : ReadTspl, block,
                 f => Get<TextBox>(f, "txtPassword").Text = "4321",
-                Frame(d31x ? WriteEsc : WriteTspl, Changed(block, At(20, Ascii("4321", 4))), !d31x),
+                Frame(d31x ? WriteEsc : WriteTspl, Set(block, Text(20, "4321", 4)), !d31x),
                 new[] { "txtBluetoothName=VIVI-BT", "txtPassword=5678", "chkSimplePairing=True", "cmbPrintDensity=12",
                     "cmbCodepage=PC437", "cmbInternatCharSet=France", "cmbJudgePaperMode=Gap paper",
                     "rdoAutoFeedLabelEnable=True", "rdoReprintEnable=True", "rdoPrintReprintHintD=True",
@@ -250,11 +139,11 @@ namespace JalnoTra.Tests
         {
             // Name (9 bytes at 10), PIN, density 7, code page 46 (WPC1251), France, continuous
             // paper, BLE, Korean on, no self test at power on, heat 3, speed 4.
-            byte[] block = Block(At(10, Ascii("Q21-PRINT", 9)).Concat(At(20, Ascii("2468", 4))).Concat(new[] {
+            byte[] block = Block(false, Text(10, "Q21-PRINT", 9).Concat(Text(20, "2468", 4)).Concat(new[] {
                 34, 7, 55, 46, 56, 1, 58, 2, 61, 1, 67, 1, 82, 0, 90, 3, 91, 0, 92, 4, 253, 0x42 }).ToArray());
             Form form = ReadThenWrite("Q21", "Q21", ReadTspl, block,
                 f => Get<ComboBox>(f, "cmbJudgePaperMode").SelectedIndex = 0,
-                Frame(WriteTspl, Changed(block, 58, 0), true),
+                Frame(WriteTspl, Set(block, 58, 0), true),
                 new[] { "txtBluetoothName=Q21-PRINT", "txtPassword=2468", "cmbPrintDensity=7", "cmbCodepage=WPC1251",
                     "cmbInternatCharSet=France", "cmbJudgePaperMode=Continuous paper", "cmbProtocolType=BLE",
                     "cmbKoreanLanguage=Enable", "rdoAutoFeedLabelDisable=True", "cmbHeatAdjust=3", "cmbPrintSpeed=4" });
@@ -270,10 +159,10 @@ namespace JalnoTra.Tests
             // IsESCProtocol decides the commands: ESC (0) takes 12 62 / 12 63 without CR LF,
             // TSPL (1) the ZZZC commands.
             bool esc = protocol == 0;
-            byte[] block = Block(8, 30, 12, 8, 14, 16, 52, 2, 57, 3, 58, 16, 68, 1, 69, 3, 76, 1, 79, 1, 80, 0, 82, 60, 253, 0x21);
+            byte[] block = Block(false, 8, 30, 12, 8, 14, 16, 52, 2, 57, 3, 58, 16, 68, 1, 69, 3, 76, 1, 79, 1, 80, 0, 82, 60, 253, 0x21);
             ReadThenWrite("R42", "R42", esc ? ReadEsc : ReadTspl, block,
                 f => Get<ComboBox>(f, "cmbBaudRate").SelectedIndex = 4,
-                Frame(esc ? WriteEsc : WriteTspl, Changed(block, 52, 4), !esc),
+                Frame(esc ? WriteEsc : WriteTspl, Set(block, 52, 4), !esc),
                 new[] { "txtPrintToStop=30", "txtHOrigin=8", "txtVOrigin=16", "cmbBaudRate=38400", "cmbPrintDensity=4",
                     "cmbCodepage=WPC1252", "cmbBuzzerFrequency=Low", "cmbBackLight=High", "rdoReprintEnable=True",
                     "cmbSenserLocation=Lower", "rdoPrintReprintHintD=True", "txtPreventGluePaper=60" });
@@ -281,27 +170,6 @@ namespace JalnoTra.Tests
 
         private static readonly string[] HdRead = { "bt_mac", "bt_name", "bt_pwd", "media_power_up", "reprint_after_error",
             "media_sensor", "density", "eth_dhcp", "eth_ip", "eth_mask", "eth_gateway", "heat_adj", "speed", "ppl" };
-
-        /// <summary>
-        /// A listener that answers each getval with the value of its key and a NUL (no answer for
-        /// a key it lacks).
-        /// </summary>
-        private static TcpListener GdsPrinter(Dictionary<string, string> values, MemoryStream received)
-        {
-            return FakePrinter.Start(c =>
-            {
-                string text = Encoding.ASCII.GetString(c);
-                int i = text.IndexOf("getval \"");
-                if (i < 0) return null;
-                string key = text.Substring(i + 8, text.IndexOf('"', i + 8) - i - 8);
-                return values.ContainsKey(key) ? Encoding.ASCII.GetBytes(values[key] + "\0") : null;
-            }, received);
-        }
-
-        private static string Gds(string verb, string key, string value = null)
-        {
-            return PrinterGDS.Begin_CMD + verb + " \"" + key + "\"" + (value == null ? "" : " \"" + value + "\"") + "\r\n";
-        }
 
         private static Dictionary<string, string> HdValues()
         {
@@ -316,13 +184,13 @@ namespace JalnoTra.Tests
         public void HdShowsTheValuesItReadsAndWritesThemBackWithOneChange()
         {
             MemoryStream received = new MemoryStream();
-            TcpListener listener = GdsPrinter(HdValues(), received);
+            TcpListener listener = FakePrinter.Start(Keys(HdValues()), received);
             try
             {
-                Form form = Open("HD", FakePrinter.PrinterOn(listener, "HD"));
+                Form form = SettingsDialog(listener, "HD");
                 Assert.Empty(Call(form, "FormSetting_Load"));
                 string asked = string.Concat(HdRead.Select(k => Gds("getval", k)));
-                Assert.Equal(asked, Encoding.ASCII.GetString(SentAfter(received, 0, asked.Length)));
+                Assert.Equal(asked, Encoding.ASCII.GetString(Received(received, 0, asked.Length)));
                 AssertShown(form, "txtBluetoothName=HD-Label", "txtPassword=1234", "rdoAutoFeedLabelDisable=True",
                     "rdoReprintEnable=True", "cmbPaperType=Black mark", "cmbPrintDensity=8", "cmbDHCP=OFF",
                     "txtIP1=127", "txtIP2=0", "txtIP3=0", "txtIP4=1", "txtSubnet1=255", "txtSubnet2=255", "txtSubnet3=0",
@@ -339,7 +207,7 @@ namespace JalnoTra.Tests
                     + Gds("setval", "eth_mask", "255.255.0.0") + Gds("setval", "eth_gateway", "127.0.0.254")
                     + Gds("setval", "heat_adj", "-3") + Gds("setval", "speed", "4") + Gds("setval", "ppl", "tsc")
                     + Gds("do", "reset_printer");
-                Assert.Equal(sent, Encoding.ASCII.GetString(SentAfter(received, mark, sent.Length)));
+                Assert.Equal(sent, Encoding.ASCII.GetString(Received(received, mark, sent.Length)));
             }
             finally
             {
@@ -354,23 +222,23 @@ namespace JalnoTra.Tests
             values["bt_mac"] = "";
             values["eth_dhcp"] = "on";
             MemoryStream received = new MemoryStream();
-            TcpListener listener = GdsPrinter(values, received);
+            TcpListener listener = FakePrinter.Start(Keys(values), received);
             try
             {
-                Form form = Open("HD", FakePrinter.PrinterOn(listener, "HD"));
+                Form form = SettingsDialog(listener, "HD");
                 Call(form, "FormSetting_Load");
-                string asked = Encoding.ASCII.GetString(SentAfter(received, 0, 1));
+                string asked = Encoding.ASCII.GetString(Received(received, 0, 1));
                 Assert.DoesNotContain("bt_name", asked);
                 AssertShown(form, "txtBluetoothName=", "txtPassword=", "cmbDHCP=ON");
 
                 // Without a 4-digit PIN the write sends nothing.
                 long mark = Length(received);
                 Assert.Equal(new[] { ResourceMine.BTPWD4Len }, Call(form, "btnWrite_Click"));
-                Assert.Empty(SentAfter(received, mark, 0));
+                Assert.Empty(Received(received, mark, 0));
 
                 Get<TextBox>(form, "txtPassword").Text = "4321";
                 Call(form, "btnWrite_Click");
-                string sent = Encoding.ASCII.GetString(SentAfter(received, mark, 1));
+                string sent = Encoding.ASCII.GetString(Received(received, mark, 1));
                 Assert.Contains(Gds("setval", "eth_dhcp", "on"), sent);
                 Assert.DoesNotContain("eth_ip", sent);
                 Assert.EndsWith(Gds("do", "reset_printer"), sent);
@@ -396,11 +264,10 @@ namespace JalnoTra.Tests
         [InlineData("R42", "silence")]
         public void AWrongAnswerGivesTheDialogsMessageAndShowsNothing(string dialog, string fault)
         {
-            byte[] block = Block(34, 3, 55, 16, 57, 3, 58, 1, 100, 1, 200, 0xFF, 201, 0xFF);
+            byte[] block = Block(false, 34, 3, 55, 16, 57, 3, 58, 1, 100, 1, 200, 0xFF, 201, 0xFF);
             if (fault == "marker")
             {
-                block[0] = 0x79;
-                Mend(block);
+                block = Set(block, 0, 0x79);
             }
             else if (fault == "checksum")
             {
@@ -413,8 +280,8 @@ namespace JalnoTra.Tests
             TcpListener listener = BlockPrinter(dialog == "R42" ? ReadEsc : ReadTspl, fault == "silence" ? null : block, received);
             try
             {
-                BasePrinter printer = FakePrinter.PrinterOn(listener, Model(dialog));
-                Form form = Open(dialog, printer);
+                Form form = SettingsDialog(listener, Model(dialog));
+                BasePrinter printer = Get<BasePrinter>(form, "printer");
                 Assert.Equal(new[] { fault == "checksum" ? ResourceMine.CheckCodeMismatched : ResourceMine.ReadDataNotSucess },
                     Call(form, "FormSetting_Load"));
                 Assert.Equal(-1, Get<ComboBox>(form, "cmbPrintDensity").SelectedIndex);
@@ -437,9 +304,9 @@ namespace JalnoTra.Tests
         {
             // Any nonzero sign byte makes the value byte negative (two's complement); a negative
             // value goes back with sign byte 0xFF.
-            byte[] block = Block(offset, value, offset + 1, sign, 55, 16, 132, 2, 92, 2, 20, '1', 21, '2', 22, '3', 23, '4');
+            byte[] block = Block(false, offset, value, offset + 1, sign, 55, 16, 132, 2, 92, 2, 20, '1', 21, '2', 22, '3', 23, '4');
             ReadThenWrite(dialog, Model(dialog), ReadTspl, block, f => { },
-                Frame(WriteTspl, Changed(block, offset + 1, signWritten), true),
+                Frame(WriteTspl, Set(block, offset + 1, signWritten), true),
                 new[] { "cmbHeatAdjust=" + shown });
         }
 
@@ -455,10 +322,10 @@ namespace JalnoTra.Tests
         public void AnIndexBeyondItsListShowsTheFirstItem(string dialog, int[] offsetValue, string[] lists)
         {
             MemoryStream received = new MemoryStream();
-            TcpListener listener = BlockPrinter(dialog == "R42" ? ReadEsc : ReadTspl, Block(offsetValue), received);
+            TcpListener listener = BlockPrinter(dialog == "R42" ? ReadEsc : ReadTspl, Block(false, offsetValue), received);
             try
             {
-                Form form = Open(dialog, FakePrinter.PrinterOn(listener, Model(dialog)));
+                Form form = SettingsDialog(listener, Model(dialog));
                 Assert.Empty(Call(form, "FormSetting_Load"));
                 foreach (string list in lists)
                 {

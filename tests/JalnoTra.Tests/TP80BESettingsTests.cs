@@ -2,43 +2,18 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
-using System.Text;
 using System.Windows.Forms;
 using BRITETO.Printer;
-using BRITETO.Printer.Settings;
 using Xunit;
+using static JalnoTra.Tests.DialogHelper;
 
 namespace JalnoTra.Tests
 {
-    public class TP80BESettingsTests
+    public class TP80BESettingsTests : OwnConfigFolder
     {
-        private static readonly string GetvalHead = "\x1b\x1c& V1 getval \"";
-
-        /// <summary>
-        /// A printer that answers each getval with the value of its key ("0" for other keys),
-        /// followed by 0x00.
-        /// </summary>
-        private static byte[] Answer(byte[] chunk, Dictionary<string, string> values)
-        {
-            string tmpText = Encoding.ASCII.GetString(chunk);
-            if (!tmpText.StartsWith(GetvalHead))
-            {
-                return null;
-            }
-            string tmpKey = tmpText.Substring(GetvalHead.Length).Split('"')[0];
-            string tmpValue;
-            if (!values.TryGetValue(tmpKey, out tmpValue))
-            {
-                tmpValue = "0";
-            }
-            return Encoding.ASCII.GetBytes(tmpValue + "\0");
-        }
-
         [Fact]
         public void ReadsShowsAndWritesBackTheSettings()
         {
-            GlobalLangVar.MY_CurCulture = "en-US";
-            GlobalLangVar.InitLanguage();
             Dictionary<string, string> tmpValues = new Dictionary<string, string>
             {
                 { "print_density", "3" }, { "print_width", "576" }, { "auto_line_feed", "1" },
@@ -46,14 +21,11 @@ namespace JalnoTra.Tests
                 { "uart_baudrate", "9600" }, { "uart_databits", "8" },
             };
             MemoryStream received = new MemoryStream();
-            TcpListener listener = FakePrinter.Start(c => Answer(c, tmpValues), received);
+            // Any other key is answered "0".
+            TcpListener listener = FakePrinter.Start(Keys(tmpValues, null, "0"), received);
             try
             {
-                // As the main window opens it: the current model set, then the dialog on the printer.
-                BasePrinter printer = FakePrinter.PrinterOn(listener, "TP80BE");
-                GlobalCmnDalnerixVar.CurrBriteto.TheModelName = printer.ModelName;
-                GlobalCmnDalnerixVar.CurrBriteto.DoAfterInitPara_TheModelName();
-                using (FormSetting_TP80BE form = new FormSetting_TP80BE(printer))
+                using (Form form = SettingsDialog(listener, "TP80BE"))
                 {
                     // The controls by name (the fields are private).
                     Dictionary<string, Control> ctl = new Dictionary<string, Control>();
@@ -83,12 +55,11 @@ namespace JalnoTra.Tests
                     Assert.Equal("3|80mm(576dot)|Enable|WPC1252|Germany|True", shown);
                     Assert.Equal(new[] { GlobalLangVar.SCmn_ResourceMine_SetOKRestaring + " " }, texts);
                 }
-                string sent;
-                lock (received) sent = Encoding.ASCII.GetString(received.ToArray());
-                Assert.Contains("\x1b\x1c& V1 setval \"print_density\" \"2\"\r\n", sent);
-                Assert.Contains("\x1b\x1c& V1 setval \"print_width\" \"576\"\r\n", sent);
-                Assert.Contains("\x1b\x1c& V1 setval \"character_code_page\" \"16\"\r\n", sent);
-                Assert.Contains("\x1b\x1c& V1 do \"save_param_zone\"\r\n", sent);
+                string sent = Sent(received);
+                Assert.Contains(Gds("setval", "print_density", "2"), sent);
+                Assert.Contains(Gds("setval", "print_width", "576"), sent);
+                Assert.Contains(Gds("setval", "character_code_page", "16"), sent);
+                Assert.Contains(Gds("do", "save_param_zone"), sent);
             }
             finally
             {
