@@ -313,13 +313,13 @@ namespace JalnoTra.Tests
         }
 
         [Theory]
-        [InlineData("\x12\x34\x56\x78\x1a\x2b", "123456781A2C", "123456781A2C")]
-        [InlineData("\x12\x34\x56\x78\x1a\x2a", "123456781A2B", "123456781A2B\n123456781A2C")]
+        [InlineData("\x12\x34\x56\x78\x9a\xab", "123456789AAC", "123456789AAC")]
+        [InlineData("\x12\x34\x56\x78\x9a\xaa", "123456789AAB", "123456789AAB\n123456789AAC")]
         public void FactoryTestMovesToTheNextMacOnlyWhenTheMacReadBackIsTheOneWritten(string readBack, string shown, string left)
         {
             // The saved state (read again when the dialog loads) names the list of MACs to use.
             string macFile = Path.GetTempFileName();
-            File.WriteAllLines(macFile, new[] { "123456781A2B", "123456781A2C" });
+            File.WriteAllLines(macFile, new[] { "123456789AAB", "123456789AAC" });
             File.WriteAllLines(InfoFile, new[] { "False", "False", "False", "False", "False", "", "9600", "", "",
                 "False", "False", "False", "True", "False", "False", "0", macFile });
             MemoryStream received = new MemoryStream();
@@ -328,12 +328,12 @@ namespace JalnoTra.Tests
             {
                 RunFactoryTest(FakePrinter.PrinterOn(listener, "TL31"), form =>
                 {
-                    Assert.Equal("123456781A2B", Get<TextBox>(form, "tbxMAC").Text);
+                    Assert.Equal("123456789AAB", Get<TextBox>(form, "tbxMAC").Text);
                     Call(form, "btnSettingAll_Click");
                     Assert.Equal(shown, Get<TextBox>(form, "tbxMAC").Text);
                 });
                 Assert.Equal(left, string.Join("\n", File.ReadAllLines(macFile)));
-                Assert.Contains(Gds("setval", "eth_mac", "\x12\x34\x56\x78\x1a\x2b\0\0"), Sent(received));
+                Assert.Contains(Gds("setval", "eth_mac", "\x12\x34\x56\x78\x9a\xab\0\0"), Sent(received));
             }
             finally
             {

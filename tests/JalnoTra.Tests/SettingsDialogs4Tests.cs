@@ -44,7 +44,7 @@ namespace JalnoTra.Tests
                 { "select_encode", "1" }, { "print_width", "576" }, { "uart_baudrate", "115200" }, { "uart_databits", "8" },
                 { "uart_stopbits", "2" }, { "uart_parity", "1" }, { "uart_flow_mode", "1" }, { "character_code_page", "16" },
                 { "international_character", "3" }, { "cut_enable", "1" }, { "cover_cut", "1" }, { "poweron_cut", "0" },
-                { "auto_line_feed", "1" }, { "cut_buzzer_enable", "\x01\x03\x05\x07" }, { "dpi", "1" },
+                { "auto_line_feed", "1" }, { "cut_buzzer_enable", "\x01\xff\x05\x07" }, { "dpi", "1" },
                 { "usb_interface_select", "1" }, { "com_port_select", "0" }, { "buzzer_enable", "1" }, { "buzzer_volum", "3" },
                 { "feed_after_print", "43" }, { "paper_reduce_mode", "1" }
             };
@@ -74,7 +74,7 @@ namespace JalnoTra.Tests
                 Assert.Equal("3", Get<ComboBox>(f, "comboBox4").Text);
                 // The cut buzzer block: enable, beep times, beeping time, stop time.
                 Assert.True(Get<CheckBox>(f, "checkBox2").Checked);
-                Assert.Equal("3", Get<TextBox>(f, "txtBeepTimes").Text);
+                Assert.Equal("255", Get<TextBox>(f, "txtBeepTimes").Text);
                 Assert.Equal("5", Get<TextBox>(f, "txtBeepingTime").Text);
                 Assert.Equal("7", Get<TextBox>(f, "txtTimeForStopBeeping").Text);
                 // Feed after print is kept in units of 8 and shown whole: 43 shows 5.
@@ -86,7 +86,7 @@ namespace JalnoTra.Tests
                 Assert.Equal(new[] { ResourceMine.SavingSettingOK }, texts);
                 string sent = Sent(received);
                 Assert.Contains(Gds("setval", "uart_baudrate", "9600"), sent);
-                Assert.Contains(Gds("setval", "cut_buzzer_enable", "\x01\x03\x05\x07"), sent);
+                Assert.Contains(Gds("setval", "cut_buzzer_enable", "\x01\xff\x05\x07"), sent);
                 Assert.Contains(Gds("setval", "feed_after_print", "40"), sent);
                 Assert.EndsWith(Gds("do", "save_param_zone"), sent);
                 // Not a factory build: no unlock, and the factory-only values stay untouched.

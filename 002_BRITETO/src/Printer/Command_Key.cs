@@ -193,16 +193,11 @@ namespace BRITETO.Printer
         }
 
         /// <summary>
-        /// Writes bytes (each as the character of its code) and reads the answer: true for "OK".
+        /// Writes the bytes as given and reads the answer: true for "OK".
         /// </summary>
         public bool SetValResult(byte area, string Para, byte[] bValue)
         {
-            string sValue = "";
-            foreach (byte b in bValue)
-            {
-                sValue = sValue + (char)b;
-            }
-            return SetVal(Para, true, sValue, false);
+            return SetVal(Para, bValue) && GetVal("") == "OK";
         }
 
         /// <summary>

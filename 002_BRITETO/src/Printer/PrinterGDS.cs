@@ -829,8 +829,8 @@ namespace BRITETO.Printer
         public bool SetVal(string Para, byte[] byteValue)
         {
             // Each byte becomes the char with the same code. For example, 0x41 becomes 'A'. The
-            // later ASCII encoding turns any code above 127 into '?'. A null byteValue throws
-            // here, before the port is opened.
+            // later Latin-1 encoding turns each char back into its byte, 0x80 and above too. A
+            // null byteValue throws here, before the port is opened.
             string sPara = "";
             foreach (byte sP in byteValue)
             {
@@ -841,7 +841,7 @@ namespace BRITETO.Printer
             {
                 string sMsg;
                 sMsg = PrinterGDS.Begin_CMD + "setval " + Para + " " + "\"" + sPara + "\"" + PrinterGDS.CMD_End;
-                return printer.WriteData(System.Text.Encoding.GetEncoding("ASCII").GetBytes(sMsg), sMsg.Length);
+                return printer.WriteData(System.Text.Encoding.GetEncoding("ISO-8859-1").GetBytes(sMsg), sMsg.Length);
             }
             return false;
         }
