@@ -66,5 +66,28 @@ namespace JalnoTra.Tests
                 listener.Stop();
             }
         }
+
+        [Fact]
+        public void ReadsTheHighestArabicVietnameseAndStopBitValuesAndTheValuesAfterThem()
+        {
+            Dictionary<string, string> tmpValues = new Dictionary<string, string>
+            {
+                { "arabic_print_mode", "3" }, { "vietnamese", "2" }, { "uart_stopbits", "3" }, { "international_character", "2" },
+            };
+            TcpListener listener = FakePrinter.Start(Keys(tmpValues, null, "0"), new MemoryStream());
+            try
+            {
+                using (Form form = SettingsDialog(listener, "TP80BE"))
+                {
+                    Assert.Empty(Call(form, "FormSetting_Deli_801_Load"));
+                    Assert.Equal("Mode 3|Mode 2|2.5|Germany|True", string.Join("|", new[] { "comboBox2", "comboBox11", "comboBox6",
+                        "cmbInternatCharSet" }.Select(n => Get<ComboBox>(form, n).Text)) + "|" + Get<Button>(form, "btnSet").Enabled);
+                }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
     }
 }

@@ -293,7 +293,7 @@ namespace BRITETO.Printer.Settings
             // comboBox6
             this.comboBox6.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox6.Items.AddRange(new object[] {
-            "1", "1.5", "2"});
+            "1", "1.5", "2", "2.5"});
             this.comboBox6.Location = new System.Drawing.Point(200, 74);
             this.comboBox6.Name = "comboBox6";
             this.comboBox6.Size = new System.Drawing.Size(160, 21);
@@ -583,7 +583,7 @@ namespace BRITETO.Printer.Settings
             // comboBox2
             this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox2.Items.AddRange(new object[] {
-            "Disable", "Enable"});
+            "Mode 0", "Mode 1", "Mode 2", "Mode 3"});
             this.comboBox2.Location = new System.Drawing.Point(200, 20);
             this.comboBox2.Name = "comboBox2";
             this.comboBox2.Size = new System.Drawing.Size(220, 21);
@@ -595,7 +595,7 @@ namespace BRITETO.Printer.Settings
             // comboBox11
             this.comboBox11.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox11.Items.AddRange(new object[] {
-            "Disable", "Enable"});
+            "Off", "Mode 1", "Mode 2"});
             this.comboBox11.Location = new System.Drawing.Point(200, 47);
             this.comboBox11.Name = "comboBox11";
             this.comboBox11.Size = new System.Drawing.Size(220, 21);
