@@ -385,6 +385,15 @@ namespace JalnoTra.Tests
         }
 
         [Fact]
+        public void M240ChineseLanguageModeDisablesTheCodePage()
+        {
+            Form form;
+            Assert.Empty(Load("M240", Answering("M240", M240Block), out form));
+            Get<ComboBox>(form, "cmbLanguageMode").SelectedIndex = 0;
+            Assert.False(Get<ComboBox>(form, "cmbCodepage").Enabled);
+        }
+
+        [Fact]
         public void KM108KeepsAnAutoFeedByteItCannotShow()
         {
             byte[] block = Set(KM108Block, 83, 2);

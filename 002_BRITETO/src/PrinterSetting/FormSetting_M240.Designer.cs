@@ -155,6 +155,7 @@ namespace BRITETO.PrinterSetting
             resources.GetString("cmbLanguageMode.Items1")});
             resources.ApplyResources(this.cmbLanguageMode, "cmbLanguageMode");
             this.cmbLanguageMode.Name = "cmbLanguageMode";
+            this.cmbLanguageMode.SelectedIndexChanged += new System.EventHandler(this.cmbLanguageMode_SelectedIndexChanged);
             // 
             // label8
             // 
