@@ -18,6 +18,7 @@ namespace JalnoTra
             Init(args);
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            Application.ThreadException += (sender, e) => BRITETO.Printer.CurrentError.ExceptionHandler.ProcessException(sender, e.Exception);
             Application.Run(new FormFunctionTest());
             GlobalLangVar.DoDestory();
         }
