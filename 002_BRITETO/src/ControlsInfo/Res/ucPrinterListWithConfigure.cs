@@ -488,6 +488,7 @@ namespace BRITETO.ControlsInfo.Res
                 if (DialogResult.Yes == formPrinterConfigure.ShowDialog())
                 {
                     this.lstPrinter.Refresh();
+                    lstPrinter.SelectedValue = formPrinterConfigure.PrinterID;
                     if (this.PrinterListChanged != null)
                     {
                         Action_Set_btnDelPrinter_Enabled();
@@ -568,6 +569,7 @@ namespace BRITETO.ControlsInfo.Res
             Boolean tmpfTemp = false;
             String tmpvMsg = "";
             bool tmpbCanClose = true;
+            GlobalDevBriteto.PortSettings = GetCurrentPortSettings();
             // A non-empty message from GetConnectTest ends the test, whatever the returned flag
             // says.
             tmpfTemp = GlobalDevBriteto.GetConnectTest(ref tmpvMsg, tmpbCanClose);
