@@ -157,6 +157,32 @@ namespace JalnoTra.Tests
         }
 
         [Fact]
+        public void FromTheStartAutoSearchWithNoDeviceAndConnectionTestWithNoEntryShowTheirMessages()
+        {
+            ucPrinterListWithConfigure list = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 100 };
+            timer.Tick += delegate
+            {
+                FormFunctionTest window = Application.OpenForms.OfType<FormFunctionTest>().FirstOrDefault();
+                if (window == null) return;
+                timer.Stop();
+                list = DialogHelper.Get<ucPrinterListWithConfigure>(window, "ucPrinterList");
+                foreach (Button button in new[] { list.btnAutoSearch, list.btnConnectTest })
+                {
+                    // An exception of a click goes on to the UI thread's exception event, as the
+                    // message loop hands it on.
+                    try { button.PerformClick(); } catch (Exception ex) { Application.OnThreadException(ex); }
+                }
+                window.Close();
+            };
+            timer.Start();
+            string[] texts = FakePrinter.AnswerMessageBoxes(() => Program.Main(new string[0])).ToArray();
+            Assert.Equal(2, texts.Length);
+            Assert.StartsWith("/dev/usb/lp0", texts[0]);
+            Assert.Equal(DialogHelper.Get<string>(list, "hasNoChoicePrinter"), texts[1]);
+        }
+
+        [Fact]
         public void PortSettingsOfEachPortTypeAndOfAnUnknownId()
         {
             DataTable dt;
