@@ -179,7 +179,7 @@ namespace JalnoTra.Tests
             string[] texts = FakePrinter.AnswerMessageBoxes(() => Program.Main(new string[0])).ToArray();
             Assert.Equal(2, texts.Length);
             Assert.StartsWith("/dev/usb/lp0", texts[0]);
-            Assert.Equal(DialogHelper.Get<string>(list, "hasNoChoicePrinter"), texts[1]);
+            Assert.Equal(BRITETO.Printer.PrinterConfigure.ResourceMine.hasNoChoicePrinter, texts[1]);
         }
 
         [Fact]

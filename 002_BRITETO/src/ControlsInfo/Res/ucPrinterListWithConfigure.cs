@@ -639,6 +639,7 @@ namespace BRITETO.ControlsInfo.Res
 
         private void setResourcesMessage()
         {
+            this.hasNoChoicePrinter = ResourceMine.hasNoChoicePrinter;
             this.printerListIsNull = ResourceMine.printerListIsNull;
             this.justSupplyComTest = ResourceMine.justSupplyComTest;
             this.connectSuccess = ResourceMine.connectSuccess;

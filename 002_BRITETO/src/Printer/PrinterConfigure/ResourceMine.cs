@@ -64,6 +64,7 @@ namespace BRITETO.Printer.PrinterConfigure
         public static string connectFailure { get { return ResourceManager.GetString("connectFailure", Culture); } }
         public static string connectSuccess { get { return ResourceManager.GetString("connectSuccess", Culture); } }
         public static string errorMessage { get { return ResourceManager.GetString("errorMessage", Culture); } }
+        public static string hasNoChoicePrinter { get { return ResourceManager.GetString("hasNoChoicePrinter", Culture); } }
         public static string justSupplyComTest { get { return ResourceManager.GetString("justSupplyComTest", Culture); } }
         public static string msgPNR { get { return ResourceManager.GetString("msgPNR", Culture); } }
         public static string msgPR { get { return ResourceManager.GetString("msgPR", Culture); } }
