@@ -1075,6 +1075,9 @@ namespace JalnoTra
                             #region 02lib 弹出类型选择
                             BRITETO.Printer.PrinterGDS _printer_GDS = new BRITETO.Printer.PrinterGDS(printer);
                             string OStr_update_method = "";
+                            // The printer is asked on its port, opened here when it can be; the
+                            // finally block closes it.
+                            printer.OpenPort(true);
                             try
                             {
                                 // If reading the update method throws, the value is treated as

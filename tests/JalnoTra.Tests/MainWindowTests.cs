@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -101,6 +102,23 @@ namespace JalnoTra.Tests
                 using (FormFunctionTest window = Window("", "TP806", "TCP/IP", tcp))
                 {
                     Assert.IsType<FormDFU>(UpdateDialog(window));
+                }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpdateOfT300PROTakesTheUpdateMethodOfThePrinter()
+        {
+            TcpListener listener = FakePrinter.Start(Keys(new Dictionary<string, string> { { "update_method", "BIN" } }), new MemoryStream());
+            try
+            {
+                using (FormFunctionTest window = Window("", "T300PRO", "TCP/IP", "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port))
+                {
+                    Assert.IsType<FormDFUUpdata>(UpdateDialog(window));
                 }
             }
             finally
