@@ -128,6 +128,19 @@ namespace JalnoTra.Tests
         }
 
         [Fact]
+        public void FirmwareUpdateOfTP805OnCOMAndDL886W2IsYModem()
+        {
+            using (FormFunctionTest window = Window("", "TP805", "COM", "/tmp/ttyNone,BaudRate_9600,None,One"))
+            {
+                Assert.IsType<FormDFUByYModem>(UpdateDialog(window));
+            }
+            using (FormFunctionTest window = Window("", "DL886W2", "USB", "Auto"))
+            {
+                Assert.Equal(GlobalConstVar.CV_DownFileType__01_YMode, Assert.IsType<FormDFUUpdata>(UpdateDialog(window)).FileType);
+            }
+        }
+
+        [Fact]
         public void ParameterSettingsOpenTheDialogOfTheModelsList()
         {
             using (FormFunctionTest window = Window("", "R42P", "USB", "Auto"))

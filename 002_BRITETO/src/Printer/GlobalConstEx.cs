@@ -7,7 +7,7 @@ namespace BRITETO.Printer
     public partial class GlobalConst
     {
         public static string DL_881B1_ParameterSetting = "DL881B1";
-        public static string DL_886W2_ParameterSetting = "DL886W2";
+        public static string DL_886W2_ParameterSetting = ",DL886W2,";
         public static string DL_888TW = "DL-888TW";
         public static string DL_EV_ParameterSetting = "DL-EV";
         public static string HD_100 = "HD100";
@@ -27,7 +27,7 @@ namespace BRITETO.Printer
         public static string TP607i_ParameterSetting = cls_PrinterList.TP607i;
         public static string TP800S_ParameterSetting = cls_PrinterList.TP800S;
         public static string TP801_ParameterSetting = cls_PrinterList.TP801;
-        public static string TP805 = "TP805";
+        public static string TP805 = ",TP805,";
         public static string TP805LW_ParameterSetting = "TP805LW";
         public static string TP806_ParameterSetting = cls_PrinterList.TP806;
         public static string TP807_ParameterSetting = cls_PrinterList.TP807;
