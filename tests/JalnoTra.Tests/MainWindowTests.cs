@@ -141,6 +141,31 @@ namespace JalnoTra.Tests
         }
 
         [Fact]
+        public void FirmwareUpdateOfT300SendsTheHeadThenAwaitsTheAnswerToEachPacket()
+        {
+            MemoryStream received = new MemoryStream();
+            TcpListener listener = FakePrinter.Start(c => null, received);
+            string file = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllBytes(file, new byte[2500]);
+                using (FormFunctionTest window = Window("", "T300", "TCP/IP", "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port))
+                {
+                    FormDownloadBase form = Assert.IsType<Form_BritetoFirmware_DownStyle__01_P1_A>(UpdateDialog(window));
+                    Clear(received);
+                    Assert.Equal(DownloadNoticeEventType.DownloadCompleteFailed, form.DownloadFile(file));
+                    // A silent printer: the send stops after the head and the first packet.
+                    Assert.Equal(new byte[] { 0x1D, 0x75, 0x55, 0xAA }.Concat(new byte[1024]), Received(received, 0, 1028));
+                }
+            }
+            finally
+            {
+                listener.Stop();
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void ParameterSettingsOpenTheDialogOfTheModelsList()
         {
             using (FormFunctionTest window = Window("", "R42P", "USB", "Auto"))

@@ -2,7 +2,7 @@ namespace BRITETO.Printer
 {
     /// <summary>
     /// Firmware download for the models that take the update command: the command first (unless
-    /// bSendCMD is false), then the file in packets.
+    /// bSendCMD is false), then the file in packets as FileType says.
     /// </summary>
     public class FormDFU : FormDownloadBase
     {
@@ -28,7 +28,7 @@ namespace BRITETO.Printer
                 }
                 System.Threading.Thread.Sleep(500); //必需延时500, as before the generic dialog
             }
-            return SendPackets(e, data, false);
+            return base.SendFile(e, data);
         }
     }
 }
