@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -106,6 +107,61 @@ namespace JalnoTra.Tests
             finally
             {
                 listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpdateOfT300PROTakesTheUpdateMethodOfThePrinter()
+        {
+            TcpListener listener = FakePrinter.Start(Keys(new Dictionary<string, string> { { "update_method", "BIN" } }), new MemoryStream());
+            try
+            {
+                using (FormFunctionTest window = Window("", "T300PRO", "TCP/IP", "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port))
+                {
+                    Assert.IsType<FormDFUUpdata>(UpdateDialog(window));
+                }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpdateOfTP805OnCOMAndDL886W2IsYModem()
+        {
+            using (FormFunctionTest window = Window("", "TP805", "COM", "/tmp/ttyNone,BaudRate_9600,None,One"))
+            {
+                Assert.IsType<FormDFUByYModem>(UpdateDialog(window));
+            }
+            using (FormFunctionTest window = Window("", "DL886W2", "USB", "Auto"))
+            {
+                Assert.Equal(GlobalConstVar.CV_DownFileType__01_YMode, Assert.IsType<FormDFUUpdata>(UpdateDialog(window)).FileType);
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpdateOfT300SendsTheHeadThenAwaitsTheAnswerToEachPacket()
+        {
+            MemoryStream received = new MemoryStream();
+            TcpListener listener = FakePrinter.Start(c => null, received);
+            string file = Path.GetTempFileName();
+            try
+            {
+                File.WriteAllBytes(file, new byte[2500]);
+                using (FormFunctionTest window = Window("", "T300", "TCP/IP", "127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port))
+                {
+                    FormDownloadBase form = Assert.IsType<Form_BritetoFirmware_DownStyle__01_P1_A>(UpdateDialog(window));
+                    Clear(received);
+                    Assert.Equal(DownloadNoticeEventType.DownloadCompleteFailed, form.DownloadFile(file));
+                    // A silent printer: the send stops after the head and the first packet.
+                    Assert.Equal(new byte[] { 0x1D, 0x75, 0x55, 0xAA }.Concat(new byte[1024]), Received(received, 0, 1028));
+                }
+            }
+            finally
+            {
+                listener.Stop();
+                File.Delete(file);
             }
         }
 
