@@ -648,8 +648,8 @@ namespace JalnoTra
                     if (printer != null)
                     {
                         printer.ReadOldData();
+                        GlobalUtilityVar.TempLog(printer.ReadTimeout.ToString());
                     }
-                    GlobalUtilityVar.TempLog(printer.ReadTimeout.ToString());
 
                     // From here the update type is chosen by a first-match chain. Every step runs
                     // only while OIsFormDFU is still false, so moving a block changes which type
@@ -1174,8 +1174,11 @@ namespace JalnoTra
                 // This runs after every return inside the try block, including early exits from
                 // the connection checks. It logs the read timeout and always closes the port, even
                 // when a dialog opened it.
-                GlobalUtilityVar.TempLog(printer.ReadTimeout.ToString());
-                printer.ClosePort();
+                if (printer != null)
+                {
+                    GlobalUtilityVar.TempLog(printer.ReadTimeout.ToString());
+                    printer.ClosePort();
+                }
             }
         }
         #endregion 程序升级
