@@ -416,8 +416,7 @@ namespace BRITETO.ControlsInfo.Res
         }
 
         /// <summary>
-        /// After the message, execution continues, so with no selection the lookup below still runs
-        /// on SelectedValue.
+        /// With no selection, the message is shown and an empty string is returned.
         /// </summary>
         public string GetCurrentPrinterType()
         {
@@ -425,6 +424,7 @@ namespace BRITETO.ControlsInfo.Res
             if (lstPrinter.SelectedIndex < 0)
             {
                 MessageBox.Show(hasNoChoicePrinter);//不要求有抛出
+                return str;
             }
             DataRow[] dataRowArray = dtPrinters.Select("ID='" + lstPrinter.SelectedValue.ToString().Trim() + "'");
             DataRow dataRow = dataRowArray[0];
@@ -478,6 +478,11 @@ namespace BRITETO.ControlsInfo.Res
 
         private void btnModifyPrinter_Click(object sender, EventArgs e)
         {
+            if (this.lstPrinter.SelectedIndex < 0)
+            {
+                ShowMessage(hasNoChoicePrinter);
+                return;
+            }
             try
             {
                 // The try/finally makes sure the flag is restored even if the dialog throws. The
@@ -702,10 +707,17 @@ namespace BRITETO.ControlsInfo.Res
             PrinterConnectSettings.SetPortSettingsByConfigureString(objUSBSettings, "Auto", "", "");
             IPort port = new USBObject(objUSBSettings);
             port.OpenPort();
-            byte[] buffer = new byte[] { 29, 73, 67 };
-            port.WriteData(buffer, 0, buffer.Length);
             byte[] readBuffer = new byte[255];
-            port.ReadData(readBuffer, 0, 255);
+            try
+            {
+                byte[] buffer = new byte[] { 29, 73, 67 };
+                port.WriteData(buffer, 0, buffer.Length);
+                port.ReadData(readBuffer, 0, 255);
+            }
+            finally
+            {
+                port.ClosePort();
+            }
             String tmpvBritetoName = Encoding.Default.GetString(readBuffer).Replace('_', ' ').Trim(new Char[] { (Char)0 }).Trim();
             String[] tmpvAryAllBritetoNames = PrinterUtility.GetSupportPrinterList();
 
