@@ -171,7 +171,10 @@ namespace BRITETO.EntLib.Data
             {
                 XmlDocument xDoc = new XmlDocument();
                 xDoc.XmlResolver = null;
-                xDoc.Load(strXmlFilePath);
+                if (new FileInfo(strXmlFilePath).Length > 0)
+                {
+                    xDoc.Load(strXmlFilePath);
+                }
 
                 XmlNode xNode = xDoc.SelectSingleNode(node);
 
