@@ -94,10 +94,12 @@ namespace BRITETO.Printer
                 this.cmbPrintColumn.Text = p_gds.GetVal(PrinterGDS.PARA_print_column_72mm);
                 txtStandBy.Text = p_gds.GetVal(PrinterGDS.PARA_usb_serial_no);
             }
-            catch
+            catch (Exception ex)
             {
-                // Any read failure leaves the remaining controls at their designer defaults; the
-                // finally block still runs and closes a port opened here.
+                // Any read failure leaves the remaining controls at their designer defaults, so
+                // saving is turned off; the finally block still runs and closes a port opened here.
+                MessageBox.Show(ex.Message);
+                this.btnSetting.Enabled = false;
                 return;
             }
             finally
@@ -118,7 +120,7 @@ namespace BRITETO.Printer
         {
                 // Runs before the port is opened, so a wrong serial length is rejected without
                 // touching the printer.
-                if (this.cmbUSBSNSwitch.SelectedIndex == 0 && txtStandBy.Text.Trim().Length != int.Parse(cmbUSBSNLen.Text))
+                if (this.cmbUSBSNSwitch.SelectedIndex == 0 && (cmbUSBSNLen.SelectedIndex < 0 || txtStandBy.Text.Trim().Length != int.Parse(cmbUSBSNLen.Text)))
                 {
                     MessageBox.Show(ResourceMine.USBLenErr);
                     return;
