@@ -1015,10 +1015,6 @@ namespace BRITETO.Printer
         /// A setting key.
         /// </summary>
         public static string Dorvanex_ParameterSetting = "Dorvanex";
-        /// <summary>
-        /// Reused by the status flags at lines 419–422.
-        /// </summary>
-        public static string PPTII_A_COM_ParameterSetting = "PPTIIA";
         //打印机状态1        
         public static string FTN_PrinterStatus01_PaperStatus01 = PPTII_A_COM_ParameterSetting;
         /// <summary>

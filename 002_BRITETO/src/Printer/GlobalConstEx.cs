@@ -17,6 +17,10 @@ namespace BRITETO.Printer
         public static string HM_i481AB_ParameterSetting = "HM-i481AB";
         public static string HTHD_ParameterSetting = "HTHD";
         public static string PM281_K_ParameterSetting = cls_PrinterList.PM281_K;
+        /// <summary>
+        /// Read by FTN_DownloadFonts_Before_ClearReadBuffer__01_IsY and the FTN_PrinterStatus01 flags.
+        /// </summary>
+        public static string PPTII_A_COM_ParameterSetting = "PPTIIA";
         public static string PT562_Serial = cls_PrinterList.PT562;
         public static string PT582S_ParameterSetting = "PT582S";
         public static string TL31_ParameterSetting = cls_PrinterList.TL31;
