@@ -447,8 +447,8 @@ namespace BRITETO.Printer
 
                 LangDllH = GlobalCmnVar.LoadLibrary(LangDllFile);
 
-                // Binding happens only while LangInit is unbound, so a later reload reuses the
-                // delegates bound the first time.
+                // Binding happens only while LangInit is unbound; FreeLangDll clears the
+                // delegates, so a later reload binds them again to the new module.
                 if (The_Delegate_LangInit == null)
                 {
                     // Each export is looked up by its exact name. If GetProcAddress returns zero,
@@ -498,6 +498,11 @@ namespace BRITETO.Printer
             if (LangDllHLoadIs)
             {
                 GlobalCmnVar.FreeLibrary(LangDllH);
+                The_Delegate_LangInit = null;
+                The_Delegate_LangUnInit = null;
+                The_Delegate_LangSetLanguageID = null;
+                The_Delegate_LangGet = null;
+                The_Delegate_LangReadIni = null;
                 LangDllHLoadIs = false;
             }
         }
