@@ -412,7 +412,7 @@ namespace BRITETO.Printer
           //返回：合法返回true,不合法返回false;
           public static bool CheckIP(string IPAdd)
           {
-               System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"((?:(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d)))\.){3}(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d))))");
+               System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"^((?:(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d)))\.){3}(?:25[0-5]|2[0-4]\d|((1\d{2})|([1-9]?\d))))$");
                return r.IsMatch(IPAdd);
           }
 
