@@ -649,7 +649,7 @@ namespace BRITETO.Printer.Settings
             {
                 this.cmbHandshaking.Enabled = true;
             }
-            if (M_ToGet_Resolution || M_ToSet_Resolution)
+            if (!M_ToGet_Resolution && !M_ToSet_Resolution)
             {
                 this.comboBox9.Enabled = false;
                 this.comboBox9.SelectedIndex = -1;
@@ -1003,16 +1003,16 @@ namespace BRITETO.Printer.Settings
                     {
                         // comboBox5 index 1 sends 0, and any other index sends 1. The read at the
                         // matching key maps 1 back to index 0, so index 0 stands for enabled.
-                        rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_buzzer_enable, (byte)this.comboBox5.SelectedIndex == 1 ? 0 : 1);
+                        rslt = rslt && this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_buzzer_enable, (byte)this.comboBox5.SelectedIndex == 1 ? 0 : 1);
                         // Index 0 to 7 of comboBox8's eight items is sent as 1 to 8.
-                        rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_Horn_Vol, (byte)this.comboBox8.SelectedIndex + 1);
+                        rslt = rslt && this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_Horn_Vol, (byte)this.comboBox8.SelectedIndex + 1);
                     }
                     if (GlobalCmnVar.ContainsBritetoName(
                             GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","),
                             GlobalConst.PowerButtonSetting)
                        )
                     {
-                        rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_PowerOn_Action, (byte)(comboBox12.SelectedIndex));
+                        rslt = rslt && this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_PowerOn_Action, (byte)(comboBox12.SelectedIndex));
                     }
                     //Vietnam
                     if (rslt && GlobalCmnDalnerixVar.CurrBriteto.Permission_0134000001__VietnameseDistortion_SupportType != GlobalConstVar.CV_PmsRes_0134000001__VietnameseDistortion_SupportType__02_IsN)
