@@ -168,7 +168,7 @@ namespace BRITETO.Printer.Settings
                 // is left as the caller passed it.
                 if (tmpfIsDevReadSetKeyRes == true)
                 {
-                    tmpfDevReadSetKeyRes = this.kicd.DevReadSetKeyRes(Command_Key.PARA_print_width, tmpfIsToRaiseExp, ref tmpfSKRState);
+                    tmpfDevReadSetKeyRes = this.kicd.DevReadSetKeyRes(Command_Key.PARA_AdThreshold, tmpfIsToRaiseExp, ref tmpfSKRState);
                 }
             }
         }
@@ -866,7 +866,7 @@ namespace BRITETO.Printer.Settings
                     System.Threading.Thread.Sleep(30);
                     byte[] readbuf = new byte[2];
                     this.printer.ReadData(ref readbuf);
-                    this.txtAdValue.Text = BitConverter.ToInt32(readbuf, 0).ToString();
+                    this.txtAdValue.Text = BitConverter.ToUInt16(readbuf, 0).ToString();
                     txtSupport_AdValue.Text = "";
 
                     //获取AD门限值
@@ -875,7 +875,7 @@ namespace BRITETO.Printer.Settings
                     System.Threading.Thread.Sleep(30);
                     byte[] readbuf2 = new byte[2];
                     this.printer.ReadData(ref readbuf2);
-                    this.txtAdThreshold.Text = BitConverter.ToInt32(readbuf2, 0).ToString();
+                    this.txtAdThreshold.Text = BitConverter.ToUInt16(readbuf2, 0).ToString();
                     txtSupport_AdThreshold.Text = "";
                 }
 
