@@ -779,6 +779,7 @@ namespace BRITETO.Printer.Settings
                         byte[] cmd_all = new byte[cmd_ParamRegionData.Length + iAry4_ParamRegionData.Length];
                         cmd_ParamRegionData.CopyTo(cmd_all, 0);
                         iAry4_ParamRegionData.CopyTo(cmd_all, cmd_ParamRegionData.Length);
+                        this.printer.WriteData(cmd_all, cmd_all.Length);
                     }
                     else
                     {
