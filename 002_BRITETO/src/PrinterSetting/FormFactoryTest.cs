@@ -322,10 +322,10 @@ namespace BRITETO.PrinterSetting
                     tbxReadMAC.Text += macBuffer[4].ToString("X2");
                     tbxReadMAC.Text += macBuffer[5].ToString("X2");
 
-                    // This is an exact, case-sensitive comparison against twelve uppercase hex
-                    // digits. A list entry only advances when it is written in that form, with no
-                    // separators or spaces.
-                    if (tbxMAC.Text == tbxReadMAC.Text)
+                    // The trimmed entry is compared, ignoring case, against twelve uppercase hex
+                    // digits. A list entry only advances when it gives those digits, with no
+                    // separators.
+                    if (string.Equals(tbxMAC.Text.Trim(), tbxReadMAC.Text, StringComparison.OrdinalIgnoreCase))
                     {
                         // The first line is dropped and the file is rewritten, so each MAC in the
                         // list is used at most once and the file records what remains.
