@@ -418,7 +418,10 @@ namespace BRITETO.PrinterSetting
                     this.Close();
                 }
             }
-
+            catch (Exception ex)
+            {
+                CurrentError.ExceptionHandler.ProcessException(this, ex);
+            }
             finally
             {
                 if (isPortOpen == false && printer.IsPortOpen == true)
