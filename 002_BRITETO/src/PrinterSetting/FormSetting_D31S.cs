@@ -96,6 +96,8 @@ namespace BRITETO.PrinterSetting
                 MessageBox.Show(ResourceMine.connectFailure);
                 return;
             }
+            try
+            {
            
                 if (GlobalConst.D31SBuyCarden_D31XCMD.Contains("," + printer.ModelName + ",")) 
                 {
@@ -147,7 +149,14 @@ namespace BRITETO.PrinterSetting
             }
 
             SplitSetting();
-            printer.ClosePort();
+            }
+            finally
+            {
+                if (printer.IsPortOpen)
+                {
+                    printer.ClosePort();
+                }
+            }
         }
 
         private void SplitSetting()
@@ -459,10 +468,17 @@ namespace BRITETO.PrinterSetting
             {
                 // The value is clamped to 0..255 because it is written into a single byte at
                 // offset 114.
-                if (int.Parse(txtPreventGluePaper.Text.Trim()) > 255)
+                int iGlue;
+                if (!int.TryParse(txtPreventGluePaper.Text.Trim(), out iGlue))
+                {
+                    txtPreventGluePaper.Text = "0";
+                    return;
+                }
+
+                if (iGlue > 255)
                     txtPreventGluePaper.Text = "255";
 
-                if (int.Parse(txtPreventGluePaper.Text.Trim()) < 0)
+                if (iGlue < 0)
                     txtPreventGluePaper.Text = "0";
             }
         }
