@@ -208,6 +208,8 @@ namespace BRITETO.PrinterSetting
             // and any other value is shown upper-cased.
             sVal = (sVal == "tsc" || sVal == "tspl" ? "tspl" : sVal).ToUpper();
             cmbProtocol.Text = sVal;
+
+            printer.ClosePort();
         }
 
         private void btnWrite_Click(object sender, System.EventArgs e)
