@@ -374,11 +374,17 @@ namespace BRITETO.PrinterSetting
             }
             if (sender == txtPreventGluePaper)
             {
-                if (int.Parse(txtPreventGluePaper.Text.Trim()) > 255)
+                int iValue;
+                if (!int.TryParse(txtPreventGluePaper.Text.Trim(), out iValue))
+                {
+                    txtPreventGluePaper.Text = "0";
+                    return;
+                }
+                if (iValue > 255)
                 {
                     txtPreventGluePaper.Text = "255";
                 }
-                if (int.Parse(txtPreventGluePaper.Text.Trim()) < 0)
+                if (iValue < 0)
                 {
                     txtPreventGluePaper.Text = "0";
                 }
