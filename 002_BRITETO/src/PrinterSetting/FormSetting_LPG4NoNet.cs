@@ -530,9 +530,9 @@ namespace BRITETO.PrinterSetting
         /// <param name="e"></param>
         private void CheckImportNumber(object sender, KeyPressEventArgs e)
         {
-            // Only digits, '/' and backspace (8) are accepted; every other key is swallowed.
+            // Only digits and backspace (8) are accepted; every other key is swallowed.
             if ((e.KeyChar < '0') || (e.KeyChar > '9'))
-                if ((e.KeyChar != '/') && (e.KeyChar != 8))
+                if (e.KeyChar != 8)
                     e.Handled = true;
         }
 
