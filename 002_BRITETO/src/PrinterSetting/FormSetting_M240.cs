@@ -69,6 +69,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(PrinterConfigure.ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
 
