@@ -49,7 +49,7 @@ namespace BRITETO.PrinterSetting
 
         private void GetVersion()
         {
-            int iMaxVersion = 114;
+            int iMaxVersion = 10104;
             int iFirst = 0;
             int iSecond = 0;
             int iThird = 0;
@@ -76,9 +76,9 @@ namespace BRITETO.PrinterSetting
                 iThird = (dataReceived[6] - 48) * 10 + dataReceived[7] - 48;
 
                 // Reply bytes 1, 3-4 and 6-7 are ASCII digits; for digits "1", "14", "04" this
-                // gives 100 + 140 + 4 = 244. The second part is multiplied by 10, not 100, so the
-                // comparison is against that exact formula.
-                iRCVersion = iFirst * 100 + iSecond * 10 + iThird;
+                // gives 10000 + 1400 + 4 = 11404. Each part has its own two decimal places, so
+                // the parts never overlap in the comparison.
+                iRCVersion = iFirst * 10000 + iSecond * 100 + iThird;
                 if (iRCVersion >= iMaxVersion)
                 {
                     // From this version on, the name field is 8 bytes longer, so every field after
