@@ -210,7 +210,7 @@ namespace BRITETO.PrinterSetting
             // Byte 78 holds the speed value, and the list index is that value minus 2. For
             // example, a stored 4 selects index 2. This is the reverse of the write, which stores
             // the item text as the byte.
-            if ((int)dataReceived[78] < cmbPrintSpeed.Items.Count + 2)
+            if ((int)dataReceived[78] >= 2 && (int)dataReceived[78] < cmbPrintSpeed.Items.Count + 2)
             {
                 this.cmbPrintSpeed.SelectedIndex = dataReceived[78] - 2;
             }
