@@ -27,7 +27,7 @@ namespace BRITETO.PrinterSetting
         public void InitLanguage()
         {  
             // When a permission flag is set, that combo is disabled and left unselected.
-            // ReplacePrintSetting then writes 0 for its byte instead of the combo's value.
+            // ReplacePrintSetting then keeps the byte read from the printer for that option.
             if (GlobalCmnDalnerixVar.CurrBriteto.Permission_Set_InternatCharSet_GetAndSetIsN == true)
             {
                 this.txtTip_InternatCharSet.Text = GlobalLangVar.SLang_Pos_00010003_11;
@@ -123,6 +123,7 @@ namespace BRITETO.PrinterSetting
              if (!this.printer.IsPortOpen)
              {
                  MessageBox.Show(PrinterConfigure.ResourceMine.connectFailure);
+                 this.Close();
                  return;
              }
              #region dataGet
@@ -435,8 +436,8 @@ namespace BRITETO.PrinterSetting
             if (!GlobalCmnDalnerixVar.CurrBriteto.Permission_Set_KoreanLanguage_GetAndSetIsN)
             {
                 KoreanIndex = this.cmbKoreanLanguage.SelectedIndex;
+                dataReceived[67] = (byte)KoreanIndex;
             }
-            dataReceived[67] = (byte)KoreanIndex;
             #endregion
              
             #region 打印浓度
@@ -449,16 +450,16 @@ namespace BRITETO.PrinterSetting
                 // The read side uses the raw byte as SelectedIndex, but the write side maps the
                 // text through the printer. Both must agree on the numbering.
                 InternetCharSetIndex = printer.GetInternetLanguageIndex(this.cmbInternatCharSet.Text);
+                dataReceived[56] = (byte)InternetCharSetIndex;
             }
-            dataReceived[56] = (byte)InternetCharSetIndex;
             #endregion
              
             #region 页代码选择
             if (!GlobalCmnDalnerixVar.CurrBriteto.Permission_Set_Codepage_GetAndSetIsN)
             {
                 CodePageIndex = Convert.ToInt32(printer.GetCodeTableIndex(this.cmbCodepage.Text, ""));
+                dataReceived[55] = Convert.ToByte(CodePageIndex);
             }
-            dataReceived[55] = Convert.ToByte(CodePageIndex);
             #endregion
              
             #region 开机是否自检
