@@ -413,9 +413,9 @@ namespace BRITETO.PrinterSetting
             //del键
             if (e.KeyChar < '0' || e.KeyChar > '9')
             {
-                // Digits, the decimal point and Backspace are let through; a typed point still
-                // reaches int.Parse in CheckValue.
-                if (e.KeyChar != '.' && e.KeyChar != (char)(int)Keys.Back)
+                // Only digits and Backspace are let through, so CheckValue's int.Parse sees whole
+                // numbers.
+                if (e.KeyChar != (char)(int)Keys.Back)
                 {
                     e.Handled = true;
                 }
