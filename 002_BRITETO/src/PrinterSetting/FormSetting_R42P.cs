@@ -742,26 +742,29 @@ namespace BRITETO.PrinterSetting
 
                 #region - 波特率 -
                 // Baud rate, buzzer and backlight are stored as the combo index, so item order in
-                // the designer list must match the printer's value order. An index of -1 becomes
-                // 255 after the byte cast.
-                kicd.SetVal(area, Command_Key.PARA_uart_baudrate, (byte)this.cmbBaudRate.SelectedIndex);
-                if (PrinterIsDevice)
+                // the designer list must match the printer's value order. An index of -1 (nothing
+                // selected) is not written.
+                if (this.cmbBaudRate.SelectedIndex >= 0)
+                    kicd.SetVal(area, Command_Key.PARA_uart_baudrate, (byte)this.cmbBaudRate.SelectedIndex);
+                if (PrinterIsDevice && this.cmbBaudRate.SelectedIndex >= 0)
                 {
                     kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
                 }
                 #endregion
 
                 #region - 蜂鸣器音量 -
-                kicd.SetVal(area, Command_Key.PARA_buzzer_volum, (byte)this.cmbBuzzerFrequency.SelectedIndex);
-                if (PrinterIsDevice)
+                if (this.cmbBuzzerFrequency.SelectedIndex >= 0)
+                    kicd.SetVal(area, Command_Key.PARA_buzzer_volum, (byte)this.cmbBuzzerFrequency.SelectedIndex);
+                if (PrinterIsDevice && this.cmbBuzzerFrequency.SelectedIndex >= 0)
                 {
                     kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
                 }
                 #endregion
 
                 #region - 背光亮度 -
-                kicd.SetVal(area, Command_Key.PARA_back_light, (byte)this.cmbBackLight.SelectedIndex);
-                if (PrinterIsDevice)
+                if (this.cmbBackLight.SelectedIndex >= 0)
+                    kicd.SetVal(area, Command_Key.PARA_back_light, (byte)this.cmbBackLight.SelectedIndex);
+                if (PrinterIsDevice && this.cmbBackLight.SelectedIndex >= 0)
                 {
                     kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
                 }
