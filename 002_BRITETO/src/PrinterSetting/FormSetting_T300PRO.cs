@@ -516,6 +516,7 @@ namespace BRITETO.PrinterSetting
             {
                 // The exception text goes back to the caller through tmpfTip1.
                 tmpfTip1 = ex.Message;
+                return false;
             }
             finally
             {
@@ -549,6 +550,10 @@ namespace BRITETO.PrinterSetting
                 if (tmpBoolVal)
                 {
                     MessageBox.Show(GetSetSuccMsg());
+                }
+                else if (!String.IsNullOrEmpty(tmpStrRtn))
+                {
+                    GlobalCmnVar.ShowDefMsg(tmpStrRtn);
                 }
             }
         }
