@@ -68,9 +68,9 @@ namespace BRITETO.PrinterSetting
                 
                 // SNS
                 strTemp = pg.GetVal(PrinterGDS.PARA_fetch_sns);
-                // An empty value counts as 0. Any other non-number makes int.Parse throw, and the
-                // fields after it keep their defaults.
-                strTemp = (strTemp == "") ? "0" : strTemp;
+                // An empty value or "disable" counts as 0 and "enable" as 1. Any other non-number
+                // makes int.Parse throw, and the fields after it keep their defaults.
+                strTemp = (strTemp == "" || strTemp == "disable") ? "0" : (strTemp == "enable") ? "1" : strTemp;
                 comboBox3.SelectedIndex = int.Parse(strTemp);
                 
                 // 退紙
@@ -121,7 +121,7 @@ namespace BRITETO.PrinterSetting
                 }
 
                 strTemp = pg.GetVal(PrinterGDS.PARA_paper_type);
-                strTemp = (strTemp == "") ? "0" : strTemp;
+                strTemp = (strTemp == "") ? "0" : (strTemp == "A") ? "3" : strTemp;
                 switch (int.Parse(strTemp))
                 {
                     case 0:
@@ -434,8 +434,9 @@ namespace BRITETO.PrinterSetting
                 return;
             }
 
-            // Clearing the list also clears the speed selection, so a speed must be chosen again
-            // after the switch.
+            // Clearing the list also clears the speed selection, so the index is kept and set
+            // again after the list is rebuilt.
+            int iSpeed = comboBox4.SelectedIndex;
             comboBox4.Items.Clear();
             if (comboBox5.SelectedIndex != 3)
             {
@@ -452,6 +453,7 @@ namespace BRITETO.PrinterSetting
                 comboBox4.Items.Add("95mm/s");
             }
 
+            comboBox4.SelectedIndex = iSpeed;
             iPY = comboBox5.SelectedIndex;
         }
     }
