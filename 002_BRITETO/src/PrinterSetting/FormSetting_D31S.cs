@@ -94,6 +94,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
             try

@@ -58,6 +58,7 @@ namespace BRITETO.PrinterSetting
                 if (printer.IsPortOpen == false)
                 {
                     MessageBox.Show(ResourceMine.connectFailure);
+                    this.Close();
                     return;
                 }
                 byte[] getStatus = new byte[6];

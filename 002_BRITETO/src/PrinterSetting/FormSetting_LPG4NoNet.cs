@@ -204,6 +204,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(PrinterConfigure.ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
             // TSPL and ESC use different request frames for reading the configuration block; the

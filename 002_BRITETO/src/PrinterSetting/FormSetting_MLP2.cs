@@ -99,6 +99,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
             printer.WriteData(btCommand, 2);

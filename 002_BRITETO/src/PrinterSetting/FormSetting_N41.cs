@@ -74,6 +74,7 @@ namespace BRITETO.PrinterSetting
             if (!printer.IsPortOpen)
             {
                 MessageBox.Show(BRITETO.Printer.PrinterConfigure.ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
 

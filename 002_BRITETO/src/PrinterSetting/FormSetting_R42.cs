@@ -115,6 +115,7 @@ namespace BRITETO.PrinterSetting
             if (this.printer.IsPortOpen == false)
             {
                 MessageBox.Show(PrinterConfigure.ResourceMine.connectFailure);
+                this.Close();
                 return;
             }
             byte[] bytESCReadCmd = new byte[]  //ESC方式读取设置信息
