@@ -313,13 +313,14 @@ namespace JalnoTra.Tests
         }
 
         [Theory]
-        [InlineData("\x12\x34\x56\x78\x9a\xab", "123456789AAC", "123456789AAC")]
-        [InlineData("\x12\x34\x56\x78\x9a\xaa", "123456789AAB", "123456789AAB\n123456789AAC")]
-        public void FactoryTestMovesToTheNextMacOnlyWhenTheMacReadBackIsTheOneWritten(string readBack, string shown, string left)
+        [InlineData("123456789AAB", "\x12\x34\x56\x78\x9a\xab", "123456789AAC", "123456789AAC")]
+        [InlineData("123456789aab", "\x12\x34\x56\x78\x9a\xab", "123456789AAC", "123456789AAC")]
+        [InlineData("123456789AAB", "\x12\x34\x56\x78\x9a\xaa", "123456789AAB", "123456789AAB\n123456789AAC")]
+        public void FactoryTestMovesToTheNextMacOnlyWhenTheMacReadBackIsTheOneWritten(string first, string readBack, string shown, string left)
         {
             // The saved state (read again when the dialog loads) names the list of MACs to use.
             string macFile = Path.GetTempFileName();
-            File.WriteAllLines(macFile, new[] { "123456789AAB", "123456789AAC" });
+            File.WriteAllLines(macFile, new[] { first, "123456789AAC" });
             File.WriteAllLines(InfoFile, new[] { "False", "False", "False", "False", "False", "", "9600", "", "",
                 "False", "False", "False", "True", "False", "False", "0", macFile });
             MemoryStream received = new MemoryStream();
@@ -328,7 +329,7 @@ namespace JalnoTra.Tests
             {
                 RunFactoryTest(FakePrinter.PrinterOn(listener, "TL31"), form =>
                 {
-                    Assert.Equal("123456789AAB", Get<TextBox>(form, "tbxMAC").Text);
+                    Assert.Equal(first, Get<TextBox>(form, "tbxMAC").Text);
                     Call(form, "btnSettingAll_Click");
                     Assert.Equal(shown, Get<TextBox>(form, "tbxMAC").Text);
                 });

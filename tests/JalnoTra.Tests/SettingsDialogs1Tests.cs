@@ -256,7 +256,7 @@ namespace JalnoTra.Tests
         /// <summary>
         /// A WT567: GS ( E answers (4 header bytes, then the value), getval answers ending in NUL.
         /// </summary>
-        private static Func<byte[], byte[]> WT567(string paperType, byte speed)
+        private static Func<byte[], byte[]> WT567(string paperType, byte speed, string sns = "1")
         {
             Dictionary<string, byte[]> answers = new Dictionary<string, byte[]>
             {
@@ -269,7 +269,7 @@ namespace JalnoTra.Tests
             };
             Func<byte[], byte[]> keys = Keys(new Dictionary<string, string>
             {
-                { "fetch_sns", "1" }, { "code_page", "950" }, { "print_width", "360" }, { "paper_type", paperType }, { "viet_mode", "2" },
+                { "fetch_sns", sns }, { "code_page", "950" }, { "print_width", "360" }, { "paper_type", paperType }, { "viet_mode", "2" },
             });
             return c =>
             {
@@ -406,8 +406,9 @@ namespace JalnoTra.Tests
         [InlineData("_1.14.04", 8, "MLP2-Counter01")]
         [InlineData("_1.01.04", 8, "MLP2-Counter01")]
         [InlineData("_1.00.05", 0, "MLP2-Shop")]
+        [InlineData("_1.00.15", 0, "MLP2-Shop")]
         [InlineData(null, 0, "MLP2-Shop")]
-        public void MLP2FieldsMoveByEightFromFirmwareCountedAs114(string version, int offset, string name)
+        public void MLP2FieldsMoveByEightFromFirmware1_01_04On(string version, int offset, string name)
         {
             Form form;
             Assert.Empty(Load("MLP2", Answering(EscRead, MLP2Block(offset, name), version: version == null ? null : Version(version)), out form));
@@ -461,6 +462,17 @@ namespace JalnoTra.Tests
             }, f => { });
             Assert.True(Holds(r.Item2, speedFrame));
             Assert.True(Holds(r.Item2, paperFrame ?? SetVal("paper_type", "A")));
+        }
+
+        [Fact]
+        public void WT567ReadsBackTheWordsItWrites()
+        {
+            // Write stores SNS as "disable" / "enable" and paper type 3 as "A".
+            Form form;
+            Assert.Empty(Load("WT567", WT567("A", 80, "disable"), out form));
+            Assert.Equal(0, Get<ComboBox>(form, "comboBox3").SelectedIndex);
+            Assert.Equal(3, Get<ComboBox>(form, "comboBox5").SelectedIndex);
+            Assert.Equal(2, Get<ComboBox>(form, "comboBox11").SelectedIndex);
         }
 
         [Fact]

@@ -337,5 +337,26 @@ namespace JalnoTra.Tests
                 listener.Stop();
             }
         }
+
+        [Theory]
+        [InlineData("D21")]
+        [InlineData("VIVI-D31S")]
+        [InlineData("Q21")]
+        [InlineData("R42")]
+        [InlineData("KM108")]
+        [InlineData("SMP_M240L")]
+        [InlineData("MLP2")]
+        [InlineData("DL886")]
+        [InlineData("N41")]
+        [InlineData("LPG4无Ethernet")]
+        public void ABlockDialogWhosePortDoesNotOpenAtLoadClosesWithTheMessage(string model)
+        {
+            // Left open, its Write would send the unread (zero) block over the printer's settings.
+            TcpListener listener = BlockPrinter(ReadTspl, null, new MemoryStream());
+            Form form = SettingsDialog(listener, model);
+            listener.Stop();
+            Assert.Contains(ResourceMine.connectFailure, Call(form, "FormSetting_Load"));
+            Assert.True(form.IsDisposed);
+        }
     }
 }

@@ -80,6 +80,8 @@ namespace JalnoTra.Tests
                 // Feed after print is kept in units of 8 and shown whole: 43 shows 5.
                 Assert.Equal("5", Get<TextBox>(f, "txtFeedAfterPrint").Text);
                 Assert.True(Get<Button>(f, "btnOK").Enabled);
+                // The resolution is read and written for this model, so its box can be changed.
+                Assert.True(Get<ComboBox>(f, "comboBox9").Enabled);
 
                 Get<ComboBox>(f, "cmbBaudRate").Text = "9600";
                 List<string> texts = Call(f, "btnOK_Click");
@@ -88,6 +90,7 @@ namespace JalnoTra.Tests
                 Assert.Contains(Gds("setval", "uart_baudrate", "9600"), sent);
                 Assert.Contains(Gds("setval", "cut_buzzer_enable", "\x01\xff\x05\x07"), sent);
                 Assert.Contains(Gds("setval", "feed_after_print", "40"), sent);
+                Assert.Contains(Gds("setval", "dpi", "1"), sent);
                 Assert.EndsWith(Gds("do", "save_param_zone"), sent);
                 // Not a factory build: no unlock, and the factory-only values stay untouched.
                 Assert.DoesNotContain("unlock_para", sent);
