@@ -899,8 +899,8 @@ namespace BRITETO.PrinterSetting
 
         private void CheckImportNumber(object sender, KeyPressEventArgs e)
         {
-            // Allows digits, '.' and backspace; a '.' makes the later parse fail.
-            if (((e.KeyChar < '0') || (e.KeyChar > '9')) && ((e.KeyChar != '.') && (e.KeyChar != '\b')))
+            // Allows digits and backspace only; the boxes are parsed as whole numbers.
+            if (((e.KeyChar < '0') || (e.KeyChar > '9')) && (e.KeyChar != '\b'))
             {
                 e.Handled = true;
             }
