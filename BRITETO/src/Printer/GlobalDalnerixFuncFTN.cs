@@ -82,11 +82,11 @@ namespace BRITETO.Printer {
         public static bool GetFTNIsByTCMO( string tmpfTTName , string tmpfCoName , string tmpfModelName , string tmpfFTNNo , ref string tmpfFTNStr ) {
             bool b=false;//返回功能支援否
 
-            string tprtm;//转换后型号名称
+            string convertedModelName;//转换后型号名称
 
             // The raw name is first mapped through ModelName2ModelName, so every feature list
             // below is matched against the converted name, not the one the caller passed.
-            tprtm=GlobalCmnDalnerixVar.ModelName2ModelName( tmpfModelName );
+            convertedModelName=GlobalCmnDalnerixVar.ModelName2ModelName( tmpfModelName );
 
             // Cleared before the branches so an unknown feature number returns false with an empty
             // string rather than a stale caller value.
@@ -98,61 +98,61 @@ namespace BRITETO.Printer {
                 // The list is wrapped test ",name," so "TP80" cannot match inside "TP80BE"; this
                 // only finds the first and last entries if the list itself starts and ends with a
                 // comma.
-                if( GlobalConst.FTN_IsbtnHardwareInfo_NotFactory.Contains( "," + tprtm + "," ) ) {
+                if( GlobalConst.FTN_IsbtnHardwareInfo_NotFactory.Contains( "," + convertedModelName + "," ) ) {
                     b=true;
                     return b;
                 }
             } else if( tmpfFTNNo==GlobalConstVar.CFTNNo_PrintText_TP80BE ) {
                 tmpfFTNStr=GlobalConst.FTN_PrintText_TP80BE;
-                if( GlobalConst.FTN_PrintText_TP80BE.Contains( "," + tprtm + "," ) ) {
+                if( GlobalConst.FTN_PrintText_TP80BE.Contains( "," + convertedModelName + "," ) ) {
                     b=true;
                     return b;
                 }
             } else if( tmpfFTNNo==GlobalConstVar.CFTNNo_PrintText_N31BT ) {
                 tmpfFTNStr=GlobalConst.FTN_PrintText_N31BT;
-                if( GlobalConst.FTN_PrintText_N31BT.Contains( "," + tprtm + "," ) ) {
+                if( GlobalConst.FTN_PrintText_N31BT.Contains( "," + convertedModelName + "," ) ) {
                     b=true;
                     return b;
                 }
             } else if( tmpfFTNNo==GlobalConstVar.CFTNNo_IsbtnPrintConfigInfo_Type01 ) {
                 tmpfFTNStr=GlobalConst.FTN_IsbtnPrintConfigInfo_Type01;
-                if( GlobalConst.FTN_IsbtnPrintConfigInfo_Type01.Contains( "," + tprtm + "," ) ) {
+                if( GlobalConst.FTN_IsbtnPrintConfigInfo_Type01.Contains( "," + convertedModelName + "," ) ) {
                     b=true;
                     return b;
                 }
             } else if( tmpfFTNNo==GlobalConstVar.CFTNNo_IsbtnPrintConfigInfo_Type02 ) {
                 tmpfFTNStr=GlobalConst.FTN_IsbtnPrintConfigInfo_Type02;
-                if( GlobalConst.FTN_IsbtnPrintConfigInfo_Type02.Contains( "," + tprtm + "," ) ) {
+                if( GlobalConst.FTN_IsbtnPrintConfigInfo_Type02.Contains( "," + convertedModelName + "," ) ) {
                     b=true;
                     return b;
                 }
             } else if( tmpfFTNNo==GlobalConstVar.CFTNNo_BlockPrint_CmdType01 ) {
                 tmpfFTNStr=GlobalConst.FTN_BlockPrint_CmdType01;
-                if( GlobalConst.FTN_BlockPrint_CmdType01.Contains( "," + tprtm + "," ) ) {
+                if( GlobalConst.FTN_BlockPrint_CmdType01.Contains( "," + convertedModelName + "," ) ) {
                     b=true;
                     return b;
                 }
             } else if( tmpfFTNNo==GlobalConstVar.CFTNNo_BlockPrint_CmdType02_Do_block_2 ) {
                 tmpfFTNStr=GlobalConst.FTN_BlockPrint_CmdType02_Do_block_2;
-                if( GlobalConst.FTN_BlockPrint_CmdType02_Do_block_2.Contains( "," + tprtm + "," ) ) {
+                if( GlobalConst.FTN_BlockPrint_CmdType02_Do_block_2.Contains( "," + convertedModelName + "," ) ) {
                     b=true;
                     return b;
                 }
             } else if( tmpfFTNNo==GlobalConstVar.CFTNNo_BlockTestPrint ) {
                 tmpfFTNStr=GlobalConst.FTN_BlockTestPrint;
-                if( GlobalConst.FTN_BlockTestPrint.Contains( "," + tprtm + "," ) ) {
+                if( GlobalConst.FTN_BlockTestPrint.Contains( "," + convertedModelName + "," ) ) {
                     b=true;
                     return b;
                 }
             } else if( tmpfFTNNo==GlobalConstVar.CFTNNo_DFU_Type1_DfuFile ) {
                 tmpfFTNStr=GlobalConst.FTN_DFU_Type1_DfuFile;
-                if( GlobalConst.FTN_DFU_Type1_DfuFile.Contains( "," + tprtm + "," ) ) {
+                if( GlobalConst.FTN_DFU_Type1_DfuFile.Contains( "," + convertedModelName + "," ) ) {
                     b=true;
                     return b;
                 }
             } else if( tmpfFTNNo==GlobalConstVar.CFTNNo_SelectProgramLanguage_HM_E300 ) {
                 tmpfFTNStr=GlobalConst.FTN_SelectProgramLanguage_HM_E300;
-                if( GlobalConst.FTN_SelectProgramLanguage_HM_E300.Contains( "," + tprtm + "," ) ) {
+                if( GlobalConst.FTN_SelectProgramLanguage_HM_E300.Contains( "," + convertedModelName + "," ) ) {
                     b=true;
                     return b;
                 }

@@ -389,7 +389,7 @@ namespace BRITETO.Printer
           }
 
 
-          public static void WriteLog(string iwocde)
+          public static void WriteLog(string message)
           {
                // Does nothing unless logging is switched on. Each call opens, appends one line and
                // closes the file.
@@ -402,7 +402,7 @@ namespace BRITETO.Printer
                     fw.Close();
                }
                StreamWriter f = File.AppendText(DebugLogPath);
-               f.WriteLine(iwocde);
+               f.WriteLine(message);
                f.Close();
           }
 

@@ -8,7 +8,7 @@ namespace BRITETO.PrinterSetting
     public partial class FormSetting_R42P : System.Windows.Forms.Form
     {
         BasePrinter printer;
-        Command_Key kicd;
+        Command_Key commandKey;
         PrinterGDS pg;
 
         #region - 页面初始化类变量 -
@@ -43,7 +43,7 @@ namespace BRITETO.PrinterSetting
         {
             InitializeComponent();
             printer = briteto;
-            kicd = new Command_Key(briteto);
+            commandKey = new Command_Key(briteto);
             pg = new PrinterGDS(briteto);
             M_ModelName = briteto.ModelName;
         }
@@ -359,10 +359,10 @@ namespace BRITETO.PrinterSetting
                     this.printer.OpenPort();
 
                 #region - 打印密度及打印速度 -
-                kicd.GetVal(area, Command_Key.PARA_print_density, ref tmpU8);
+                commandKey.GetVal(area, Command_Key.PARA_print_density, ref tmpU8);
                 this.cmbPrintDensity.Text = tmpU8.ToString();
 
-                kicd.GetVal(area, Command_Key.PARA_print_speed, ref tmpU8);
+                commandKey.GetVal(area, Command_Key.PARA_print_speed, ref tmpU8);
                 this.cmbPrintSpeed.Text = tmpU8.ToString();
 
                 // Only the models listed in FormSetting_R42P_C show the cutter option. For any
@@ -371,7 +371,7 @@ namespace BRITETO.PrinterSetting
                 {
                     this.comCutter.Visible = true;
                     this.cutterlabel.Visible = true;
-                    kicd.GetVal(area, Command_Key.PARA_cut_enable, ref tmpU8);
+                    commandKey.GetVal(area, Command_Key.PARA_cut_enable, ref tmpU8);
                     // A raw value of 0 is shown as "否" (no) and anything else as "是" (yes).
                     // btnWrite_Click maps these two captions back to 0 and 1.
                     this.comCutter.Text = tmpU8.ToString() == "0" ? "否" : "是";
@@ -386,7 +386,7 @@ namespace BRITETO.PrinterSetting
                 #endregion
 
                 #region - 波特率 -
-                kicd.GetVal(area, Command_Key.PARA_uart_baudrate, ref tmpU8);
+                commandKey.GetVal(area, Command_Key.PARA_uart_baudrate, ref tmpU8);
                 // The raw byte is used as the combo index. A value beyond the item count throws
                 // ArgumentOutOfRangeException, which ends the rest of the read through the outer
                 // catch.
@@ -394,12 +394,12 @@ namespace BRITETO.PrinterSetting
                 #endregion
 
                 #region - 蜂鸣器音量 -
-                kicd.GetVal(area, Command_Key.PARA_buzzer_volum, ref tmpU8);
+                commandKey.GetVal(area, Command_Key.PARA_buzzer_volum, ref tmpU8);
                 this.cmbBuzzerFrequency.SelectedIndex = tmpU8;
                 #endregion
 
                 #region - 背光亮度 -
-                kicd.GetVal(area, Command_Key.PARA_back_light, ref tmpU8);
+                commandKey.GetVal(area, Command_Key.PARA_back_light, ref tmpU8);
                 this.cmbBackLight.SelectedIndex = tmpU8;
                 #endregion
 
@@ -415,7 +415,7 @@ namespace BRITETO.PrinterSetting
                     // parameters from being read.
                     try
                     {
-                        kicd.GetVal(area, Command_Key.PARA_release_paper, ref tmpU8);
+                        commandKey.GetVal(area, Command_Key.PARA_release_paper, ref tmpU8);
                         tmpStr_ReleasePaper = tmpU8.ToString();
 
                         tmpStr = GlobalCmnDalnerixVar.DictValue2Caption(tmpStr_ReleasePaper, this.M_DictReleasePaper, ref tmpInt);
@@ -435,7 +435,7 @@ namespace BRITETO.PrinterSetting
                 #region - 综合设置 > 打印切换 -
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_Set_RePrintSwitch_GetAndSetIsY)
                 {
-                    kicd.GetVal(area, Command_Key.PARA_RePrintSwitch, ref tmpU8);
+                    commandKey.GetVal(area, Command_Key.PARA_RePrintSwitch, ref tmpU8);
                     tmpStr_RePrintSwitch = tmpU8.ToString();
 
                     Dictionary<String, String> tmpDictRePrintSwitch = new Dictionary<string, string>();
@@ -450,7 +450,7 @@ namespace BRITETO.PrinterSetting
                 #region - 综合设置 > 打印方式 -
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_Set_PaperMode_GetAndSetIsY)
                 {
-                    kicd.GetVal(area, Command_Key.PARA_paper_mode, ref tmpU8);
+                    commandKey.GetVal(area, Command_Key.PARA_paper_mode, ref tmpU8);
                     tmpStr_PaperMode = tmpU8.ToString();
 
                     Dictionary<String, String> tmpDictPaperMode = new Dictionary<string, string>();
@@ -465,7 +465,7 @@ namespace BRITETO.PrinterSetting
                 #region - 高级设置 > 打印判黑方式 -
                 if (M_ToRead_BLPhotoelectricPair)
                 {
-                    kicd.GetVal(area, Command_Key.PARA_media_sensor, ref tmpU8);
+                    commandKey.GetVal(area, Command_Key.PARA_media_sensor, ref tmpU8);
                     tmpStr_BLPhotoelectricPair = tmpU8.ToString();
 
                     Dictionary<String, String> tmpDict_BLPhotoelectricPair = new Dictionary<string, string>();
@@ -482,19 +482,19 @@ namespace BRITETO.PrinterSetting
                 // tmpInt16 instead of tmpU8.
                 if (M_ToRead_MinStudyPaperLength)
                 {
-                    kicd.GetVal(area, Command_Key.PARA_min_study_paper_length, ref tmpInt16);
+                    commandKey.GetVal(area, Command_Key.PARA_min_study_paper_length, ref tmpInt16);
                     this.txtMinStudyPaperLength.Text = tmpInt16.ToString();
                 }
 
                 if (M_ToRead_CutterDisOffset)
                 {
-                    kicd.GetVal(area, Command_Key.PARA_cutter_dis_offset, ref tmpInt16);
+                    commandKey.GetVal(area, Command_Key.PARA_cutter_dis_offset, ref tmpInt16);
                     this.txtCutterDisOffset.Text = tmpInt16.ToString();
                 }
 
                 if (M_ToRead_Codepage)
                 {
-                    kicd.GetVal(area, Command_Key.PARA_character_code_page, ref tmpU8);
+                    commandKey.GetVal(area, Command_Key.PARA_character_code_page, ref tmpU8);
                     tmpStr_Codepage = tmpU8.ToString();
 
                     tmpStr1 = GlobalCmnDalnerixVar.DictValue2Caption(tmpStr_Codepage, this.M_DictCodepage, ref tmpInt);
@@ -698,7 +698,7 @@ namespace BRITETO.PrinterSetting
                     && GlobalConst.FTN_DOUnlockPara.Contains("," + printer.ModelName + ",")
                   )
                 {
-                    kicd.DoActive(PrinterGDS.PARA_unlock_para);
+                    commandKey.DoActive(PrinterGDS.PARA_unlock_para);
                 }
                 #endregion
 
@@ -725,18 +725,18 @@ namespace BRITETO.PrinterSetting
                 // byte.Parse throws when the combo text is empty or out of byte range. The outer
                 // catch then shows the message and skips every later write, including the save and
                 // the reset.
-                kicd.SetVal(area, Command_Key.PARA_print_density, byte.Parse(this.cmbPrintDensity.Text));
+                commandKey.SetVal(area, Command_Key.PARA_print_density, byte.Parse(this.cmbPrintDensity.Text));
                 if (PrinterIsDevice)
                 {
-                    kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
+                    commandKey.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
                 }
                 #endregion
 
                 #region - 打印速度 -
-                kicd.SetVal(area, Command_Key.PARA_print_speed, byte.Parse(this.cmbPrintSpeed.Text));
+                commandKey.SetVal(area, Command_Key.PARA_print_speed, byte.Parse(this.cmbPrintSpeed.Text));
                 if (PrinterIsDevice)
                 {
-                    kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
+                    commandKey.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
                 }
                 #endregion
 
@@ -745,28 +745,28 @@ namespace BRITETO.PrinterSetting
                 // the designer list must match the printer's value order. An index of -1 (nothing
                 // selected) is not written.
                 if (this.cmbBaudRate.SelectedIndex >= 0)
-                    kicd.SetVal(area, Command_Key.PARA_uart_baudrate, (byte)this.cmbBaudRate.SelectedIndex);
+                    commandKey.SetVal(area, Command_Key.PARA_uart_baudrate, (byte)this.cmbBaudRate.SelectedIndex);
                 if (PrinterIsDevice && this.cmbBaudRate.SelectedIndex >= 0)
                 {
-                    kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
+                    commandKey.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
                 }
                 #endregion
 
                 #region - 蜂鸣器音量 -
                 if (this.cmbBuzzerFrequency.SelectedIndex >= 0)
-                    kicd.SetVal(area, Command_Key.PARA_buzzer_volum, (byte)this.cmbBuzzerFrequency.SelectedIndex);
+                    commandKey.SetVal(area, Command_Key.PARA_buzzer_volum, (byte)this.cmbBuzzerFrequency.SelectedIndex);
                 if (PrinterIsDevice && this.cmbBuzzerFrequency.SelectedIndex >= 0)
                 {
-                    kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
+                    commandKey.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
                 }
                 #endregion
 
                 #region - 背光亮度 -
                 if (this.cmbBackLight.SelectedIndex >= 0)
-                    kicd.SetVal(area, Command_Key.PARA_back_light, (byte)this.cmbBackLight.SelectedIndex);
+                    commandKey.SetVal(area, Command_Key.PARA_back_light, (byte)this.cmbBackLight.SelectedIndex);
                 if (PrinterIsDevice && this.cmbBackLight.SelectedIndex >= 0)
                 {
-                    kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
+                    commandKey.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
                 }
                 #endregion
 
@@ -789,10 +789,10 @@ namespace BRITETO.PrinterSetting
                         // value.
                         if (tmpInt == 1)
                         {
-                            kicd.SetVal(area, Command_Key.PARA_release_paper, byte.Parse(tmpStr));
+                            commandKey.SetVal(area, Command_Key.PARA_release_paper, byte.Parse(tmpStr));
                             if (PrinterIsDevice)
                             {
-                                kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
+                                commandKey.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, IsNormal, ref OutIsRight);
                             }
                         }
                     }
@@ -815,10 +815,10 @@ namespace BRITETO.PrinterSetting
 
                     if (tmpInt == 1)
                     {
-                        kicd.SetVal(area, Command_Key.PARA_RePrintSwitch, byte.Parse(tmpStr_RePrintSwitch));
+                        commandKey.SetVal(area, Command_Key.PARA_RePrintSwitch, byte.Parse(tmpStr_RePrintSwitch));
                         if (PrinterIsDevice)
                         {
-                            kicd.DevReadSetKeyRes(Command_Key.PARA_RePrintSwitch, IsNormal, ref OutIsRight);
+                            commandKey.DevReadSetKeyRes(Command_Key.PARA_RePrintSwitch, IsNormal, ref OutIsRight);
                         }
                     }
                 }
@@ -834,10 +834,10 @@ namespace BRITETO.PrinterSetting
                     tmpStr_PaperMode = GlobalCmnDalnerixVar.DictCaption2Value(this.cmbPaperMode.Text, tmpDictPaperMode, ref tmpInt);
                     if (tmpInt == 1)
                     {
-                        kicd.SetVal(area, Command_Key.PARA_paper_mode, byte.Parse(tmpStr_PaperMode));
+                        commandKey.SetVal(area, Command_Key.PARA_paper_mode, byte.Parse(tmpStr_PaperMode));
                         if (PrinterIsDevice)
                         {
-                            kicd.DevReadSetKeyRes(Command_Key.PARA_paper_mode, IsNormal, ref OutIsRight);
+                            commandKey.DevReadSetKeyRes(Command_Key.PARA_paper_mode, IsNormal, ref OutIsRight);
                         }
                     }
                 }
@@ -852,10 +852,10 @@ namespace BRITETO.PrinterSetting
                     tmpStr_BLPhotoelectricPair = GlobalCmnDalnerixVar.DictCaption2Value(this.cmbBLPhotoelectricPair.Text, tmpDict_BLPhotoelectricPair, ref tmpInt);
                     if (tmpInt == 1)
                     {
-                        kicd.SetVal(area, Command_Key.PARA_media_sensor, byte.Parse(tmpStr_BLPhotoelectricPair));
+                        commandKey.SetVal(area, Command_Key.PARA_media_sensor, byte.Parse(tmpStr_BLPhotoelectricPair));
                         if (PrinterIsDevice)
                         {
-                            kicd.DevReadSetKeyRes(Command_Key.PARA_paper_mode, IsNormal, ref OutIsRight);
+                            commandKey.DevReadSetKeyRes(Command_Key.PARA_paper_mode, IsNormal, ref OutIsRight);
                         }
                     }
                 }
@@ -866,10 +866,10 @@ namespace BRITETO.PrinterSetting
                 {
                     // CheckData already limited this value to 8..999, so Int16.Parse cannot
                     // overflow here.
-                    kicd.SetVal(area, Command_Key.PARA_min_study_paper_length, Int16.Parse(this.txtMinStudyPaperLength.Text));
+                    commandKey.SetVal(area, Command_Key.PARA_min_study_paper_length, Int16.Parse(this.txtMinStudyPaperLength.Text));
                     if (PrinterIsDevice)
                     {
-                        kicd.DevReadSetKeyRes(Command_Key.PARA_paper_mode, IsNormal, ref OutIsRight);
+                        commandKey.DevReadSetKeyRes(Command_Key.PARA_paper_mode, IsNormal, ref OutIsRight);
                     }
                 }
 
@@ -877,10 +877,10 @@ namespace BRITETO.PrinterSetting
                 {
                     // CheckData trims before parsing but this line does not. Input with
                     // surrounding spaces passes the check and is then parsed again here untrimmed.
-                    kicd.SetVal(area, Command_Key.PARA_cutter_dis_offset, Int16.Parse(this.txtCutterDisOffset.Text));
+                    commandKey.SetVal(area, Command_Key.PARA_cutter_dis_offset, Int16.Parse(this.txtCutterDisOffset.Text));
                     if (PrinterIsDevice)
                     {
-                        kicd.DevReadSetKeyRes(Command_Key.PARA_paper_mode, IsNormal, ref OutIsRight);
+                        commandKey.DevReadSetKeyRes(Command_Key.PARA_paper_mode, IsNormal, ref OutIsRight);
                     }
                 }
 
@@ -891,10 +891,10 @@ namespace BRITETO.PrinterSetting
 
                     if (tmpInt == 1)
                     {
-                        kicd.SetVal(area, Command_Key.PARA_character_code_page, byte.Parse(tmpStr_Codepage));                    
+                        commandKey.SetVal(area, Command_Key.PARA_character_code_page, byte.Parse(tmpStr_Codepage));                    
                         if (PrinterIsDevice)
                         {
-                            kicd.DevReadSetKeyRes(Command_Key.PARA_character_code_page, IsNormal, ref OutIsRight);
+                            commandKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page, IsNormal, ref OutIsRight);
                         }
                     }
                 }
@@ -906,10 +906,10 @@ namespace BRITETO.PrinterSetting
                   )
                 {
                     BRITETO.Printer.GlobalDalnerixVar.ClearReadBuffer(printer);
-                    kicd.DoActive(PrinterGDS.DO_save_param_zone);
+                    commandKey.DoActive(PrinterGDS.DO_save_param_zone);
                     if (PrinterIsDevice2)
                     {
-                        PrinterIsArabic = kicd.DevReadDoActiveRes_DoSaveParamZone(ref tmpInt2);
+                        PrinterIsArabic = commandKey.DevReadDoActiveRes_DoSaveParamZone(ref tmpInt2);
                     }
                 }
                 #endregion
@@ -922,10 +922,10 @@ namespace BRITETO.PrinterSetting
                     // The check is against the literal caption "是" (yes). Any other text,
                     // including an empty box on a model where the combo is hidden, writes 0.
                     string tmpStr2 = this.comCutter.Text == "是" ? "1" : "0";
-                    kicd.SetVal(area, Command_Key.PARA_cut_enable, Int16.Parse(tmpStr2));
+                    commandKey.SetVal(area, Command_Key.PARA_cut_enable, Int16.Parse(tmpStr2));
                 }
 
-                // The reset is sent through pg rather than kicd. It restarts the printer, so every
+                // The reset is sent through pg rather than commandKey. It restarts the printer, so every
                 // write must come before it; anything sent after this line goes to a printer that
                 // is rebooting.
                 pg.DoActive(PrinterGDS.DO_reset_printer);

@@ -11,7 +11,7 @@ namespace BRITETO.PrinterSetting
     public partial class FormSetting_T300PRO : Form
     {
         private BasePrinter printer;
-    private Command_Key iuvyw;
+    private Command_Key commandKey;
     private PrinterGDS M_BritetoGdsObj;
         private bool M_ToGet_Codepage;
         private bool M_ToSet_Codepage;
@@ -74,7 +74,7 @@ namespace BRITETO.PrinterSetting
         {
             InitializeComponent();
             this.printer = briteto;
-            this.iuvyw = new Command_Key(briteto);
+            this.commandKey = new Command_Key(briteto);
             M_BritetoGdsObj = new PrinterGDS(briteto);
             // Factory level applies only when the factory flag is set and the model name appears
             // in the comma-delimited SetParam_Level list. The commas around the name stop a
@@ -128,16 +128,16 @@ namespace BRITETO.PrinterSetting
                     if (readData[255] == 0x00) break;
                 }
 
-                this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_paper_mode, ref iVal8);
+                this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_paper_mode, ref iVal8);
                 // The index read from the printer is used directly as the combo index. A value
                 // past the item count throws, and the catch shows the message, leaving the
                 // remaining fields unread.
                 this.cmbPaperType.SelectedIndex = iVal8;
-                this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_print_density, ref iVal8);
+                this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_print_density, ref iVal8);
                 this.cmbPrintDensity.SelectedIndex = iVal8;
                 if (this.cbxBlackLabel.Enabled)
                 {
-                    this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_blacklabel_position, ref iVal8);
+                    this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_blacklabel_position, ref iVal8);
                     // The black mark index is range-checked before use because the combo has only
                     // two items.
                     if (iVal8 < cbxBlackLabel.Items.Count)
@@ -145,17 +145,17 @@ namespace BRITETO.PrinterSetting
                         this.cbxBlackLabel.SelectedIndex = iVal8;
                     }
                 }
-                this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_feed_after_cover_in, ref iVal8);
+                this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_feed_after_cover_in, ref iVal8);
                 this.cbxFeed.SelectedIndex = iVal8;
-                this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_feed_after_power_on, ref iVal8);
+                this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_feed_after_power_on, ref iVal8);
                 this.cbxFeedAfterPowerOn.SelectedIndex = iVal8;
-                this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_suspend_time, ref iVal);
+                this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_suspend_time, ref iVal);
                 this.cmbStandBy.Text = iVal.ToString();
-                this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_power_off_time, ref iVal);
+                this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_power_off_time, ref iVal);
                 this.cbxPowerDown.Text = iVal.ToString();
-                this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_print_speed, ref iVal8);
+                this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_print_speed, ref iVal8);
                 this.cbxPrintSpeed.Text = iVal8.ToString();
-                this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_position_to_cut, ref iVal16);
+                this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_position_to_cut, ref iVal16);
                 // Raw values above 800 count as negative offsets wrapped around 65536. Every 8 raw
                 // units make one displayed unit, and integer division drops any remainder. A raw
                 // value of 40 shows as "5".
@@ -168,7 +168,7 @@ namespace BRITETO.PrinterSetting
                     this.txtFeedAfterLocation.Text = (iVal16 / 8).ToString();
                 }
 
-                this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_position_to_print, ref iVal16);
+                this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_position_to_print, ref iVal16);
                 if (iVal16 > 800)
                 {
                     this.tbxBeginPrintPosition.Text = "-" + ((65536 - iVal16) / 8).ToString();
@@ -177,7 +177,7 @@ namespace BRITETO.PrinterSetting
                 {
                     this.tbxBeginPrintPosition.Text = (iVal16 / 8).ToString();
                 }
-                this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_protocol, ref iVal8);
+                this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_protocol, ref iVal8);
                 Dictionary<string, string> tmpDictProtocolType = new Dictionary<string, string>();
                 GlobalCmnDalnerixVar.CurrBriteto.GetProtocolTypeInfo(ref tmpDictProtocolType);
                 tmpStr = iVal8.ToString();
@@ -188,7 +188,7 @@ namespace BRITETO.PrinterSetting
                 {
                     GlobalCmnDalnerixVar.SetComboBoxItemByText(cmbProtocolType, tmpStrValue);
                 }
-                this.iuvyw.GetVal(byteSetParamLevel, Command_Key.PARA_menu_language, ref iVal8);
+                this.commandKey.GetVal(byteSetParamLevel, Command_Key.PARA_menu_language, ref iVal8);
                 tmpStr = iVal8.ToString();
                 tmpStrValue = GlobalCmnDalnerixVar.DictValue2Caption(tmpStr, M_DictDisplayLang, ref tmpiRtn);
                 if (tmpiRtn == 1)
@@ -223,27 +223,27 @@ namespace BRITETO.PrinterSetting
                 // written.
                 if (byteSetParamLevel == 0)
                 {
-                    this.iuvyw.DoActive(PrinterGDS.PARA_unlock_para);
+                    this.commandKey.DoActive(PrinterGDS.PARA_unlock_para);
                 }
                 bool isDone = true;
                 // Each write runs only if every earlier one succeeded. The first failure skips the
                 // rest and the save, but writes already sent are not undone.
-                if (isDone) {isDone=this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_paper_mode, (byte)cmbPaperType.SelectedIndex);}
+                if (isDone) {isDone=this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_paper_mode, (byte)cmbPaperType.SelectedIndex);}
                 // Black mark position is sent only for paper type index 1, the only type that
                 // enables the combo. It also needs a selected index, because casting -1 to byte
                 // would give 255.
                 if (isDone && cbxBlackLabel.Enabled && cbxBlackLabel.SelectedIndex != -1 && cmbPaperType.SelectedIndex == 1)
                 {
-                    isDone=this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_blacklabel_position, (byte)cbxBlackLabel.SelectedIndex);
+                    isDone=this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_blacklabel_position, (byte)cbxBlackLabel.SelectedIndex);
                 }
-                if (isDone) {isDone=this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_print_density, (byte)cmbPrintDensity.SelectedIndex);}
-                if (isDone) {isDone=this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_feed_after_cover_in, (byte)cbxFeed.SelectedIndex);}
-                if (isDone) {isDone=this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_feed_after_power_on, (byte)cbxFeedAfterPowerOn.SelectedIndex);}
+                if (isDone) {isDone=this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_print_density, (byte)cmbPrintDensity.SelectedIndex);}
+                if (isDone) {isDone=this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_feed_after_cover_in, (byte)cbxFeed.SelectedIndex);}
+                if (isDone) {isDone=this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_feed_after_power_on, (byte)cbxFeedAfterPowerOn.SelectedIndex);}
                 // cmbStandBy is a drop-down list, so its text is always one of the numbers added
                 // in InitLanguage, 0 to 999.
-                if (isDone) {isDone=this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_suspend_time, Int32.Parse(cmbStandBy.Text));}
-                if (isDone) {isDone=this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_power_off_time, Int32.Parse(cbxPowerDown.Text));}
-                if (isDone) {isDone=this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_print_speed, Byte.Parse(cbxPrintSpeed.Text));}
+                if (isDone) {isDone=this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_suspend_time, Int32.Parse(cmbStandBy.Text));}
+                if (isDone) {isDone=this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_power_off_time, Int32.Parse(cbxPowerDown.Text));}
+                if (isDone) {isDone=this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_print_speed, Byte.Parse(cbxPrintSpeed.Text));}
                 if (isDone)
                 {
                     // The text was already clamped by CheckValue and filtered by
@@ -261,7 +261,7 @@ namespace BRITETO.PrinterSetting
                     {
                         iValOrg16 = (Int16)(iVal16 * 8);
                     }
-                    isDone = this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_position_to_cut, iValOrg16);
+                    isDone = this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_position_to_cut, iValOrg16);
                 }
 
                 if (isDone)
@@ -276,7 +276,7 @@ namespace BRITETO.PrinterSetting
                     {
                         iValOrg16 = (Int16)(iVal16 * 8);
                     }
-                    isDone = this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_position_to_print, iValOrg16);
+                    isDone = this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_position_to_print, iValOrg16);
                 }
                 if (isDone)
                 {
@@ -289,7 +289,7 @@ namespace BRITETO.PrinterSetting
                     // below.
                     if (tmpiRtn == 1)
                     {
-                        isDone = this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_protocol, Byte.Parse(tmpStr));
+                        isDone = this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_protocol, Byte.Parse(tmpStr));
                     }
                 }
                 if (isDone)
@@ -298,7 +298,7 @@ namespace BRITETO.PrinterSetting
                     tmpStr = GlobalCmnDalnerixVar.DictCaption2Value(tmpStrValue, M_DictDisplayLang, ref tmpiRtn);
                     if (tmpiRtn == 1)
                     {
-                        isDone = this.iuvyw.SetValResult(byteSetParamLevel, Command_Key.PARA_menu_language, Byte.Parse(tmpStr));
+                        isDone = this.commandKey.SetValResult(byteSetParamLevel, Command_Key.PARA_menu_language, Byte.Parse(tmpStr));
                     }
                 }
                 // Order matters here. Save the parameter zone first, wait briefly, drain the reply
@@ -306,10 +306,10 @@ namespace BRITETO.PrinterSetting
                 // new values.
                 if (isDone)
                 {
-                    this.iuvyw.DoActive(PrinterGDS.DO_save_param_zone);
+                    this.commandKey.DoActive(PrinterGDS.DO_save_param_zone);
                     Thread.Sleep(100);
                     this.printer.ReadOldData();
-                    this.iuvyw.DoActive(Command_Key.DO_reset_printer);
+                    this.commandKey.DoActive(Command_Key.DO_reset_printer);
                     MessageBox.Show(GetSetSuccMsg());
                 }
                 else
@@ -415,7 +415,7 @@ namespace BRITETO.PrinterSetting
                 PrintCommand_IsSupportQueryStatus = true;
                 // The query-status flag is always true on this path. The combo changes only when
                 // the returned value is found in M_DictCodepage.
-                tmpBoolVal = GlobalDevBriteto.GetCodepage(GlobalConstVar.CV_NumKey_Int08, ref tmpStrVal, this.printer, this.M_BritetoGdsObj, this.iuvyw, ref tmpStrRtn, PrintCommand_IsSupportQueryStatus);
+                tmpBoolVal = GlobalDevBriteto.GetCodepage(GlobalConstVar.CV_NumKey_Int08, ref tmpStrVal, this.printer, this.M_BritetoGdsObj, this.commandKey, ref tmpStrRtn, PrintCommand_IsSupportQueryStatus);
                 if (tmpBoolVal == true)
                 {
                     tmpStr = tmpStrVal;
@@ -546,7 +546,7 @@ namespace BRITETO.PrinterSetting
                 }
                 // The open port state is checked inside Action_DoWrite_Codepage, which closes the
                 // port whenever it is open afterwards.
-                tmpBoolVal = Action_DoWrite_Codepage(printer, M_BritetoGdsObj, iuvyw, ref tmpStrRtn);
+                tmpBoolVal = Action_DoWrite_Codepage(printer, M_BritetoGdsObj, commandKey, ref tmpStrRtn);
                 if (tmpBoolVal)
                 {
                     MessageBox.Show(GetSetSuccMsg());

@@ -15,13 +15,13 @@ namespace BRITETO.Printer.Settings
     public class FormSetting_TP582S : Form
     {
         private BasePrinter printer;
-        private Command_Key kicd;
+        private Command_Key commandKey;
 
         /// <summary>
         /// Factory builds use parameter zone 0x00 and other builds use 0x01. Every read and write
         /// in this form goes to this one zone.
         /// </summary>
-        private BYTE fmpmCmpfParaZone = (BYTE)(GlobalConst.IsFactory ? 0x00 : 0x01);                          //FORMAT参数0x01 | MFC参数0x00
+        private BYTE paraArea = (BYTE)(GlobalConst.IsFactory ? 0x00 : 0x01);                          //FORMAT参数0x01 | MFC参数0x00
 
         private IContainer components;
         private Button btnOK;
@@ -47,7 +47,7 @@ namespace BRITETO.Printer.Settings
         {
             InitializeComponent();
             printer = briteto;
-            kicd = new Command_Key(briteto);
+            commandKey = new Command_Key(briteto);
         }
 
         private void FormSetting_TP582S_Load(object sender, EventArgs e)
@@ -73,34 +73,34 @@ namespace BRITETO.Printer.Settings
                 }
 
                 // In factory mode the parameter zone is unlocked before any write.
-                if (GlobalConst.IsFactory) kicd.DoActive(PrinterGDS.PARA_unlock_para);
+                if (GlobalConst.IsFactory) commandKey.DoActive(PrinterGDS.PARA_unlock_para);
                 bool rlt = true;
                 // Each write runs only while every earlier write succeeded. The first failure
                 // skips the rest, and nothing is saved.
-                if (rlt) rlt = kicd.SetValResult(fmpmCmpfParaZone, Command_Key.PARA_character_code_page, byte.Parse(printer.GetCodeTableIndex(cmbCodepage.Text, "")));
+                if (rlt) rlt = commandKey.SetValResult(paraArea, Command_Key.PARA_character_code_page, byte.Parse(printer.GetCodeTableIndex(cmbCodepage.Text, "")));
                 if (rlt)
                 {
                     // The language list order is fixed: item 0 writes chinese_mode 1 and any other
                     // item writes 0. The load step uses the same mapping.
-                    if (cbxLanguageMode.SelectedIndex == 0) rlt = kicd.SetValResult(fmpmCmpfParaZone, Command_Key.PARA_chinese_mode, (byte)1);
-                    else rlt = kicd.SetValResult(fmpmCmpfParaZone, Command_Key.PARA_chinese_mode, (byte)0);
+                    if (cbxLanguageMode.SelectedIndex == 0) rlt = commandKey.SetValResult(paraArea, Command_Key.PARA_chinese_mode, (byte)1);
+                    else rlt = commandKey.SetValResult(paraArea, Command_Key.PARA_chinese_mode, (byte)0);
                 }
-                if (rlt) rlt = kicd.SetValResult(fmpmCmpfParaZone, Command_Key.PARA_buzzer_enable, (byte)(cbxBuzzerEnable.Checked ? 1 : 0));
+                if (rlt) rlt = commandKey.SetValResult(paraArea, Command_Key.PARA_buzzer_enable, (byte)(cbxBuzzerEnable.Checked ? 1 : 0));
                 // Adds 1 to turn the 0-based list position into the device's 1-based volume, the
                 // reverse of the load step.
-                if (rlt) rlt = kicd.SetValResult(fmpmCmpfParaZone, Command_Key.PARA_buzzer_volum, (byte)(cbxBuzzerVolume.SelectedIndex + 1));
-                if (rlt) rlt = kicd.SetValResult(fmpmCmpfParaZone, Command_Key.PARA_print_density, byte.Parse(cbxPrintDensity.Text));
+                if (rlt) rlt = commandKey.SetValResult(paraArea, Command_Key.PARA_buzzer_volum, (byte)(cbxBuzzerVolume.SelectedIndex + 1));
+                if (rlt) rlt = commandKey.SetValResult(paraArea, Command_Key.PARA_print_density, byte.Parse(cbxPrintDensity.Text));
                 // Takes the three characters from index 5 of the selected paper-width text as the
                 // width number, so each item needs a 3-digit number at that position. An item like
                 // "Width080mm" gives "080", which parses as 80.
-                if (rlt) rlt = kicd.SetValResult(fmpmCmpfParaZone, Command_Key.PARA_print_width, short.Parse(cmbPaperWidth.Text.Substring(5, 3)));
-                if (rlt) rlt = kicd.SetValResult(fmpmCmpfParaZone, Command_Key.PARA_usb_interface_select, (BYTE)cbxUsbType.SelectedIndex);
+                if (rlt) rlt = commandKey.SetValResult(paraArea, Command_Key.PARA_print_width, short.Parse(cmbPaperWidth.Text.Substring(5, 3)));
+                if (rlt) rlt = commandKey.SetValResult(paraArea, Command_Key.PARA_usb_interface_select, (BYTE)cbxUsbType.SelectedIndex);
 
                 if (rlt)
                 {
                     // Parameters are stored to the zone only after every write has succeeded. The
                     // pause gives the device time before its data is read back.
-                    kicd.DoActive(PrinterGDS.DO_save_param_zone);
+                    commandKey.DoActive(PrinterGDS.DO_save_param_zone);
                     Thread.Sleep(100);
                     printer.ReadOldData();
 
@@ -161,19 +161,19 @@ namespace BRITETO.Printer.Settings
 
                 // bpara is reused for every byte read, so a read that leaves it unchanged shows
                 // the previous parameter's value.
-                kicd.GetVal(fmpmCmpfParaZone, Command_Key.PARA_character_code_page, ref bpara);
+                commandKey.GetVal(paraArea, Command_Key.PARA_character_code_page, ref bpara);
                 cmbCodepage.Text = printer.GetCodeTableIndex("", bpara.ToString());
-                kicd.GetVal(fmpmCmpfParaZone, Command_Key.PARA_chinese_mode, ref bpara);
+                commandKey.GetVal(paraArea, Command_Key.PARA_chinese_mode, ref bpara);
                 if (bpara == 1) cbxLanguageMode.SelectedIndex = 0; else cbxLanguageMode.SelectedIndex = 1;
-                kicd.GetVal(fmpmCmpfParaZone, Command_Key.PARA_buzzer_enable, ref bpara);
+                commandKey.GetVal(paraArea, Command_Key.PARA_buzzer_enable, ref bpara);
                 cbxBuzzerEnable.Checked = (bpara == 1);
-                kicd.GetVal(fmpmCmpfParaZone, Command_Key.PARA_buzzer_volum, ref bpara);
+                commandKey.GetVal(paraArea, Command_Key.PARA_buzzer_volum, ref bpara);
                 // The device volume is 1-based and the list is 0-based, so a stored 1 selects the
                 // first item. A stored 0 gives index -1, which makes SelectedIndex throw.
                 cbxBuzzerVolume.SelectedIndex = bpara - 1;
-                kicd.GetVal(fmpmCmpfParaZone, Command_Key.PARA_print_density, ref bpara);
+                commandKey.GetVal(paraArea, Command_Key.PARA_print_density, ref bpara);
                 cbxPrintDensity.Text = bpara.ToString();
-                kicd.GetVal(fmpmCmpfParaZone, Command_Key.PARA_print_width, ref spara);
+                commandKey.GetVal(paraArea, Command_Key.PARA_print_width, ref spara);
                 // Selects the first item whose text contains the width as a substring, so item
                 // order matters when one width's digits occur inside another item. If nothing
                 // matches, the previous selection stays.
@@ -185,7 +185,7 @@ namespace BRITETO.Printer.Settings
                         break;
                     }
                 }
-                kicd.GetVal(fmpmCmpfParaZone, Command_Key.PARA_usb_interface_select, ref bpara);
+                commandKey.GetVal(paraArea, Command_Key.PARA_usb_interface_select, ref bpara);
                 // The device value is used directly as the list index: 0 is the first USB item and
                 // 1 is the second.
                 cbxUsbType.SelectedIndex = bpara;

@@ -26,7 +26,7 @@ namespace BRITETO.Printer.Settings
 
         private BasePrinter printer;
 
-        private Command_Key kicd;
+        private Command_Key commandKey;
 
         private byte[] bCMD;
 
@@ -742,7 +742,7 @@ namespace BRITETO.Printer.Settings
 
         private byte[] bR = new byte[1];
 
-        private byte kdw8l = 1;
+        private byte paraArea = 1;
 
         private Dictionary<string, string> M_DictPrintDensity = new Dictionary<string, string>();
 
@@ -757,13 +757,13 @@ namespace BRITETO.Printer.Settings
         {
             this.InitializeComponent();
             this.printer = briteto;
-            this.kicd = new Command_Key(briteto);
+            this.commandKey = new Command_Key(briteto);
             M_BritetoName = briteto.ModelName;
-            // kdw8l is 0 when GlobalConst.IsFactory is set and 1 otherwise, and it is the first
+            // paraArea is 0 when GlobalConst.IsFactory is set and 1 otherwise, and it is the first
             // argument of every GetVal and SetValResult call in this form. When it is 0,
             // btnOK_Click also sends PARA_unlock_para before writing. Tab and field gating
             // elsewhere in this form reads GlobalDalnerixVar.IsFactory, a different flag.
-            this.kdw8l = (byte)(GlobalConst.IsFactory ? 0 : 1);
+            this.paraArea = (byte)(GlobalConst.IsFactory ? 0 : 1);
 
             // If the name is in both font lists, the TP585LFont test runs last and decides
             // isSetFont.
@@ -984,9 +984,9 @@ namespace BRITETO.Printer.Settings
                 if (!preIsPortOpen)
                     printer.OpenPort();
 
-                if (this.kdw8l == (byte)0)
+                if (this.paraArea == (byte)0)
                 {
-                    this.kicd.DoActive(PrinterGDS.PARA_unlock_para);
+                    this.commandKey.DoActive(PrinterGDS.PARA_unlock_para);
                 }
                 bool tmpRuningStatusIsNormal = true;
                 if (tmpRuningStatusIsNormal)
@@ -994,7 +994,7 @@ namespace BRITETO.Printer.Settings
                     // rslt is true here because CheckData passed.
                     if (rslt && GlobalCmnDalnerixVar.CurrBriteto.Permission_0133000001__ArabicCharacterDistortion_SupportType != GlobalConstVar.CV_PmsRes_0133000001__ArabicCharacterDistortion_SupportType__02_IsN)
                     {
-                        rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_arabic_print_mode, (byte)this.comboBox2.SelectedIndex);
+                        rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_arabic_print_mode, (byte)this.comboBox2.SelectedIndex);
                     }
                     if (GlobalCmnVar.ContainsBritetoName(
                             GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","),
@@ -1003,21 +1003,21 @@ namespace BRITETO.Printer.Settings
                     {
                         // comboBox5 index 1 sends 0, and any other index sends 1. The read at the
                         // matching key maps 1 back to index 0, so index 0 stands for enabled.
-                        rslt = rslt && this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_buzzer_enable, (byte)this.comboBox5.SelectedIndex == 1 ? 0 : 1);
+                        rslt = rslt && this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_buzzer_enable, (byte)this.comboBox5.SelectedIndex == 1 ? 0 : 1);
                         // Index 0 to 7 of comboBox8's eight items is sent as 1 to 8.
-                        rslt = rslt && this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_Horn_Vol, (byte)this.comboBox8.SelectedIndex + 1);
+                        rslt = rslt && this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_Horn_Vol, (byte)this.comboBox8.SelectedIndex + 1);
                     }
                     if (GlobalCmnVar.ContainsBritetoName(
                             GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","),
                             GlobalConst.PowerButtonSetting)
                        )
                     {
-                        rslt = rslt && this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_PowerOn_Action, (byte)(comboBox12.SelectedIndex));
+                        rslt = rslt && this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_PowerOn_Action, (byte)(comboBox12.SelectedIndex));
                     }
                     //Vietnam
                     if (rslt && GlobalCmnDalnerixVar.CurrBriteto.Permission_0134000001__VietnameseDistortion_SupportType != GlobalConstVar.CV_PmsRes_0134000001__VietnameseDistortion_SupportType__02_IsN)
                     {
-                        rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_vietnamese, (byte)this.comboBox11.SelectedIndex);
+                        rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_vietnamese, (byte)this.comboBox11.SelectedIndex);
                     }
                     if (rslt)
                     {
@@ -1027,7 +1027,7 @@ namespace BRITETO.Printer.Settings
                         tmpStr = GlobalCmnDalnerixVar.DictCaption2Value(tmpP1Str, this.M_DictPrintDensity, ref tmpIntC);
                         if (tmpIntC == 1)
                         {
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_print_density, byte.Parse(tmpStr));
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_print_density, byte.Parse(tmpStr));
                         }
                     }
                     if (rslt)
@@ -1036,7 +1036,7 @@ namespace BRITETO.Printer.Settings
                         // sends 0 and no encode.
                         if (this.cmbLanguageModel.SelectedIndex == LanguageModel_Index_ChineseJapaneseKorean)
                         {
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_chinese_mode, (byte)1);
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_chinese_mode, (byte)1);
                             if(rslt)
                             {
                                 Dictionary<string, string> tmpDictRslt2 = new Dictionary<string, string>();
@@ -1048,14 +1048,14 @@ namespace BRITETO.Printer.Settings
                                 tmpStr = GlobalCmnDalnerixVar.DictCaption2Value(this.cmbChineseMode.Text , tmpDictRslt2, ref tmpIntC);
                                 if (tmpIntC == 1)
                                 {
-                                    rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_select_encode, byte.Parse(tmpStr.ToString()));
+                                    rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_select_encode, byte.Parse(tmpStr.ToString()));
                                 }
                             }
 
                         }
                         else
                         {
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_chinese_mode, (byte)0);
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_chinese_mode, (byte)0);
                         }
                     }
                     if (rslt)
@@ -1064,34 +1064,34 @@ namespace BRITETO.Printer.Settings
                         // caption as the width number. A caption shorter than 8 characters throws
                         // ArgumentOutOfRangeException, which the outer catch shows as a message.
                         // The read path matches by Contains on the same number.
-                        rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_print_width, short.Parse(this.cmbPaperWidth.Text.Substring(5, 3)));
+                        rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_print_width, short.Parse(this.cmbPaperWidth.Text.Substring(5, 3)));
                     }
                     if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_ComBaudRate_GetAndSetStyle__04_RIsN_WIsN_SupportIsN))
                     {
                         if (rslt)
                         {
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_uart_baudrate, int.Parse(this.cmbBaudRate.Text));
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_uart_baudrate, int.Parse(this.cmbBaudRate.Text));
                         }
                     }
                     if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_ComDataBit_GetAndSetStyle__04_RIsN_WIsN_SupportIsN))
                     {
                         if (rslt)
                         {
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_uart_databits, byte.Parse(this.cmbDataLength.Text));
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_uart_databits, byte.Parse(this.cmbDataLength.Text));
                         }
                     }
                     if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_ComStopBit_GetAndSetStyle__04_RIsN_WIsN_SupportIsN))
                     {
                         if (rslt)
                         {
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_uart_stopbits, (byte)comboBox6.SelectedIndex);
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_uart_stopbits, (byte)comboBox6.SelectedIndex);
                         }
                     }
                     if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_ComParityCheck_GetAndSetStyle__04_RIsN_WIsN_SupportIsN))
                     {
                         if (rslt)
                         {
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_uart_parity, (byte)this.cmbParitySelecttion.SelectedIndex);
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_uart_parity, (byte)this.cmbParitySelecttion.SelectedIndex);
                         }
                     }
                     if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_ComFlowControl_GetAndSetStyle__04_RIsN_WIsN_SupportIsN))
@@ -1104,7 +1104,7 @@ namespace BRITETO.Printer.Settings
                             tmpStrH2ADynpt = GlobalDalnerixVar.ItemIndex2ItemValue(cmbHandshaking.SelectedIndex, GlobalDalnerixVar.Handshaking_Values, GlobalDalnerixVar.Handshaking_ItemIndexs, ref tmpIntC);
                             if(tmpIntC == 1)
                             {
-                                rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_uart_flow_mode, (byte)System.Convert.ToInt32(tmpStrH2ADynpt));
+                                rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_uart_flow_mode, (byte)System.Convert.ToInt32(tmpStrH2ADynpt));
                             }
                         }
                     }
@@ -1116,17 +1116,17 @@ namespace BRITETO.Printer.Settings
                             // Models in CodePageKey_322 use PARA_character_code_page_2. The read
                             // path picks the same key, so the two must stay in step. byte.Parse
                             // needs the index text to be a decimal number from 0 to 255.
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_character_code_page_2, byte.Parse(this.printer.GetCodeTableIndex(cmbCodepage.Text, "")));
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_character_code_page_2, byte.Parse(this.printer.GetCodeTableIndex(cmbCodepage.Text, "")));
                         }
                         else
                         {
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_character_code_page, byte.Parse(this.printer.GetCodeTableIndex(cmbCodepage.Text, "")));
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_character_code_page, byte.Parse(this.printer.GetCodeTableIndex(cmbCodepage.Text, "")));
                         }
                             
                     }
                     if (rslt)
                     {
-                        rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_international_character, (byte)this.cmbInternatCharSet.SelectedIndex);
+                        rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_international_character, (byte)this.cmbInternatCharSet.SelectedIndex);
                     }
                     if (rslt)
                     {
@@ -1135,7 +1135,7 @@ namespace BRITETO.Printer.Settings
                         //Switch
                         if (rslt && GlobalCmnDalnerixVar.CurrBriteto.Permission_9999020101__MasterSwitch_Cut__Type != GlobalConstVar.CV_PmsRes_9999020101__MasterSwitch_Cut__02_IsN)
                         {
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_cut_enable, this.checkBox1.Checked ? 1 : 0);
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_cut_enable, this.checkBox1.Checked ? 1 : 0);
                         }
                         //Mode
                         if (
@@ -1171,7 +1171,7 @@ namespace BRITETO.Printer.Settings
                                 {
                                     tmpCutModeTypeByte = 0x07;
                                 }
-                                rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_act_after_cover_in, tmpCutModeTypeByte);
+                                rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_act_after_cover_in, tmpCutModeTypeByte);
                                 // This is the same table for the power-on group: radioButton3 to
                                 // 0x00, and radioButton11 to radioButton14 to 0x04 to 0x07.
                                 tmpCutModeTypeByte = 0x00;
@@ -1195,7 +1195,7 @@ namespace BRITETO.Printer.Settings
                                 {
                                     tmpCutModeTypeByte = 0x07;
                                 }
-                                rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_power_on_action, tmpCutModeTypeByte);
+                                rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_power_on_action, tmpCutModeTypeByte);
 
                             }
                             else
@@ -1204,18 +1204,18 @@ namespace BRITETO.Printer.Settings
                                 // 1/0 flag from radioButton1 and radioButton4.
                                 if (rslt)
                                 {
-                                    rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_cover_cut, this.radioButton1.Checked ? 1 : 0);
+                                    rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_cover_cut, this.radioButton1.Checked ? 1 : 0);
                                 }
                                 if (rslt)
                                 {
-                                    rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_poweron_cut, this.radioButton4.Checked ? 1 : 0);
+                                    rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_poweron_cut, this.radioButton4.Checked ? 1 : 0);
                                 }
                             }
                         }
                     }
                     if (rslt)
                     {
-                        rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_auto_line_feed, (byte)this.comboBox7.SelectedIndex);
+                        rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_auto_line_feed, (byte)this.comboBox7.SelectedIndex);
                     }
                     if (rslt && GlobalCmnDalnerixVar.CurrBriteto.Permission_9999020101__MasterSwitch_Cut__Type != GlobalConstVar.CV_PmsRes_9999020101__MasterSwitch_Cut__02_IsN && !GlobalCmnVar.ContainsBritetoName(
                             GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","),
@@ -1230,7 +1230,7 @@ namespace BRITETO.Printer.Settings
                         tmpBytesCutBuzzer[1] = byte.Parse(this.txtBeepTimes.Text);
                         tmpBytesCutBuzzer[2] = byte.Parse(this.txtBeepingTime.Text);
                         tmpBytesCutBuzzer[3] = byte.Parse(this.txtTimeForStopBeeping.Text);
-                        rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_cut_buzzer_enable, tmpBytesCutBuzzer);
+                        rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_cut_buzzer_enable, tmpBytesCutBuzzer);
                     }
                     // The resolution is written only when InitLanguage_SetShow found the model
                     // supports it.
@@ -1238,14 +1238,14 @@ namespace BRITETO.Printer.Settings
                     {
                         if (rslt)
                         {
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_dpi, (byte)this.comboBox9.SelectedIndex);
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_dpi, (byte)this.comboBox9.SelectedIndex);
                         }
                     }
 
                     //USB
                     if (rslt && !GlobalConst.VirtualPortDisEnable_TP586.Contains("," + printer.ModelName + ","))
                     {
-                        rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_usb_interface_select, (byte)this.comboBox10.SelectedIndex);
+                        rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_usb_interface_select, (byte)this.comboBox10.SelectedIndex);
                     }
                     if (rslt && !GlobalCmnDalnerixVar.CurrBriteto.Permission_Set_CommPort_SetIsN)
                     {
@@ -1253,12 +1253,12 @@ namespace BRITETO.Printer.Settings
                         {
                             // The two string items added for PortSetting_TP585L models map index 0
                             // to device value 4 and every other index, including -1, to 10.
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_com_port_select, (this.cbxCommPort.SelectedIndex == 0 ? (byte)4 : (byte)10));
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_com_port_select, (this.cbxCommPort.SelectedIndex == 0 ? (byte)4 : (byte)10));
                         }
                         else if (this.cbxCommPort.SelectedItem != null)
                         {
                             FormSetting_TP585.ComboBoxItem tmpComboBoxItem = this.cbxCommPort.SelectedItem as FormSetting_TP585.ComboBoxItem;
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_com_port_select, (byte)tmpComboBoxItem.Value);
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_com_port_select, (byte)tmpComboBoxItem.Value);
                         }
                     }
                     if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_BuzzerSwitch_OfTemp1__SupportStyle__02_IsN))
@@ -1268,7 +1268,7 @@ namespace BRITETO.Printer.Settings
                             // PARA_buzzer_enable is also written earlier from comboBox5 for
                             // SoundSetting models. When both branches run, this checkBox3 value is
                             // the one left on the device.
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_buzzer_enable, (byte)(this.checkBox3.Checked ? 1 : 0));
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_buzzer_enable, (byte)(this.checkBox3.Checked ? 1 : 0));
                         }
                     }
                     if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_BuzzerSoundVolume_OfTemp1__SupportStyle__02_IsN))
@@ -1276,13 +1276,13 @@ namespace BRITETO.Printer.Settings
                         if (rslt)
                         {
                             // comboBox4's four items, index 0 to 3, are sent as volume 1 to 4.
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_buzzer_volum, (byte)(this.comboBox4.SelectedIndex + 1));
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_buzzer_volum, (byte)(this.comboBox4.SelectedIndex + 1));
                         }
                     }
                     // Font is written only under the same condition that added the font row.
                     if (rslt && GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.TP585LFontSetting) && isSetFont)
                     {
-                        rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_Font_Set, (byte)this.comboBox3.SelectedIndex);
+                        rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_Font_Set, (byte)this.comboBox3.SelectedIndex);
                     }
                     if (rslt && GlobalCmnDalnerixVar.CurrBriteto.Permission_0132000001__SavePaperBack_GetAndSet__Type == GlobalConstVar.CV_PmsRes_0132000001__SavePaperBack_GetAndSet__01_RIsY_WIsY
                         && ToDoWrite_SavePaperBack)
@@ -1293,7 +1293,7 @@ namespace BRITETO.Printer.Settings
                         tmpStr = GlobalCmnDalnerixVar.DictCaption2Value(this.cmbSavePaperBack.Text, tmpDictRslt3, ref tmpIntC);
                         if (tmpIntC == 1)
                         {
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_paper_reduce_mode, byte.Parse(tmpStr.ToString()));
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_paper_reduce_mode, byte.Parse(tmpStr.ToString()));
                         }
                     }
                     if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0136000001__FeedAfterPrint_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0136000001__FeedAfterPrint_SupportStyle__01_IsY
@@ -1305,7 +1305,7 @@ namespace BRITETO.Printer.Settings
                             // to FeedAfterPrint_ValueMax, so the value sent is 0 to 168 and fits a
                             // short. For example, 5 sends 40.
                             tmpShtP = (short)(short.Parse(this.txtFeedAfterPrint.Text) * 8);
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_feed_after_print, tmpShtP);
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_feed_after_print, tmpShtP);
                         }
                     }
                     if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0131000001__StartPageprtPosition_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0131000001__StartPageprtPosition_SupportStyle__01_IsY
@@ -1316,14 +1316,14 @@ namespace BRITETO.Printer.Settings
                             // This uses the same ×8 scaling as feed-after-print. The range 0 to
                             // StartPageprtPosition_ValueMax (18) sends 0 to 144.
                             tmpShtP = (short)(short.Parse(this.txtStartPageprtPosition.Text) * 8);
-                            rslt = this.kicd.SetValResult(this.kdw8l, Command_Key.PARA_position_to_print, tmpShtP);
+                            rslt = this.commandKey.SetValResult(this.paraArea, Command_Key.PARA_position_to_print, tmpShtP);
                         }
                     }
                     if (rslt)
                     {
                         // The parameters are saved on the device only after every write succeeded.
                         // The 100 ms wait separates the save command from ReadOldData.
-                        this.kicd.DoActive(PrinterGDS.DO_save_param_zone);
+                        this.commandKey.DoActive(PrinterGDS.DO_save_param_zone);
                         Thread.Sleep(100);
                         this.printer.ReadOldData();
 
@@ -1454,7 +1454,7 @@ namespace BRITETO.Printer.Settings
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210117_11);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_arabic_print_mode, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_arabic_print_mode, ref tmpOutExt1_UByte);
                     this.comboBox2.SelectedIndex = (int)tmpOutExt1_UByte;
                 }
                 if (GlobalCmnVar.ContainsBritetoName(
@@ -1462,9 +1462,9 @@ namespace BRITETO.Printer.Settings
                         GlobalConst.SoundSetting)
                        )
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_buzzer_enable, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_buzzer_enable, ref tmpOutExt1_UByte);
                     this.comboBox5.SelectedIndex = (tmpOutExt1_UByte == 1 ? 0 : 1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_Horn_Vol, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_Horn_Vol, ref tmpOutExt1_UByte);
                     // This is the inverse of the write: device value 1 to 8 becomes index 0 to 7.
                     // A value of 0 gives -1, which clears the selection. A value above 8 throws
                     // and ends the read in the catch below.
@@ -1475,21 +1475,21 @@ namespace BRITETO.Printer.Settings
                         GlobalConst.PowerButtonSetting)
                        )
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_PowerOn_Action, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_PowerOn_Action, ref tmpOutExt1_UByte);
                     this.comboBox12.SelectedIndex = tmpOutExt1_UByte;
                 }
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0134000001__VietnameseDistortion_SupportType != GlobalConstVar.CV_PmsRes_0134000001__VietnameseDistortion_SupportType__02_IsN)
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210118_11);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_vietnamese, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_vietnamese, ref tmpOutExt1_UByte);
                     this.comboBox11.SelectedIndex = (int)tmpOutExt1_UByte;
                 }
                 tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210095_11);
                 SetTip1(tmpS1);
                 // The raw value is mapped back to a caption through M_DictPrintDensity. An unknown
                 // value leaves comboBox1 unchanged.
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_print_density, ref tmpOutExt1_UByte); //1~4
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_print_density, ref tmpOutExt1_UByte); //1~4
                 tmpP1 = tmpOutExt1_UByte.ToString();
                 tmpS1 = GlobalCmnDalnerixVar.DictValue2Caption(tmpP1, M_DictPrintDensity, ref tmpIntC);
                 if (tmpIntC == 1)
@@ -1498,7 +1498,7 @@ namespace BRITETO.Printer.Settings
                 }
                 tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210270_11);
                 SetTip1(tmpS1);
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_chinese_mode, ref tmpOutExt1_UByte);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_chinese_mode, ref tmpOutExt1_UByte);
                 try
                 {
                     // This flag mutes cmbLanguageModel's SelectedIndexChanged handler while the
@@ -1513,7 +1513,7 @@ namespace BRITETO.Printer.Settings
                     {
                         tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210298_11);
                         SetTip1(tmpS1);
-                        this.kicd.GetVal(this.kdw8l, Command_Key.PARA_select_encode, ref tmpOutExt1_UByte);
+                        this.commandKey.GetVal(this.paraArea, Command_Key.PARA_select_encode, ref tmpOutExt1_UByte);
                         this.cmbLanguageModel.SelectedIndex = LanguageModel_Index_ChineseJapaneseKorean;
                         Dictionary<string, string> tmpDictRslt2 = new Dictionary<string, string>();
                         GlobalCmnDalnerixVar.CurrBriteto.GetChineseModeInfo(ref tmpDictRslt2);
@@ -1540,7 +1540,7 @@ namespace BRITETO.Printer.Settings
                 }
                 tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210166_11);
                 SetTip1(tmpS1);
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_print_width, ref tmpOutExt1_Short);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_print_width, ref tmpOutExt1_Short);
                 // The first caption containing the device's width as decimal text is selected. If
                 // none contains it, the previous selection stays.
                 for (int i = 0; i < this.cmbPaperWidth.Items.Count; i++)
@@ -1561,7 +1561,7 @@ namespace BRITETO.Printer.Settings
                     {
                         tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210190_12);
                         SetTip1(tmpS1);
-                        this.kicd.GetVal(this.kdw8l, Command_Key.PARA_uart_baudrate, ref tmpOutExt1_Int32);
+                        this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_baudrate, ref tmpOutExt1_Int32);
                         this.cmbBaudRate.Text = tmpOutExt1_Int32.ToString();
                     }
                     catch
@@ -1576,28 +1576,28 @@ namespace BRITETO.Printer.Settings
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210190_13);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_uart_databits, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_databits, ref tmpOutExt1_UByte);
                     this.cmbDataLength.Text = tmpOutExt1_UByte.ToString();
                 }
                 if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_ComStopBit_GetAndSetStyle__04_RIsN_WIsN_SupportIsN))
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210190_14);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_uart_stopbits, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_stopbits, ref tmpOutExt1_UByte);
                     this.comboBox6.SelectedIndex = (int)tmpOutExt1_UByte;
                 }
                 if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_ComParityCheck_GetAndSetStyle__04_RIsN_WIsN_SupportIsN))
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210190_15);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_uart_parity, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_parity, ref tmpOutExt1_UByte);
                     this.cmbParitySelecttion.SelectedIndex = (int)tmpOutExt1_UByte;
                 }
                 if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_ComFlowControl_GetAndSetStyle__04_RIsN_WIsN_SupportIsN))
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210190_16);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_uart_flow_mode, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_flow_mode, ref tmpOutExt1_UByte);
                     tmpP1 = tmpOutExt1_UByte.ToString();
                     // This is the reverse lookup. An unknown device value leaves cmbHandshaking
                     // unchanged.
@@ -1611,11 +1611,11 @@ namespace BRITETO.Printer.Settings
                 SetTip1(tmpS1);
                 if (GlobalConst.CodePageKey_322.Contains("," + this.printer.ModelName + ","))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_character_code_page_2, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_character_code_page_2, ref tmpOutExt1_UByte);
                 }
                 else
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_character_code_page, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_character_code_page, ref tmpOutExt1_UByte);
                 }
 
                 // GetCodeTableIndex is called with its arguments swapped relative to the write.
@@ -1623,13 +1623,13 @@ namespace BRITETO.Printer.Settings
                 cmbCodepage.Text = this.printer.GetCodeTableIndex("", tmpOutExt1_UByte.ToString());
                 tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210294_11);
                 SetTip1(tmpS1);
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_international_character, ref tmpOutExt1_UByte);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_international_character, ref tmpOutExt1_UByte);
                 cmbInternatCharSet.SelectedIndex = (int)tmpOutExt1_UByte;
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_9999020101__MasterSwitch_Cut__Type != GlobalConstVar.CV_PmsRes_9999020101__MasterSwitch_Cut__02_IsN)
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210333_11);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_cut_enable, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_cut_enable, ref tmpOutExt1_UByte);
                     checkBox1.Checked = tmpOutExt1_UByte == 1;
                     // The mode sub-values are read only when the cutter reports enabled (1).
                     // Otherwise the radio buttons keep their previous state.
@@ -1639,7 +1639,7 @@ namespace BRITETO.Printer.Settings
                         {
                             tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210165_11);
                             SetTip1(tmpS1);
-                            this.kicd.GetVal(this.kdw8l, Command_Key.PARA_act_after_cover_in, ref tmpOutExt1_UByte);
+                            this.commandKey.GetVal(this.paraArea, Command_Key.PARA_act_after_cover_in, ref tmpOutExt1_UByte);
                             // Values outside 0x00 and 0x04 to 0x07 leave the radio buttons as they
                             // were.
                             switch(tmpOutExt1_UByte)
@@ -1664,7 +1664,7 @@ namespace BRITETO.Printer.Settings
                             }
                             tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210334_11);
                             SetTip1(tmpS1);
-                            this.kicd.GetVal(this.kdw8l, Command_Key.PARA_power_on_action, ref tmpOutExt1_UByte);
+                            this.commandKey.GetVal(this.paraArea, Command_Key.PARA_power_on_action, ref tmpOutExt1_UByte);
                             switch (tmpOutExt1_UByte)
                             {
                                 case 0x00:
@@ -1690,7 +1690,7 @@ namespace BRITETO.Printer.Settings
                         {
                             tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210165_11);
                             SetTip1(tmpS1);
-                            this.kicd.GetVal(this.kdw8l, Command_Key.PARA_cover_cut, ref tmpOutExt1_UByte);
+                            this.commandKey.GetVal(this.paraArea, Command_Key.PARA_cover_cut, ref tmpOutExt1_UByte);
                             // 1 selects radioButton1. Anything else selects radioButton2, so an
                             // unexpected value reads as off.
                             if (tmpOutExt1_UByte == 1)
@@ -1699,7 +1699,7 @@ namespace BRITETO.Printer.Settings
                             { this.radioButton2.Checked = true; }
                             tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210334_11);
                             SetTip1(tmpS1);
-                            this.kicd.GetVal(this.kdw8l, Command_Key.PARA_poweron_cut, ref tmpOutExt1_UByte);
+                            this.commandKey.GetVal(this.paraArea, Command_Key.PARA_poweron_cut, ref tmpOutExt1_UByte);
                             // 1 selects radioButton4. Anything else selects radioButton3.
                             if (tmpOutExt1_UByte == 1)
                             { this.radioButton4.Checked = true; }
@@ -1710,7 +1710,7 @@ namespace BRITETO.Printer.Settings
                 }
                 tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210335_11);
                 SetTip1(tmpS1);
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_auto_line_feed, ref tmpOutExt1_UByte);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_auto_line_feed, ref tmpOutExt1_UByte);
                 this.comboBox7.SelectedIndex = tmpOutExt1_UByte;
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_9999020101__MasterSwitch_Cut__Type != GlobalConstVar.CV_PmsRes_9999020101__MasterSwitch_Cut__02_IsN 
                     && !GlobalCmnVar.ContainsBritetoName(
@@ -1722,7 +1722,7 @@ namespace BRITETO.Printer.Settings
                     SetTip1(tmpS1);
                     // The byte count passed is the buffer length (4), matching the four bytes
                     // written.
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_cut_buzzer_enable, ref tmpOutExt1_Bytes, (byte)tmpOutExt1_Bytes.Length);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_cut_buzzer_enable, ref tmpOutExt1_Bytes, (byte)tmpOutExt1_Bytes.Length);
 
                     checkBox2.Checked = tmpOutExt1_Bytes[0] == 1;
                     txtBeepTimes.Text = tmpOutExt1_Bytes[1].ToString();
@@ -1735,7 +1735,7 @@ namespace BRITETO.Printer.Settings
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210262_13);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_dpi, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_dpi, ref tmpOutExt1_UByte);
                     this.comboBox9.SelectedIndex = (int)tmpOutExt1_UByte;
                 }
 
@@ -1744,7 +1744,7 @@ namespace BRITETO.Printer.Settings
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210220_11);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_usb_interface_select, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_usb_interface_select, ref tmpOutExt1_UByte);
                     this.comboBox10.SelectedIndex = (int)tmpOutExt1_UByte;
                 }
                 if (!GlobalCmnDalnerixVar.CurrBriteto.Permission_Set_CommPort_SetIsN)
@@ -1753,14 +1753,14 @@ namespace BRITETO.Printer.Settings
                     SetTip1(tmpS1);
                     if (GlobalConst.PortSetting_TP585L.Contains("," + this.printer.ModelName + ","))
                     {
-                        this.kicd.GetVal(this.kdw8l, Command_Key.PARA_com_port_select, ref tmpOutExt1_UByte);
+                        this.commandKey.GetVal(this.paraArea, Command_Key.PARA_com_port_select, ref tmpOutExt1_UByte);
                         // Device value 4 selects item 0, and any other value selects item 1. This
                         // is the inverse of the write mapping.
                         this.cbxCommPort.SelectedIndex = (tmpOutExt1_UByte == 4 ? 0 : 1);
                     }
                     else
                     {
-                        this.kicd.GetVal(this.kdw8l, Command_Key.PARA_com_port_select, ref tmpOutExt1_UByte);
+                        this.commandKey.GetVal(this.paraArea, Command_Key.PARA_com_port_select, ref tmpOutExt1_UByte);
                         FormSetting_TP585.ComboBoxItem tmpComboBoxItem;
                         // This matches the device value against ComboBoxItem.Value (1 or 0). The
                         // loop does not break, so the last match wins, and an unmatched value
@@ -1779,14 +1779,14 @@ namespace BRITETO.Printer.Settings
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210133_11);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_buzzer_enable, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_buzzer_enable, ref tmpOutExt1_UByte);
                     checkBox3.Checked = tmpOutExt1_UByte == 1;
                 }
                 if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_BuzzerSoundVolume_OfTemp1__SupportStyle__02_IsN))
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210310_11);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_buzzer_volum, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_buzzer_volum, ref tmpOutExt1_UByte);
                     // Device volume 1 to 4 becomes index 0 to 3. A value of 0 clears the
                     // selection.
                     this.comboBox4.SelectedIndex = tmpOutExt1_UByte - 1;
@@ -1799,7 +1799,7 @@ namespace BRITETO.Printer.Settings
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210114_11);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_paper_reduce_mode, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_paper_reduce_mode, ref tmpOutExt1_UByte);
                     Dictionary<string, string> tmpDictRslt3 = new Dictionary<string, string>();
                     GlobalCmnDalnerixVar.CurrBriteto.GetSavePaperBackInfo(ref tmpDictRslt3);
                     tmpP1 = tmpOutExt1_UByte.ToString();
@@ -1813,7 +1813,7 @@ namespace BRITETO.Printer.Settings
 
                 if (GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.TP585LFontSetting) && isSetFont)
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_Font_Set, ref tmpOutExt1_UByte);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_Font_Set, ref tmpOutExt1_UByte);
                     this.comboBox3.SelectedIndex = (int)tmpOutExt1_UByte;
                 }
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0136000001__FeedAfterPrint_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0136000001__FeedAfterPrint_SupportStyle__01_IsY
@@ -1821,7 +1821,7 @@ namespace BRITETO.Printer.Settings
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210122_11);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_feed_after_print, ref tmpOutExt1_Short);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_feed_after_print, ref tmpOutExt1_Short);
                     // Integer division reverses the ×8 used when writing. For example, 40 shows 5,
                     // and a raw 43 also shows 5.
                     txtFeedAfterPrint.Text = (tmpOutExt1_Short / 8).ToString();
@@ -1831,7 +1831,7 @@ namespace BRITETO.Printer.Settings
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210124_11);
                     SetTip1(tmpS1);
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_position_to_print, ref tmpOutExt1_Short);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_position_to_print, ref tmpOutExt1_Short);
                     // Integer division reverses the ×8 from the write. For example, 144 shows 18.
                     txtStartPageprtPosition.Text = (tmpOutExt1_Short / 8).ToString();
                 }

@@ -771,9 +771,9 @@ namespace BRITETO.Printer.Settings
           {
               this.printer.OpenPort();
           }
-          // The unlock is sent before any parameter is written, and only when kdw8l is 0 and the
+          // The unlock is sent before any parameter is written, and only when paraArea is 0 and the
           // model is listed.
-          if (this.kdw8l == 0 && GlobalConst.FactoryUnlock_N31BT.Contains("," + printer.ModelName + ","))
+          if (this.paraArea == 0 && GlobalConst.FactoryUnlock_N31BT.Contains("," + printer.ModelName + ","))
         {
           this.P_GDS.DoActive(PrinterGDS.PARA_unlock_para);
         }

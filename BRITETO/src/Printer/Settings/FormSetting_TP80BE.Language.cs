@@ -600,7 +600,7 @@ namespace BRITETO.Printer.Settings {
 
         private string M_BritetoName = "";
         byte[] bR = new byte[1];
-        byte kdw8l = 0x01;
+        byte paraArea = 0x01;
         int AdThreshold_ValueMin = 300;
         int AdThreshold_ValueMax = 3700;
         /// <summary>
@@ -637,14 +637,14 @@ namespace BRITETO.Printer.Settings {
             // printer must be set before the init calls below, because they read printer.ModelName
             // for every model test.
             this.printer = briteto;
-            this.kicd = new Command_Key(briteto);
+            this.commandKey = new Command_Key(briteto);
             P_GDS = new PrinterGDS(this.printer);
 
             M_BritetoName = briteto.ModelName;
 
 
             // Factory builds get 0x00 and all others get 0x01.
-            kdw8l = (byte)(GlobalConst.IsFactory ? 0x00 : 0x01);
+            paraArea = (byte)(GlobalConst.IsFactory ? 0x00 : 0x01);
             // Order matters here. InitLanguage runs last, so any caption it sets wins over one set
             // earlier for the same control.
             this.Init1(M_BritetoName);

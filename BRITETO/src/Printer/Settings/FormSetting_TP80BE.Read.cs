@@ -126,7 +126,7 @@ namespace BRITETO.Printer.Settings
 
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0139000001__AdThreshold_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY)
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_AdThreshold, ref tmpv_width);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_AdThreshold, ref tmpv_width);
 
                     this.txtAdThreshold.Text = tmpv_width.ToString();
                 }
@@ -162,13 +162,13 @@ namespace BRITETO.Printer.Settings
             if ((GlobalCmnDalnerixVar.CurrBriteto.Permission_0139000001__AdThreshold_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY)
                 && (CheckTheData_AdThreshold(ref tmpfTipStr)))
             {
-                this.kicd.SetVal(this.kdw8l, Command_Key.PARA_AdThreshold, int.Parse(this.txtAdThreshold.Text));
+                this.commandKey.SetVal(this.paraArea, Command_Key.PARA_AdThreshold, int.Parse(this.txtAdThreshold.Text));
 
                 // The device result is read back only on request. Otherwise tmpfDevReadSetKeyRes
                 // is left as the caller passed it.
                 if (tmpfIsDevReadSetKeyRes == true)
                 {
-                    tmpfDevReadSetKeyRes = this.kicd.DevReadSetKeyRes(Command_Key.PARA_AdThreshold, tmpfIsToRaiseExp, ref tmpfSKRState);
+                    tmpfDevReadSetKeyRes = this.commandKey.DevReadSetKeyRes(Command_Key.PARA_AdThreshold, tmpfIsToRaiseExp, ref tmpfSKRState);
                 }
             }
         }
@@ -208,7 +208,7 @@ namespace BRITETO.Printer.Settings
 
             string i_ValueStr = "";
             // The area is narrowed to a byte, so only its low 8 bits reach the paper mode read.
-            // That read uses tmpArea instead of kdw8l.
+            // That read uses tmpArea instead of paraArea.
             byte tmpArea = (byte)this.Action_GetArea();
 
             bool flgIsPortOpen_Org = this.printer.IsPortOpen;
@@ -243,20 +243,20 @@ namespace BRITETO.Printer.Settings
                 // Several device values go straight into SelectedIndex. A value at or beyond a
                 // combo box's item count throws ArgumentOutOfRangeException. The outer catch then
                 // handles it, so the remaining parameters keep their previous values.
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_arabic_print_mode, ref cutter);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_arabic_print_mode, ref cutter);
                 this.comboBox2.SelectedIndex = (int)cutter;
 
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_vietnamese, ref cutter);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_vietnamese, ref cutter);
                 this.comboBox11.SelectedIndex = (int)cutter;
 
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_print_density, ref cutter);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_print_density, ref cutter);
                 this.comboBox1.Text = cutter.ToString();
 
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_chinese_mode, ref cutter);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_chinese_mode, ref cutter);
 
                 if (cutter == 1)
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_select_encode, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_select_encode, ref cutter);
 
                     this.comboBox3.SelectedIndex = 0;
                     // The encoding list is offset by one, so device value 0 selects item 1. When
@@ -270,7 +270,7 @@ namespace BRITETO.Printer.Settings
                 }
 
                 //cboPrintWidth
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_print_width, ref width);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_print_width, ref width);
 
                 int tmpvIndex = 0;
 
@@ -293,7 +293,7 @@ namespace BRITETO.Printer.Settings
                 //cmbPaperMode
                 if (this.M_ToGet_PaperMode == true)
                 {
-                    this.kicd.GetVal(tmpArea, Command_Key.PARA_paper_mode, ref cutter);
+                    this.commandKey.GetVal(tmpArea, Command_Key.PARA_paper_mode, ref cutter);
 
                     i_ValueStr = cutter.ToString();
                     string tmpvStrUse = GlobalCmnDalnerixVar.DictValue2Caption(i_ValueStr
@@ -311,7 +311,7 @@ namespace BRITETO.Printer.Settings
                 {
                     try
                     {
-                        this.kicd.GetVal(this.kdw8l, Command_Key.PARA_uart_baudrate, ref data);
+                        this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_baudrate, ref data);
                         this.cmbBaudRate.Text = data.ToString();
                     }
                     catch
@@ -335,23 +335,23 @@ namespace BRITETO.Printer.Settings
                 }
                 if (this.M_ToGet_ComDataBit == true)
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_uart_databits, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_databits, ref cutter);
                     this.cmbDataLength.Text = cutter.ToString();
                 }
 
                 if (this.M_ToGet_ComStopBit == true)
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_uart_stopbits, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_stopbits, ref cutter);
                     this.comboBox6.SelectedIndex = (int)cutter;
                 }
                 if (this.M_ToGet_ComParityCheck == true)
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_uart_parity, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_parity, ref cutter);
                     this.cmbParitySelecttion.SelectedIndex = (int)cutter;
                 }
                 if (this.M_ToGet_ComFlowControl == true)
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_uart_flow_mode, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_flow_mode, ref cutter);
                     tmpvSelectedIndex = GlobalDalnerixVar.ItemValue2ItemIndex(cutter.ToString()
                         , GlobalDalnerixVar.Handshaking_Values, GlobalDalnerixVar.Handshaking_ItemIndexs, ref tmpvIsSuccess);
                     // ItemValue2ItemIndex sets the flag to 1 on success. Unmatched flow modes
@@ -367,19 +367,19 @@ namespace BRITETO.Printer.Settings
                 // same pattern is used for every model list in this file.
                 if (GlobalConst.CodePageKey_322.Contains("," + this.printer.ModelName + ","))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_character_code_page_2, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_character_code_page_2, ref cutter);
                 }
                 else
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_character_code_page, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_character_code_page, ref cutter);
                 }
 
                 this.cmbCodepage.Text = printer.GetCodeTableIndex("", cutter.ToString());
 
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_international_character, ref cutter);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_international_character, ref cutter);
                 this.cmbInternatCharSet.SelectedIndex = (int)cutter;
 
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_cut_enable, ref cutter);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_cut_enable, ref cutter);
                 checkBox1.Checked = (cutter == 1);
 
                 // Cover and power-on cutter options are read only when cutting is enabled and the
@@ -420,7 +420,7 @@ namespace BRITETO.Printer.Settings
                         try
                         {
                             //新切刀模式
-                            int isSuc = this.kicd.GetVal(this.kdw8l, Command_Key.PARA_act_after_cover_in, ref cutter);
+                            int isSuc = this.commandKey.GetVal(this.paraArea, Command_Key.PARA_act_after_cover_in, ref cutter);
 
                             this.isInitCutter = true;
                             // New cutter mode is switched on only when the probe returns a
@@ -466,7 +466,7 @@ namespace BRITETO.Printer.Settings
 
                     if (this.isNewCutterMode)
                     {
-                        this.kicd.GetVal(this.kdw8l, Command_Key.PARA_power_on_action, ref cutter);
+                        this.commandKey.GetVal(this.paraArea, Command_Key.PARA_power_on_action, ref cutter);
                         // Values with no case, such as 3, 9 or 10, check no radio button. Whatever
                         // was checked before stays checked.
                         switch (cutter)
@@ -521,7 +521,7 @@ namespace BRITETO.Printer.Settings
                         }
                         if (!GlobalConst.NotNeedCutter_CoverIn.Contains("," + this.printer.ModelName + ","))
                         {
-                            this.kicd.GetVal(this.kdw8l, Command_Key.PARA_act_after_cover_in, ref cutter);
+                            this.commandKey.GetVal(this.paraArea, Command_Key.PARA_act_after_cover_in, ref cutter);
                             switch (cutter)
                             {
                                 case 0:
@@ -578,7 +578,7 @@ namespace BRITETO.Printer.Settings
                     {
                         //old cutter
 
-                        this.kicd.GetVal(this.kdw8l, Command_Key.PARA_cover_cut, ref cutter);
+                        this.commandKey.GetVal(this.paraArea, Command_Key.PARA_cover_cut, ref cutter);
                         if (cutter == 1)
                         {
                             radioButton1.Checked = true;
@@ -588,7 +588,7 @@ namespace BRITETO.Printer.Settings
                             radioButton2.Checked = true;
                         }
                         //开机切刀
-                        this.kicd.GetVal(this.kdw8l, Command_Key.PARA_poweron_cut, ref cutter);
+                        this.commandKey.GetVal(this.paraArea, Command_Key.PARA_poweron_cut, ref cutter);
                         if (cutter == 1)
                         {
                             radioButton4.Checked = true;
@@ -604,7 +604,7 @@ namespace BRITETO.Printer.Settings
                 GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ",")
                 , GlobalConst.CutterButtonSetting))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_cut_mode, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_cut_mode, ref cutter);
                     switch (cutter)
                     {
                         case 0:
@@ -620,7 +620,7 @@ namespace BRITETO.Printer.Settings
                     }
                 }
 
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_auto_line_feed, ref cutter);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_auto_line_feed, ref cutter);
                 this.comboBox7.SelectedIndex = (int)cutter;
 
                 if (!GlobalCmnVar.ContainsBritetoName(
@@ -629,7 +629,7 @@ namespace BRITETO.Printer.Settings
                 {
                     //2017.05.09,Assign value
 
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_cut_buzzer_enable, ref arrCutter, (byte)arrCutter.Length);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_cut_buzzer_enable, ref arrCutter, (byte)arrCutter.Length);
                     // Layout of the four returned bytes: [0] enabled when 1, [1] beep times, [2]
                     // beeping time, [3] time before the beeping stops.
                     this.chkBuzzerInBuzzerState.Checked = (arrCutter[0] == 1);
@@ -642,7 +642,7 @@ namespace BRITETO.Printer.Settings
                         GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ",")
                         , GlobalConst.FTN_BuzzerB_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_cut_buzzer_enable,
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_cut_buzzer_enable,
                         ref buzzRes1, (byte)buzzRes1.Length);
 
                     this.BuzzerB_chkBuzzerBuzzerState_checkBox2.Checked = (buzzRes1[0] == 1);
@@ -667,7 +667,7 @@ namespace BRITETO.Printer.Settings
                         GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ",")
                         , GlobalConst.FTN_BuzzerC_Buzzer_CmdPARACutBuzzerEnable_OfTemp1__SupportStyle__01_IsY))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_cut_buzzer_enable,
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_cut_buzzer_enable,
                         ref buzzRes2, (byte)buzzRes2.Length);
 
                     this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Text = buzzRes2[1].ToString();
@@ -685,7 +685,7 @@ namespace BRITETO.Printer.Settings
 
                     System.Threading.Thread.Sleep(50);
 
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, ref buzzRes3, (byte)buzzRes3.Length);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_BuzzerOutBuzzerState, ref buzzRes3, (byte)buzzRes3.Length);
 
                     this.chkBuzzerOutBuzzerState.Checked = (buzzRes3[0] == 1);
                     this.txtBuzzerOutBuzzerBeepTimes.Text = buzzRes3[1].ToString();
@@ -695,13 +695,13 @@ namespace BRITETO.Printer.Settings
                     GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ",")
                     , GlobalConst.FTN_BuzzerC_CmdPARABuzzerOutBuzzerState_OfTemp1__SupportStyle__01_IsY))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, ref isCutter, (byte)isCutter.Length);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_BuzzerOutBuzzerState, ref isCutter, (byte)isCutter.Length);
 
                     // Low byte first, as for BuzzerB: 0xE8 and 0x03 give 1000.
                     this.BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text = (isCutter[2] + isCutter[3] * 256).ToString();
                 }
 
-                this.kicd.GetVal(this.kdw8l, Command_Key.PARA_dpi, ref cutter);
+                this.commandKey.GetVal(this.paraArea, Command_Key.PARA_dpi, ref cutter);
                 this.comboBox9.SelectedIndex = (int)cutter;
 
                 #region 接口设置
@@ -710,7 +710,7 @@ namespace BRITETO.Printer.Settings
 
                 try
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_usb_interface_select, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_usb_interface_select, ref cutter);
 
                     if (GlobalCmnVar.ContainsBritetoName(this.printer.ModelName, GlobalConst.VirtualPort_TP80K))
                     {
@@ -736,7 +736,7 @@ namespace BRITETO.Printer.Settings
                     GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ",")
                     , GlobalConst.FTN_BuzzerSwitch_OfTemp1__SupportStyle__02_IsN))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_buzzer_enable, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_buzzer_enable, ref cutter);
                     this.chkBuzzerState.Checked = (cutter == 1);
                 }
 
@@ -744,7 +744,7 @@ namespace BRITETO.Printer.Settings
                     GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ",")
                     , GlobalConst.FTN_BuzzerSoundVolume_OfTemp1__SupportStyle__02_IsN))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_buzzer_volum, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_buzzer_volum, ref cutter);
                     // Device volume starts at 1 while the index starts at 0, so volume 1 selects
                     // item 0. A device value of 0 gives -1, which clears the selection.
                     this.cmbBuzzerSoundVolume.SelectedIndex = cutter - 1;
@@ -755,7 +755,7 @@ namespace BRITETO.Printer.Settings
                     this.printer.ModelName
                     , GlobalConst.Param_HaveSetEps))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_epson_opos_flag, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_epson_opos_flag, ref cutter);
                     this.cbxSetEps.SelectedIndex = (int)cutter;
                 }
 
@@ -797,9 +797,9 @@ namespace BRITETO.Printer.Settings
                     //获取AD门限值
                     i = 256; //2017.12.19,AD值没有长度值，会导致读取出错.
                     byte[] getAdThreshold = new byte[] { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE5, 0x00, 0x04 }; //AD门限
-                    // Byte 15 of the table is replaced with kdw8l before sending, so the value
+                    // Byte 15 of the table is replaced with paraArea before sending, so the value
                     // written there in the literal is never sent. The same happens at line 769.
-                    getAdThreshold[15] = this.kdw8l;
+                    getAdThreshold[15] = this.paraArea;
                     length = 0; realLength = 0;
                     readbuf = null;
                     this.printer.WriteData(getAdThreshold, getAdThreshold.Length);
@@ -846,7 +846,7 @@ namespace BRITETO.Printer.Settings
                     //获取AD门限值
 
                     byte[] getAdThreshold = new byte[] { 0x1B, 0x1C, 0x26, 0x20, 0x56, 0x31, 0x20, 0x67, 0x65, 0x74, 0x6B, 0x65, 0x79, 0x0D, 0x0A, 0x01, 0xE2, 0x00, 0x04 }; //AD门限
-                    getAdThreshold[15] = this.kdw8l;
+                    getAdThreshold[15] = this.paraArea;
                     this.printer.WriteData(getAdThreshold, getAdThreshold.Length);
                     System.Threading.Thread.Sleep(30);
                     byte[] readBufVal = new byte[4];
@@ -892,7 +892,7 @@ namespace BRITETO.Printer.Settings
                 {
                     // When the permission is granted, this replaces any threshold shown by the
                     // model-specific blocks above.
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_AdThreshold, ref data);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_AdThreshold, ref data);
 
                     this.txtAdThreshold.Text = data.ToString();
                 }
@@ -937,39 +937,39 @@ namespace BRITETO.Printer.Settings
 
                 if (GlobalConst.NetMode_TP80NPS.Contains("," + this.printer.ModelName + ","))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_NetSwitch, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_NetSwitch, ref cutter);
                     this.comboBox5.SelectedIndex = (int)cutter;
                 }
                 if (GlobalConst.WiFi_Flashing_Light.Contains("," + this.printer.ModelName + ","))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_WiFi_Flashing_Light, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_WiFi_Flashing_Light, ref cutter);
                     this.comboBox13.SelectedIndex = (int)cutter;
                 }
                 if (GlobalConst.feedButtonFunc.Contains("," + this.printer.ModelName + ","))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_ActionAfterPaperFeed, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_ActionAfterPaperFeed, ref cutter);
                     this.comboBox14.SelectedIndex = (int)cutter;
                 }
                 if (GlobalConst.QrcodeSizeSetting.Contains("," + this.printer.ModelName + ","))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_QRCode_Size, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_QRCode_Size, ref cutter);
                     this.comboBox15.SelectedIndex = (int)cutter;
                 }
                 if (GlobalConst.DetectionTP900i.Contains("," + this.printer.ModelName + ","))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_Paper_Retrieval_Detection, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_Paper_Retrieval_Detection, ref cutter);
                     this.comboBox16.SelectedIndex = (int)cutter;
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_take_paper_detect_enable, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_take_paper_detect_enable, ref cutter);
                     this.comboBox17.SelectedIndex = (int)cutter;
                 }
                 if (GlobalConst.VirtualBuzzerTP900i.Contains("," + this.printer.ModelName + ","))
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_buzzer_enable, ref cutter);
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_buzzer_enable, ref cutter);
                     this.comboBox18.SelectedIndex = (int)cutter;
                 }
                 if (GlobalConst.PPL_TL31.Contains("," + this.printer.ModelName + ","))//PPL
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_paper_mode, ref cutter);//comboBox8
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_paper_mode, ref cutter);//comboBox8
                     // Only modes 0 and 2 are shown. Other values leave comboBox8's text as it was.
                     switch (cutter)
                     {
@@ -987,7 +987,7 @@ namespace BRITETO.Printer.Settings
                 }
                 if (GlobalConst.PPL_TP807.Contains("," + this.printer.ModelName + ","))//PPL
                 {
-                    this.kicd.GetVal(this.kdw8l, Command_Key.PARA_protocol, ref cutter);//comboBox8
+                    this.commandKey.GetVal(this.paraArea, Command_Key.PARA_protocol, ref cutter);//comboBox8
                     // Only protocols 7 and 8 are shown. Other values leave comboBox8's text as it
                     // was.
                     switch (cutter)

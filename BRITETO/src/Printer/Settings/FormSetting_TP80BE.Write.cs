@@ -37,7 +37,7 @@ namespace BRITETO.Printer.Settings
             int tmpiChk_Msg = 0;
 
             // The area byte is read once. Here only the paper mode write uses it; every other key
-            // goes to kdw8l.
+            // goes to paraArea.
             byte tmpiMainGetArea = (byte)Action_GetArea();
 
             // The tip is cleared first so that text from a previous click does not stay shown.
@@ -136,36 +136,36 @@ namespace BRITETO.Printer.Settings
                 }
 
                 //Common Params
-                kicd.SetVal(kdw8l, Command_Key.PARA_arabic_print_mode, (byte)this.comboBox2.SelectedIndex);
+                commandKey.SetVal(paraArea, Command_Key.PARA_arabic_print_mode, (byte)this.comboBox2.SelectedIndex);
                 if (blIsDevReadSetKeyResOk)
                 {
                     // Each SetVal is followed by a reply read only when read-back is on. Every
                     // read overwrites nReadSetKeyResRes and blIsXHasIVal, and neither result stops
                     // the sequence.
-                    blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                    blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_arabic_print_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                 }
 
-                kicd.SetVal(kdw8l, Command_Key.PARA_vietnamese, (byte)this.comboBox11.SelectedIndex);
+                commandKey.SetVal(paraArea, Command_Key.PARA_vietnamese, (byte)this.comboBox11.SelectedIndex);
                 if (blIsDevReadSetKeyResOk)
                 {
-                    blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_vietnamese, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                    blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_vietnamese, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                 }
 
                 // byte.Parse accepts only digit text from 0 to 255. Anything else throws into the
                 // outer catch before any later parameter is written.
-                kicd.SetVal(kdw8l, Command_Key.PARA_print_density, byte.Parse(this.comboBox1.Text));
+                commandKey.SetVal(paraArea, Command_Key.PARA_print_density, byte.Parse(this.comboBox1.Text));
                 if (blIsDevReadSetKeyResOk)
                 {
-                    blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_print_density, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                    blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_print_density, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     int tmpiReadSetKeyResRes_PrintDensity = nReadSetKeyResRes;
                 }
 
                 if (this.comboBox3.SelectedIndex == 0)
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_chinese_mode, (byte)1);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_chinese_mode, (byte)1);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
 
                     if (this.comboBox12.SelectedIndex > 0)
@@ -173,29 +173,29 @@ namespace BRITETO.Printer.Settings
                         // The cast binds before the subtraction, so the value passed is an int one
                         // less than the index. Item 0 means the encoding is left unchanged, and
                         // index 3 sends 2.
-                        kicd.SetVal(kdw8l, Command_Key.PARA_select_encode, (byte)this.comboBox12.SelectedIndex - 1);
+                        commandKey.SetVal(paraArea, Command_Key.PARA_select_encode, (byte)this.comboBox12.SelectedIndex - 1);
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_select_encode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_select_encode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
                     }
                 }
                 else
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_chinese_mode, (byte)0);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_chinese_mode, (byte)0);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_chinese_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
                 // Characters 5 to 7 of the paper width caption are parsed as the width. A caption
                 // shorter than 8 characters, or one without digits there, throws into the outer
                 // catch.
-                kicd.SetVal(kdw8l, Command_Key.PARA_print_width, short.Parse(this.cmbPaperWidth.Text.Substring(5, 3)));
+                commandKey.SetVal(paraArea, Command_Key.PARA_print_width, short.Parse(this.cmbPaperWidth.Text.Substring(5, 3)));
                 if (blIsDevReadSetKeyResOk)
                 {
-                    blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_print_width, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                    blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_print_width, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                 }
 
                 if (this.M_ToSet_PaperMode)
@@ -206,20 +206,20 @@ namespace BRITETO.Printer.Settings
                     // paper mode is skipped without a message.
                     if (tmpiChk_Msg == 1)
                     {
-                        kicd.SetVal(tmpiMainGetArea, Command_Key.PARA_paper_mode, byte.Parse(TmpPaperMode));
+                        commandKey.SetVal(tmpiMainGetArea, Command_Key.PARA_paper_mode, byte.Parse(TmpPaperMode));
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_paper_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_paper_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
                     }
                 }
 
                 if (this.M_ToSet_ComBaudRate)
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_uart_baudrate, int.Parse(this.cmbBaudRate.Text));
+                    commandKey.SetVal(paraArea, Command_Key.PARA_uart_baudrate, int.Parse(this.cmbBaudRate.Text));
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_uart_baudrate, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_baudrate, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -230,28 +230,28 @@ namespace BRITETO.Printer.Settings
                     // FTN_USBSet_Type1, and each also needs its own M_ToSet flag.
                     if (this.M_ToSet_ComDataBit)
                     {
-                        kicd.SetVal(kdw8l, Command_Key.PARA_uart_databits, byte.Parse(this.cmbDataLength.Text));
+                        commandKey.SetVal(paraArea, Command_Key.PARA_uart_databits, byte.Parse(this.cmbDataLength.Text));
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_uart_databits, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_databits, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
                     }
                     if (this.M_ToSet_ComStopBit)
                     {
                         // The combo index is sent as the device value, so the item order must
                         // match the device's coding.
-                        kicd.SetVal(kdw8l, Command_Key.PARA_uart_stopbits, (byte)this.comboBox6.SelectedIndex);
+                        commandKey.SetVal(paraArea, Command_Key.PARA_uart_stopbits, (byte)this.comboBox6.SelectedIndex);
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_uart_stopbits, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_stopbits, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
                     }
                     if (this.M_ToSet_ComParityCheck)
                     {
-                        kicd.SetVal(kdw8l, Command_Key.PARA_uart_parity, (byte)this.cmbParitySelecttion.SelectedIndex);
+                        commandKey.SetVal(paraArea, Command_Key.PARA_uart_parity, (byte)this.cmbParitySelecttion.SelectedIndex);
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_uart_parity, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_parity, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
                     }
                 }
@@ -263,10 +263,10 @@ namespace BRITETO.Printer.Settings
                     // goes through Convert.ToInt32 and a byte cast.
                     if (tmpiChk_Result == 1)
                     {
-                        kicd.SetVal(kdw8l, Command_Key.PARA_uart_flow_mode, (byte)Convert.ToInt32(tmpStrControlValue));
+                        commandKey.SetVal(paraArea, Command_Key.PARA_uart_flow_mode, (byte)Convert.ToInt32(tmpStrControlValue));
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_uart_flow_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_uart_flow_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
                     }
                 }
@@ -276,31 +276,31 @@ namespace BRITETO.Printer.Settings
                 // parse as a byte.
                 if (GlobalConst.CodePageKey_322.Contains("," + this.printer.ModelName + ","))
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_character_code_page_2, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
+                    commandKey.SetVal(paraArea, Command_Key.PARA_character_code_page_2, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_character_code_page_2, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page_2, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
                 else
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_character_code_page, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
+                    commandKey.SetVal(paraArea, Command_Key.PARA_character_code_page, byte.Parse(this.printer.GetCodeTableIndex(this.cmbCodepage.Text, "")));
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_character_code_page, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_character_code_page, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
-                kicd.SetVal(kdw8l, Command_Key.PARA_international_character, (byte)this.cmbInternatCharSet.SelectedIndex);
+                commandKey.SetVal(paraArea, Command_Key.PARA_international_character, (byte)this.cmbInternatCharSet.SelectedIndex);
                 if (blIsDevReadSetKeyResOk)
                 {
-                    blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_international_character, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                    blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_international_character, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                 }
 
-                kicd.SetVal(kdw8l, Command_Key.PARA_cut_enable, checkBox1.Checked ? 1 : 0);
+                commandKey.SetVal(paraArea, Command_Key.PARA_cut_enable, checkBox1.Checked ? 1 : 0);
                 if (blIsDevReadSetKeyResOk)
                 {
-                    blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_cut_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                    blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                 }
 
                 if (GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","), GlobalConst.CutterButtonSetting))
@@ -316,10 +316,10 @@ namespace BRITETO.Printer.Settings
                     {
                         tmpCutterInvokeMode = 1;
                     }
-                    kicd.SetVal(kdw8l, Command_Key.PARA_cut_mode, tmpCutterInvokeMode);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_cut_mode, tmpCutterInvokeMode);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_cut_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_mode, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -369,10 +369,10 @@ namespace BRITETO.Printer.Settings
                             tmpPower = 11;
                         }
 
-                        kicd.SetVal(kdw8l, Command_Key.PARA_power_on_action, tmpPower);
+                        commandKey.SetVal(paraArea, Command_Key.PARA_power_on_action, tmpPower);
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_power_on_action, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_power_on_action, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
 
                         if(!GlobalConst.NotNeedCutter_CoverIn.Contains("," + this.printer.ModelName + ",")){
@@ -411,10 +411,10 @@ namespace BRITETO.Printer.Settings
                             }else if(radioButton21.Checked){
                                 tmpCoverin = 11;
                             }
-                            kicd.SetVal(kdw8l, Command_Key.PARA_act_after_cover_in, tmpCoverin);
+                            commandKey.SetVal(paraArea, Command_Key.PARA_act_after_cover_in, tmpCoverin);
                             if (blIsDevReadSetKeyResOk)
                             {
-                                blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_act_after_cover_in, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                                blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_act_after_cover_in, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                             }
                         }
                     }
@@ -422,25 +422,25 @@ namespace BRITETO.Printer.Settings
                     {
                         // Other models store these two actions as separate 1/0 flags instead of
                         // action codes.
-                        kicd.SetVal(kdw8l, Command_Key.PARA_cover_cut, this.radioButton1.Checked ? 1 : 0);
+                        commandKey.SetVal(paraArea, Command_Key.PARA_cover_cut, this.radioButton1.Checked ? 1 : 0);
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_cover_cut, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_cover_cut, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
 
-                        kicd.SetVal(kdw8l, Command_Key.PARA_poweron_cut, this.radioButton4.Checked ? 1 : 0);
+                        commandKey.SetVal(paraArea, Command_Key.PARA_poweron_cut, this.radioButton4.Checked ? 1 : 0);
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_poweron_cut, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_poweron_cut, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
                     }
 
                 }
 
-                kicd.SetVal(kdw8l, Command_Key.PARA_auto_line_feed, (byte)this.comboBox7.SelectedIndex);
+                commandKey.SetVal(paraArea, Command_Key.PARA_auto_line_feed, (byte)this.comboBox7.SelectedIndex);
                 if (blIsDevReadSetKeyResOk)
                 {
-                    blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_auto_line_feed, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                    blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_auto_line_feed, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                 }
 
                 // The list names models to exclude, so every model not in it gets the four-byte
@@ -454,10 +454,10 @@ namespace BRITETO.Printer.Settings
                     LPPara[1] = byte.Parse(this.txtBuzzerInBuzzerBeepTimes.Text);
                     LPPara[2] = byte.Parse(this.txtBuzzerInBuzzerBeepingTime.Text);
                     LPPara[3] = byte.Parse(this.txtBuzzerInBuzzerTimeForStopBeeping.Text);
-                    kicd.SetVal(kdw8l, Command_Key.PARA_cut_buzzer_enable, LPPara);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_cut_buzzer_enable, LPPara);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -488,10 +488,10 @@ namespace BRITETO.Printer.Settings
                     shtBeepingTime = short.Parse(this.BuzzerB_txtBeepingTime.Text);
                     LPPara[2] = (byte)(shtBeepingTime & 0xFF);
                     LPPara[3] = (byte)((shtBeepingTime & 0xFF00) >> 8);
-                    kicd.SetVal(kdw8l, Command_Key.PARA_cut_buzzer_enable, LPPara);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_cut_buzzer_enable, LPPara);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -503,10 +503,10 @@ namespace BRITETO.Printer.Settings
                     iPara[1] = byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepTimes.Text);
                     iPara[2] = byte.Parse(this.BuzzerC_txtBuzzerInBuzzerBeepingTime.Text);
                     iPara[3] = byte.Parse(this.BuzzerC_txtBuzzerInBuzzerTimeForStopBeeping.Text);
-                    kicd.SetVal(kdw8l, Command_Key.PARA_cut_buzzer_enable, iPara);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_cut_buzzer_enable, iPara);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_cut_buzzer_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -515,10 +515,10 @@ namespace BRITETO.Printer.Settings
                     // Bytes 2 and 3 keep the zeros from allocation.
                     iBuzzerOutBuzzerPara[0] = (byte)(this.chkBuzzerOutBuzzerState.Checked ? 1 : 0);
                     iBuzzerOutBuzzerPara[1] = byte.Parse(this.txtBuzzerOutBuzzerBeepTimes.Text);
-                    kicd.SetVal(kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, iBuzzerOutBuzzerPara);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_BuzzerOutBuzzerState, iBuzzerOutBuzzerPara);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -531,17 +531,17 @@ namespace BRITETO.Printer.Settings
                     shtTP900iBuzzerTime = short.Parse(this.BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text);
                     iBuzzerHasOutBuzzerPara[2] = (byte)(shtTP900iBuzzerTime & (byte)0xFF);
                     iBuzzerHasOutBuzzerPara[3] = (byte)((shtTP900iBuzzerTime & 0xFF00) >> 8);
-                    kicd.SetVal(kdw8l, Command_Key.PARA_BuzzerOutBuzzerState, iBuzzerHasOutBuzzerPara);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_BuzzerOutBuzzerState, iBuzzerHasOutBuzzerPara);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_BuzzerOutBuzzerState, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
-                kicd.SetVal(kdw8l, Command_Key.PARA_dpi, (byte)this.comboBox9.SelectedIndex);
+                commandKey.SetVal(paraArea, Command_Key.PARA_dpi, (byte)this.comboBox9.SelectedIndex);
                 if (blIsDevReadSetKeyResOk)
                 {
-                    blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_dpi, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                    blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_dpi, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                 }
 
                 // With no USB interface selected (index -1), nothing is written.
@@ -551,34 +551,34 @@ namespace BRITETO.Printer.Settings
                     {
                         // On these models combo index 2 is sent as 5, and every other index passes
                         // through unchanged. For example, 0→0, 1→1, 2→5, 3→3.
-                        kicd.SetVal(kdw8l, Command_Key.PARA_usb_interface_select, (byte)(this.comboBox10.SelectedIndex == 2 ? 5 : this.comboBox10.SelectedIndex));
+                        commandKey.SetVal(paraArea, Command_Key.PARA_usb_interface_select, (byte)(this.comboBox10.SelectedIndex == 2 ? 5 : this.comboBox10.SelectedIndex));
                     }
                     else
                     {
-                        kicd.SetVal(kdw8l, Command_Key.PARA_usb_interface_select, (byte)this.comboBox10.SelectedIndex);
+                        commandKey.SetVal(paraArea, Command_Key.PARA_usb_interface_select, (byte)this.comboBox10.SelectedIndex);
                     }
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_usb_interface_select, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_usb_interface_select, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
                 if (!GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","), GlobalConst.FTN_BuzzerSwitch_OfTemp1__SupportStyle__02_IsN))
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_buzzer_enable, (byte)(this.chkBuzzerState.Checked ? 1 : 0));
+                    commandKey.SetVal(paraArea, Command_Key.PARA_buzzer_enable, (byte)(this.chkBuzzerState.Checked ? 1 : 0));
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
                 if (!GlobalCmnVar.ContainsBritetoName(GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","), GlobalConst.FTN_BuzzerSoundVolume_OfTemp1__SupportStyle__02_IsN))
                 {
                     // The device volume is one-based, so combo index 0 sends 1.
-                    kicd.SetVal(kdw8l, Command_Key.PARA_buzzer_volum, (byte)(this.cmbBuzzerSoundVolume.SelectedIndex + 1));
+                    commandKey.SetVal(paraArea, Command_Key.PARA_buzzer_volum, (byte)(this.cmbBuzzerSoundVolume.SelectedIndex + 1));
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_buzzer_volum, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_volum, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -588,10 +588,10 @@ namespace BRITETO.Printer.Settings
 
                 if (GlobalCmnVar.ContainsBritetoName(printer.ModelName, GlobalConst.Param_HaveSetEps))
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_epson_opos_flag, (byte)(cbxSetEps.SelectedIndex));
+                    commandKey.SetVal(paraArea, Command_Key.PARA_epson_opos_flag, (byte)(cbxSetEps.SelectedIndex));
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_epson_opos_flag, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_epson_opos_flag, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -605,7 +605,7 @@ namespace BRITETO.Printer.Settings
                     if (iExpres_N31Out2Out == 0)
                     {
                         // This fixed raw command is written to the port as-is and is not built
-                        // through kicd. Its bytes must stay exactly as they are.
+                        // through commandKey. Its bytes must stay exactly as they are.
                         byte[] commond = {0x1B,0x1C,0x26,0x20,0x56,0x31,0x20,0x73,0x65,0x74,0x76,0x61,0x6C,0x20,0x22,0x64,0x65,0x63,0x6F,0x64,0x65,0x22,0x20,0x22,0x65,0x6E,0x61,0x62,0x6C,0x65,0x22,0x0D,0x0A}; 
                         printer.WriteData(commond, commond.Length);
                     }
@@ -623,10 +623,10 @@ namespace BRITETO.Printer.Settings
 
                 if (GlobalConst.NetMode_TP80NPS.Contains("," + this.printer.ModelName + ","))
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_NetSwitch, (byte)this.comboBox5.SelectedIndex);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_NetSwitch, (byte)this.comboBox5.SelectedIndex);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_NetSwitch, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_NetSwitch, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -634,35 +634,35 @@ namespace BRITETO.Printer.Settings
 
                 if (GlobalConst.WiFi_Flashing_Light.Contains("," + this.printer.ModelName + ","))
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_WiFi_Flashing_Light, (byte)this.comboBox13.SelectedIndex);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_WiFi_Flashing_Light, (byte)this.comboBox13.SelectedIndex);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_WiFi_Flashing_Light, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_WiFi_Flashing_Light, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
                 //二维码大小
                 if (GlobalConst.QrcodeSizeSetting.Contains("," + this.printer.ModelName + ","))
                     {
-                        kicd.SetVal(kdw8l, Command_Key.PARA_QRCode_Size, (byte)this.comboBox15.SelectedIndex);
+                        commandKey.SetVal(paraArea, Command_Key.PARA_QRCode_Size, (byte)this.comboBox15.SelectedIndex);
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_QRCode_Size, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_QRCode_Size, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
                     }
 
                 if (GlobalConst.DetectionTP900i.Contains("," + this.printer.ModelName + ","))
                     {
-                        kicd.SetVal(kdw8l, Command_Key.PARA_Paper_Retrieval_Detection, (byte)this.comboBox16.SelectedIndex);
+                        commandKey.SetVal(paraArea, Command_Key.PARA_Paper_Retrieval_Detection, (byte)this.comboBox16.SelectedIndex);
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_Paper_Retrieval_Detection, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_Paper_Retrieval_Detection, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
 
-                        kicd.SetVal(kdw8l, Command_Key.PARA_take_paper_detect_enable, (byte)this.comboBox17.SelectedIndex);
+                        commandKey.SetVal(paraArea, Command_Key.PARA_take_paper_detect_enable, (byte)this.comboBox17.SelectedIndex);
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_take_paper_detect_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_take_paper_detect_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
                     }
 
@@ -671,20 +671,20 @@ namespace BRITETO.Printer.Settings
                         // PARA_buzzer_enable may already have been set from chkBuzzerState above.
                         // For models in this list it is set again, and the combo index is sent
                         // second.
-                        kicd.SetVal(kdw8l, Command_Key.PARA_buzzer_enable, (byte)this.comboBox18.SelectedIndex);
+                        commandKey.SetVal(paraArea, Command_Key.PARA_buzzer_enable, (byte)this.comboBox18.SelectedIndex);
                         if (blIsDevReadSetKeyResOk)
                         {
-                            blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                            blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_buzzer_enable, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                         }
                     }
 
                 //走纸按键功能
                 if (GlobalConst.feedButtonFunc.Contains("," + this.printer.ModelName + ","))
                 {
-                    kicd.SetVal(kdw8l, Command_Key.PARA_ActionAfterPaperFeed, (byte)comboBox14.SelectedIndex);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_ActionAfterPaperFeed, (byte)comboBox14.SelectedIndex);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_ActionAfterPaperFeed, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_ActionAfterPaperFeed, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -703,10 +703,10 @@ namespace BRITETO.Printer.Settings
                             BelProtocol = 2;
                             break;
                     }
-                    kicd.SetVal(kdw8l, Command_Key.PARA_paper_mode, BelProtocol);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_paper_mode, BelProtocol);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_protocol, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_protocol, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -726,10 +726,10 @@ namespace BRITETO.Printer.Settings
                             BelProtocol = 8;
                             break;
                     }
-                    kicd.SetVal(kdw8l, Command_Key.PARA_protocol, BelProtocol);
+                    commandKey.SetVal(paraArea, Command_Key.PARA_protocol, BelProtocol);
                     if (blIsDevReadSetKeyResOk)
                     {
-                        blIsXHasIVal = kicd.DevReadSetKeyRes(Command_Key.PARA_protocol, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
+                        blIsXHasIVal = commandKey.DevReadSetKeyRes(Command_Key.PARA_protocol, blIsXHasIAry4IndexValue, ref nReadSetKeyResRes);
                     }
                 }
 
@@ -743,11 +743,11 @@ namespace BRITETO.Printer.Settings
                     {
                         int iAdData_POS80K = Convert.ToInt32(txtAdThreshold.Text);
 
-                        // Byte 15 of this header is replaced with kdw8l before the threshold bytes
+                        // Byte 15 of this header is replaced with paraArea before the threshold bytes
                         // from intToByte are appended.
                         byte[] cmd_ParamRegionData = {0x1B,0x1C,0x26,0x20,0x56,0x31,0x20,0x73,0x65,0x74,0x6B,0x65,0x79,
                             0x0D,0x0A,0x01,0xE5,0x00,0x04};
-                        cmd_ParamRegionData[15] = this.kdw8l;
+                        cmd_ParamRegionData[15] = this.paraArea;
                         byte[] iAry4_ParamRegionData = this.intToByte(iAdData_POS80K);
                         byte[] cmd_all = new byte[cmd_ParamRegionData.Length + iAry4_ParamRegionData.Length];
                         cmd_ParamRegionData.CopyTo(cmd_all, 0);
@@ -774,7 +774,7 @@ namespace BRITETO.Printer.Settings
 
                         byte[] cmd_ParamRegionData = {0x1B,0x1C,0x26,0x20,0x56,0x31,0x20,0x73,0x65,0x74,0x6B,0x65,0x79,
                             0x0D,0x0A,0x01,0xE2,0x00,0x04};
-                        cmd_ParamRegionData[15] = this.kdw8l;
+                        cmd_ParamRegionData[15] = this.paraArea;
                         byte[] iAry4_ParamRegionData = this.intToByte(iAdData_TP80BL);
                         byte[] cmd_all = new byte[cmd_ParamRegionData.Length + iAry4_ParamRegionData.Length];
                         cmd_ParamRegionData.CopyTo(cmd_all, 0);

@@ -14,7 +14,7 @@ namespace BRITETO.Printer.Settings
     public partial class FormSetting_TP80BE : Form
     {
         private BasePrinter printer;
-        private Command_Key kicd;
+        private Command_Key commandKey;
         private PrinterGDS P_GDS;
         private bool owd8f;
         private byte[] bCMD;
