@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using System.Threading;
 using BRITETO.Printer.PrinterConfigure;
 
-using BYTE = System.Byte;
 
 namespace BRITETO.Printer.Settings
 {
@@ -21,7 +20,7 @@ namespace BRITETO.Printer.Settings
         /// Factory builds use parameter zone 0x00 and other builds use 0x01. Every read and write
         /// in this form goes to this one zone.
         /// </summary>
-        private BYTE paraArea = (BYTE)(GlobalConst.IsFactory ? 0x00 : 0x01);                          //FORMAT参数0x01 | MFC参数0x00
+        private byte paraArea = (byte)(GlobalConst.IsFactory ? 0x00 : 0x01);                          //FORMAT参数0x01 | MFC参数0x00
 
         private IContainer components;
         private Button btnOK;
@@ -94,7 +93,7 @@ namespace BRITETO.Printer.Settings
                 // width number, so each item needs a 3-digit number at that position. An item like
                 // "Width080mm" gives "080", which parses as 80.
                 if (rlt) rlt = commandKey.SetValResult(paraArea, Command_Key.PARA_print_width, short.Parse(cmbPaperWidth.Text.Substring(5, 3)));
-                if (rlt) rlt = commandKey.SetValResult(paraArea, Command_Key.PARA_usb_interface_select, (BYTE)cbxUsbType.SelectedIndex);
+                if (rlt) rlt = commandKey.SetValResult(paraArea, Command_Key.PARA_usb_interface_select, (byte)cbxUsbType.SelectedIndex);
 
                 if (rlt)
                 {
