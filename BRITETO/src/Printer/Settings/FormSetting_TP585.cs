@@ -1455,7 +1455,7 @@ namespace BRITETO.Printer.Settings
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210117_11);
                     SetTip1(tmpS1);
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_arabic_print_mode, ref tmpOutExt1_UByte);
-                    this.comboBox2.SelectedIndex = (int)tmpOutExt1_UByte;
+                    this.comboBox2.SelectedIndex = tmpOutExt1_UByte;
                 }
                 if (GlobalCmnVar.ContainsBritetoName(
                         GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ","),
@@ -1483,7 +1483,7 @@ namespace BRITETO.Printer.Settings
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210118_11);
                     SetTip1(tmpS1);
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_vietnamese, ref tmpOutExt1_UByte);
-                    this.comboBox11.SelectedIndex = (int)tmpOutExt1_UByte;
+                    this.comboBox11.SelectedIndex = tmpOutExt1_UByte;
                 }
                 tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210095_11);
                 SetTip1(tmpS1);
@@ -1584,14 +1584,14 @@ namespace BRITETO.Printer.Settings
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210190_14);
                     SetTip1(tmpS1);
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_stopbits, ref tmpOutExt1_UByte);
-                    this.comboBox6.SelectedIndex = (int)tmpOutExt1_UByte;
+                    this.comboBox6.SelectedIndex = tmpOutExt1_UByte;
                 }
                 if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_ComParityCheck_GetAndSetStyle__04_RIsN_WIsN_SupportIsN))
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210190_15);
                     SetTip1(tmpS1);
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_parity, ref tmpOutExt1_UByte);
-                    this.cmbParitySelecttion.SelectedIndex = (int)tmpOutExt1_UByte;
+                    this.cmbParitySelecttion.SelectedIndex = tmpOutExt1_UByte;
                 }
                 if (!GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.FTN_ComFlowControl_GetAndSetStyle__04_RIsN_WIsN_SupportIsN))
                 {
@@ -1624,7 +1624,7 @@ namespace BRITETO.Printer.Settings
                 tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210294_11);
                 SetTip1(tmpS1);
                 this.commandKey.GetVal(this.paraArea, Command_Key.PARA_international_character, ref tmpOutExt1_UByte);
-                cmbInternatCharSet.SelectedIndex = (int)tmpOutExt1_UByte;
+                cmbInternatCharSet.SelectedIndex = tmpOutExt1_UByte;
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_9999020101__MasterSwitch_Cut__Type != GlobalConstVar.CV_PmsRes_9999020101__MasterSwitch_Cut__02_IsN)
                 {
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210333_11);
@@ -1736,7 +1736,7 @@ namespace BRITETO.Printer.Settings
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210262_13);
                     SetTip1(tmpS1);
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_dpi, ref tmpOutExt1_UByte);
-                    this.comboBox9.SelectedIndex = (int)tmpOutExt1_UByte;
+                    this.comboBox9.SelectedIndex = tmpOutExt1_UByte;
                 }
 
                 //USB
@@ -1745,7 +1745,7 @@ namespace BRITETO.Printer.Settings
                     tmpS1 = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210207_16, "{0}", GlobalLangVar.SLang_All_00210220_11);
                     SetTip1(tmpS1);
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_usb_interface_select, ref tmpOutExt1_UByte);
-                    this.comboBox10.SelectedIndex = (int)tmpOutExt1_UByte;
+                    this.comboBox10.SelectedIndex = tmpOutExt1_UByte;
                 }
                 if (!GlobalCmnDalnerixVar.CurrBriteto.Permission_Set_CommPort_SetIsN)
                 {
@@ -1814,7 +1814,7 @@ namespace BRITETO.Printer.Settings
                 if (GlobalCmnVar.ContainsBritetoName(M_BritetoName, GlobalConst.TP585LFontSetting) && isSetFont)
                 {
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_Font_Set, ref tmpOutExt1_UByte);
-                    this.comboBox3.SelectedIndex = (int)tmpOutExt1_UByte;
+                    this.comboBox3.SelectedIndex = tmpOutExt1_UByte;
                 }
                 if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0136000001__FeedAfterPrint_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0136000001__FeedAfterPrint_SupportStyle__01_IsY
                         && ToDoRead_FeedAfterPrint)
