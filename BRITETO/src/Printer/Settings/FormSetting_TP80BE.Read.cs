@@ -244,10 +244,10 @@ namespace BRITETO.Printer.Settings
                 // combo box's item count throws ArgumentOutOfRangeException. The outer catch then
                 // handles it, so the remaining parameters keep their previous values.
                 this.commandKey.GetVal(this.paraArea, Command_Key.PARA_arabic_print_mode, ref cutter);
-                this.comboBox2.SelectedIndex = (int)cutter;
+                this.comboBox2.SelectedIndex = cutter;
 
                 this.commandKey.GetVal(this.paraArea, Command_Key.PARA_vietnamese, ref cutter);
-                this.comboBox11.SelectedIndex = (int)cutter;
+                this.comboBox11.SelectedIndex = cutter;
 
                 this.commandKey.GetVal(this.paraArea, Command_Key.PARA_print_density, ref cutter);
                 this.comboBox1.Text = cutter.ToString();
@@ -342,12 +342,12 @@ namespace BRITETO.Printer.Settings
                 if (this.M_ToGet_ComStopBit == true)
                 {
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_stopbits, ref cutter);
-                    this.comboBox6.SelectedIndex = (int)cutter;
+                    this.comboBox6.SelectedIndex = cutter;
                 }
                 if (this.M_ToGet_ComParityCheck == true)
                 {
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_uart_parity, ref cutter);
-                    this.cmbParitySelecttion.SelectedIndex = (int)cutter;
+                    this.cmbParitySelecttion.SelectedIndex = cutter;
                 }
                 if (this.M_ToGet_ComFlowControl == true)
                 {
@@ -377,7 +377,7 @@ namespace BRITETO.Printer.Settings
                 this.cmbCodepage.Text = printer.GetCodeTableIndex("", cutter.ToString());
 
                 this.commandKey.GetVal(this.paraArea, Command_Key.PARA_international_character, ref cutter);
-                this.cmbInternatCharSet.SelectedIndex = (int)cutter;
+                this.cmbInternatCharSet.SelectedIndex = cutter;
 
                 this.commandKey.GetVal(this.paraArea, Command_Key.PARA_cut_enable, ref cutter);
                 checkBox1.Checked = (cutter == 1);
@@ -621,7 +621,7 @@ namespace BRITETO.Printer.Settings
                 }
 
                 this.commandKey.GetVal(this.paraArea, Command_Key.PARA_auto_line_feed, ref cutter);
-                this.comboBox7.SelectedIndex = (int)cutter;
+                this.comboBox7.SelectedIndex = cutter;
 
                 if (!GlobalCmnVar.ContainsBritetoName(
                     GlobalCmnDalnerixVar.ModelName2ModelName("," + this.printer.ModelName + ",")
@@ -702,7 +702,7 @@ namespace BRITETO.Printer.Settings
                 }
 
                 this.commandKey.GetVal(this.paraArea, Command_Key.PARA_dpi, ref cutter);
-                this.comboBox9.SelectedIndex = (int)cutter;
+                this.comboBox9.SelectedIndex = cutter;
 
                 #region 接口设置
 
@@ -720,7 +720,7 @@ namespace BRITETO.Printer.Settings
                     }
                     else
                     {
-                        this.comboBox10.SelectedIndex = (int)cutter;
+                        this.comboBox10.SelectedIndex = cutter;
                     }
                 }
                 catch (Exception ex)
@@ -756,7 +756,7 @@ namespace BRITETO.Printer.Settings
                     , GlobalConst.Param_HaveSetEps))
                 {
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_epson_opos_flag, ref cutter);
-                    this.cbxSetEps.SelectedIndex = (int)cutter;
+                    this.cbxSetEps.SelectedIndex = cutter;
                 }
 
 
@@ -938,34 +938,34 @@ namespace BRITETO.Printer.Settings
                 if (GlobalConst.NetMode_TP80NPS.Contains("," + this.printer.ModelName + ","))
                 {
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_NetSwitch, ref cutter);
-                    this.comboBox5.SelectedIndex = (int)cutter;
+                    this.comboBox5.SelectedIndex = cutter;
                 }
                 if (GlobalConst.WiFi_Flashing_Light.Contains("," + this.printer.ModelName + ","))
                 {
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_WiFi_Flashing_Light, ref cutter);
-                    this.comboBox13.SelectedIndex = (int)cutter;
+                    this.comboBox13.SelectedIndex = cutter;
                 }
                 if (GlobalConst.feedButtonFunc.Contains("," + this.printer.ModelName + ","))
                 {
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_ActionAfterPaperFeed, ref cutter);
-                    this.comboBox14.SelectedIndex = (int)cutter;
+                    this.comboBox14.SelectedIndex = cutter;
                 }
                 if (GlobalConst.QrcodeSizeSetting.Contains("," + this.printer.ModelName + ","))
                 {
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_QRCode_Size, ref cutter);
-                    this.comboBox15.SelectedIndex = (int)cutter;
+                    this.comboBox15.SelectedIndex = cutter;
                 }
                 if (GlobalConst.DetectionTP900i.Contains("," + this.printer.ModelName + ","))
                 {
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_Paper_Retrieval_Detection, ref cutter);
-                    this.comboBox16.SelectedIndex = (int)cutter;
+                    this.comboBox16.SelectedIndex = cutter;
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_take_paper_detect_enable, ref cutter);
-                    this.comboBox17.SelectedIndex = (int)cutter;
+                    this.comboBox17.SelectedIndex = cutter;
                 }
                 if (GlobalConst.VirtualBuzzerTP900i.Contains("," + this.printer.ModelName + ","))
                 {
                     this.commandKey.GetVal(this.paraArea, Command_Key.PARA_buzzer_enable, ref cutter);
-                    this.comboBox18.SelectedIndex = (int)cutter;
+                    this.comboBox18.SelectedIndex = cutter;
                 }
                 if (GlobalConst.PPL_TL31.Contains("," + this.printer.ModelName + ","))//PPL
                 {

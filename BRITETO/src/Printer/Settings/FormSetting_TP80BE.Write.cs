@@ -529,7 +529,7 @@ namespace BRITETO.Printer.Settings
                     // The out-buzzer time uses the same low-byte-first layout in bytes 2 and 3, so
                     // 1000 (0x03E8) becomes 0xE8, 0x03. Bytes 0 and 1 are sent as zero.
                     shtTP900iBuzzerTime = short.Parse(this.BuzzerC_txtBuzzerOutBuzzerBeepingTime.Text);
-                    iBuzzerHasOutBuzzerPara[2] = (byte)(shtTP900iBuzzerTime & (byte)0xFF);
+                    iBuzzerHasOutBuzzerPara[2] = (byte)(shtTP900iBuzzerTime & 0xFF);
                     iBuzzerHasOutBuzzerPara[3] = (byte)((shtTP900iBuzzerTime & 0xFF00) >> 8);
                     commandKey.SetVal(paraArea, Command_Key.PARA_BuzzerOutBuzzerState, iBuzzerHasOutBuzzerPara);
                     if (blIsDevReadSetKeyResOk)
