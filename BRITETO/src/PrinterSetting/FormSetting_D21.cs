@@ -262,7 +262,7 @@ namespace BRITETO.PrinterSetting
                 }
                 for (int intIndex = 0; intIndex < 256; intIndex++)
                 {
-                    writeReceived[intIndex + 6] = (byte)dataReceived[intIndex];
+                    writeReceived[intIndex + 6] = dataReceived[intIndex];
                 }
 
                 byte[] writeByte1 = {0x0d, 0x0a};
@@ -370,7 +370,7 @@ namespace BRITETO.PrinterSetting
 
             for (int intIndex = 0; intIndex < 254; intIndex++)
             {
-                intCKSum += (int)dataReceived[intIndex];
+                intCKSum += dataReceived[intIndex];
             }
 
             return intCKSum;

@@ -142,12 +142,12 @@ namespace BRITETO.PrinterSetting
             // Out-of-range density or paper mode bytes select the first item, so writing back
             // changes such a value to 0.
             if (dataReceived[34] < this.cmbPrintDensity.Items.Count)
-            { this.cmbPrintDensity.SelectedIndex = (int)dataReceived[34]; }
+            { this.cmbPrintDensity.SelectedIndex = dataReceived[34]; }
             else { this.cmbPrintDensity.SelectedIndex = 0; }
 
             if (dataReceived[58] < this.cmbJudgePaperMode.Items.Count)
             {
-                cmbJudgePaperMode.SelectedIndex = (int)dataReceived[58];
+                cmbJudgePaperMode.SelectedIndex = dataReceived[58];
             }
             else { cmbJudgePaperMode.SelectedIndex = 0; }
 

@@ -84,7 +84,7 @@ namespace BRITETO.PrinterSetting
                 // port types.
                 System.Threading.Thread.Sleep((printer.PortType == "TCPIP") ? 1000 : 200);
 
-                dataCount = printer.ReadData(ref dataReceived, 0, (int)256, 5);
+                dataCount = printer.ReadData(ref dataReceived, 0, 256, 5);
 
                 System.Threading.Thread.Sleep(100);
 

@@ -179,8 +179,8 @@ namespace BRITETO.PrinterSetting
                 cmbBaudRate.SelectedIndex = 0;
             }
 
-            txtStandBy.Text = ((int)(dataReceived[26 + iPosiOffset] + dataReceived[27 + iPosiOffset] * 256)).ToString();
-            txtPowerDown.Text = ((int)(dataReceived[28 + iPosiOffset] + dataReceived[29 + iPosiOffset] * 256)).ToString();
+            txtStandBy.Text = (dataReceived[26 + iPosiOffset] + dataReceived[27 + iPosiOffset] * 256).ToString();
+            txtPowerDown.Text = (dataReceived[28 + iPosiOffset] + dataReceived[29 + iPosiOffset] * 256).ToString();
 
             // The code table lookup is called with the byte as the second argument here and with
             // the display text as the first when writing, so it maps in both directions.
@@ -347,7 +347,7 @@ namespace BRITETO.PrinterSetting
 
             dataReceived[34 + iPosiOffset] = (byte)cmbPrintDensity.SelectedIndex;
 
-            dataReceived[37 + iPosiOffset] = (byte)(Convert.ToByte(printer.GetCodeTableIndex(cmbCodepage.Text, "")));
+            dataReceived[37 + iPosiOffset] = Convert.ToByte(printer.GetCodeTableIndex(cmbCodepage.Text, ""));
 
             dataReceived[58 + iPosiOffset] = (byte)cmbPaperMode.SelectedIndex;
         }

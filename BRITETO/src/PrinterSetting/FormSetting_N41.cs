@@ -169,17 +169,17 @@ namespace BRITETO.PrinterSetting
             cmbCodepage.Text = printer.GetCodeTableIndex("", dataReceived[58].ToString());
             // Out-of-range stored indexes fall back to the first item, so bad data still shows in
             // the dialog.
-            if ((int)dataReceived[57] < cmbPrintDensity.Items.Count)
+            if (dataReceived[57] < cmbPrintDensity.Items.Count)
             {
-                cmbPrintDensity.SelectedIndex = (int)dataReceived[57];
+                cmbPrintDensity.SelectedIndex = dataReceived[57];
             }
             else
             {
                 cmbPrintDensity.SelectedIndex = 0;
             }
-            if ((int)dataReceived[60] < cmbDetectMode.Items.Count)
+            if (dataReceived[60] < cmbDetectMode.Items.Count)
             {
-                this.cmbDetectMode.SelectedIndex = (int)dataReceived[60];
+                this.cmbDetectMode.SelectedIndex = dataReceived[60];
             }
             else
             {
@@ -211,7 +211,7 @@ namespace BRITETO.PrinterSetting
             // Byte 78 holds the speed value, and the list index is that value minus 2. For
             // example, a stored 4 selects index 2. This is the reverse of the write, which stores
             // the item text as the byte.
-            if ((int)dataReceived[78] >= 2 && (int)dataReceived[78] < cmbPrintSpeed.Items.Count + 2)
+            if (dataReceived[78] >= 2 && dataReceived[78] < cmbPrintSpeed.Items.Count + 2)
             {
                 this.cmbPrintSpeed.SelectedIndex = dataReceived[78] - 2;
             }

@@ -416,7 +416,7 @@ namespace BRITETO.PrinterSetting
             {
                 // Only digits and Backspace are let through, so CheckValue's int.Parse sees whole
                 // numbers.
-                if (e.KeyChar != (char)(int)Keys.Back)
+                if (e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }

@@ -354,7 +354,7 @@ namespace BRITETO.PrinterSetting
         {
             int tmpiVal32;
 
-            if (sender == (object)this.txtFeedAfterLocation)
+            if (sender == this.txtFeedAfterLocation)
             {
                 if (Int32.TryParse(this.txtFeedAfterLocation.Text.Trim(), out tmpiVal32))
                 {
@@ -368,7 +368,7 @@ namespace BRITETO.PrinterSetting
                     }
                 }
             }
-            else if (sender == (object)this.tbxBeginPrintPosition)
+            else if (sender == this.tbxBeginPrintPosition)
             {
                 if (Int32.TryParse(this.tbxBeginPrintPosition.Text.Trim(), out tmpiVal32))
                 {

@@ -78,7 +78,7 @@ namespace BRITETO.PrinterSetting
                 Thread.Sleep(30);
                 bR = new byte[6];
                 printer.ReadData(ref bR);
-                comboBox1.SelectedIndex = (int)bR[4];
+                comboBox1.SelectedIndex = bR[4];
 
                 // code tab
                 strTemp = pg.GetVal(PrinterGDS.PARA_code_page);
