@@ -56,7 +56,6 @@ namespace BRITETO.Printer.Settings
     // Token: 0x060008E4 RID: 2276 RVA: 0x0005AB58 File Offset: 0x00058D58
     private bool CheckTheData_WhenClickBtnSetAdA(ref string tmpvTipStr)
     {
-      bool result = false;
       tmpvTipStr = "";
       // When the model does not support the threshold style, nothing is checked and the data
       // counts as valid.
@@ -67,16 +66,13 @@ namespace BRITETO.Printer.Settings
           return false;
         }
       }
-      result = true;
-      return result;
+      return true;
     }
     
     // Token: 0x060008E5 RID: 2277 RVA: 0x0005AB9C File Offset: 0x00058D9C
     private bool CheckTheData_AdThreshold(ref string tmpfTipStr)
     {
-      bool result = false;
       int num = 0;
-      bool flag = false;
       tmpfTipStr = "";
       if (GlobalCmnDalnerixVar.CurrBriteto.Permission_0139000001__AdThreshold_SupportStyle__Type == GlobalConstVar.CV_PmsRes_0139000001__AdThreshold_SupportStyle__01_IsY)
       {
@@ -91,8 +87,7 @@ namespace BRITETO.Printer.Settings
         // longer model name.
         if (GlobalConst.FTN_CheckADOrADFStyle__02_From_300_To_3700.Contains("," + this.printer.ModelName + ","))
         {
-          flag = int.TryParse(this.txtAdThreshold.Text, out num);
-			if (!flag)
+			if (!int.TryParse(this.txtAdThreshold.Text, out num))
 			{
 				tmpfTipStr = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00010022_12, "{0}", GlobalLangVar.SLang_All_00210131_11);
 				return false;
@@ -107,8 +102,7 @@ namespace BRITETO.Printer.Settings
 			}
         }
       }
-      result = true;
-      return result;
+      return true;
     }
     
     // Token: 0x060008EF RID: 2287 RVA: 0x0005B233 File Offset: 0x00059433
@@ -588,7 +582,6 @@ namespace BRITETO.Printer.Settings
         txtSupport_AdThreshold.Text = "";
       }
 
-        bool flag = false;
       bool isOK_OfCmdGetEnd = false;
       string text = "";
       bool isPortOpen = this.printer.IsPortOpen;
@@ -602,8 +595,7 @@ namespace BRITETO.Printer.Settings
           }
           // This runs for every model after the branches above, so a branch's results in the text
           // boxes can be overwritten here.
-          flag = this.Action_DoGet_AdA(false, ref text);
-        isOK_OfCmdGetEnd = flag;
+          isOK_OfCmdGetEnd = this.Action_DoGet_AdA(false, ref text);
         if (!isOK_OfCmdGetEnd && !string.IsNullOrEmpty(text))
         {
           GlobalCmnVar.ShowDefMsg(text);

@@ -193,7 +193,6 @@ namespace BRITETO.Printer.Settings
             string tmpStrMsg = "";
 
             bool tmpf1 = false;
-            bool tmpf2 = false;
 
             string tmpfStrTipMsg = "";
 
@@ -898,9 +897,7 @@ namespace BRITETO.Printer.Settings
                 }
 
                 //获取AaA值
-                tmpf2 = Action_DoGet_AdA(false, ref tmpfStrTipMsg);
-
-                tmpf1 = tmpf2;
+                tmpf1 = Action_DoGet_AdA(false, ref tmpfStrTipMsg);
 
                 if (tmpf1 == true)
                 {

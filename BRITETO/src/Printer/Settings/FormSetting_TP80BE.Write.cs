@@ -921,8 +921,6 @@ namespace BRITETO.Printer.Settings
         /// </summary>
         private bool CheckTheData(ref string tmpfTipStr)
         {
-            bool blIsOk = false;
-
             // The hint is cleared first, so a true result always comes with an empty hint.
             tmpfTipStr = "";
 
@@ -943,8 +941,7 @@ namespace BRITETO.Printer.Settings
                 return false;
             }
 
-            blIsOk = true;
-            return blIsOk;
+            return true;
         }
 
         /// <summary>
