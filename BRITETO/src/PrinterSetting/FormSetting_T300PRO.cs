@@ -442,9 +442,7 @@ namespace BRITETO.PrinterSetting
 
         private bool CheckData_Codepage(ref string tmpfTip1)
         {
-            bool tmpRtn;
             int tmpiRtn;
-            tmpRtn = false;
             tmpiRtn = 0;
             tmpfTip1 = "";
             string tmpStrValue;
@@ -458,13 +456,11 @@ namespace BRITETO.PrinterSetting
                 tmpfTip1 = GlobalCmnVar.StringFullReplace(tmpfTip1, "{0}", GlobalLangVar.SLang_All_00210218_11);    //lbl, Codepage
                 return false;
             }
-            tmpRtn = true;
-            return tmpRtn;
+            return true;
         }
 
         private bool Action_DoWrite_Codepage(BasePrinter tmpfBritetoObj, PrinterGDS tmpfBritetoGdsObj, Command_Key tmpfBritetoCommandKeyObj, ref string tmpfTip1)
         {
-            bool tmpRtn;
             bool tmpBoolVal;
             string tmpStrRtn;
             bool tmpBoolVal1;
@@ -475,7 +471,6 @@ namespace BRITETO.PrinterSetting
             bool PrintCommand_IsSupportQueryStatus;
             bool Sync_QueryStatus;
             bool NotShowTip;
-            tmpRtn = false;
             tmpBoolVal = false;
             tmpStrRtn = "";
             tmpBoolVal1 = false;
@@ -523,8 +518,7 @@ namespace BRITETO.PrinterSetting
                 if (tmpfBritetoObj.IsPortOpen)
                     tmpfBritetoObj.ClosePort();
             }
-            tmpRtn = true;
-            return tmpRtn;
+            return true;
         }
 
         private void btnSetCodepage_Click(object sender, EventArgs e)
