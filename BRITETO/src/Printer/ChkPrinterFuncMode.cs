@@ -58,8 +58,6 @@ namespace BRITETO.Printer
         public static bool DoChkFTN_FormSetBTFunction_01()
         {
 
-            bool tmpfReturn = false;
-
 
             // A list built from GlobalPrintConst getters changes whenever a getter's result
             // changes. This check then fails until GlobalConst changes in the same way.
@@ -111,8 +109,7 @@ namespace BRITETO.Printer
             }
      
 
-            tmpfReturn = true;
-            return tmpfReturn;
+            return true;
 
 
         }
@@ -188,8 +185,6 @@ GlobalPrintConst.GetDef__CModelName_FT800()+
         /// </summary>
         public static bool DoChkFTN__WifiSet__02_FormSetting_Mobile_Wifi()
         {
-            bool tmpfReturn = false;
-
             if (IsbtnTP_Wifi_Set != GlobalConst.IsbtnTP_Wifi_Set)
             {
                 return false;
@@ -211,8 +206,7 @@ GlobalPrintConst.GetDef__CModelName_FT800()+
             }
 
 
-            tmpfReturn = true;
-            return tmpfReturn;
+            return true;
         }
 
     }

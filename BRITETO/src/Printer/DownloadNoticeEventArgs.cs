@@ -359,11 +359,9 @@ namespace BRITETO.Printer
                     case DownloadNoticeEventType.ReadResponseInPacket:
                          // Puts the attempt count into the {0} of the language string and appends
                          // the elapsed seconds in parentheses.
-                         aa = GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210082_23, "{0}", readTimeNum_ReadResponseInPacket.ToString()) + " (" + spanSeconds_ReadResponseInPacket.ToString() + ")";
-                         return aa;
+                         return GlobalCmnVar.StringFullReplace(GlobalLangVar.SLang_All_00210082_23, "{0}", readTimeNum_ReadResponseInPacket.ToString()) + " (" + spanSeconds_ReadResponseInPacket.ToString() + ")";
                     case DownloadNoticeEventType.ResponseDataNotOkInPacket:
-                         aa = GlobalLangVar.SLang_All_00210082_22;
-                         return aa;
+                         return GlobalLangVar.SLang_All_00210082_22;
                     case DownloadNoticeEventType.OtherInfo:
                          return DownThdEvent_OtherInfo_S1;
                     default:

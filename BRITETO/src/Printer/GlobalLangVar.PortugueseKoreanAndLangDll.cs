@@ -515,8 +515,7 @@ namespace BRITETO.Printer
         public static Delegate LangDllInvoke(string APIName, Type t)
         {
             IntPtr tmpfProcAddress = GlobalCmnVar.GetProcAddress(LangDllH, APIName);
-            Delegate tmpfD1 = System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(tmpfProcAddress, t);
-            return tmpfD1;
+            return System.Runtime.InteropServices.Marshal.GetDelegateForFunctionPointer(tmpfProcAddress, t);
         }
 
 
@@ -584,7 +583,6 @@ namespace BRITETO.Printer
             // call, so the two cannot drift apart.
             int LangValSize = 1000;
             StringBuilder tmpfHandValue = new StringBuilder(LangValSize);
-            string tmpfStr = "";
 
             tmpfHandKey.Append(tmpfLangKey);
 
@@ -592,9 +590,7 @@ namespace BRITETO.Printer
             // holds, which is empty when it was not written.
             CallLangGet(tmpfHandKey, ref tmpfHandValue, LangValSize);
 
-            tmpfStr = tmpfHandValue.ToString();
-
-            return tmpfStr;
+            return tmpfHandValue.ToString();
         }
 
 

@@ -883,9 +883,7 @@ namespace BRITETO.Printer
         public string MY_Get_sWOfGetval_String(string Para)
         {
             // Builds the getval line as a string only. Nothing is sent.
-            string sMsgGetval;
-            sMsgGetval = PrinterGDS.Begin_CMD + "getval " + Para + PrinterGDS.CMD_End;
-            return sMsgGetval;
+            return PrinterGDS.Begin_CMD + "getval " + Para + PrinterGDS.CMD_End;
         }
         /// <summary>
         /// 发送  [getval ...]命令带结果

@@ -120,8 +120,7 @@ namespace BRITETO.Printer
         /// <param name="key">对应的类型</param>
         public static RegistryKey LocalMachine(keyType key)
         {
-            RegistryKey _key = (RegistryKey)getRegistryKey(key);
-            return _key;
+            return (RegistryKey)getRegistryKey(key);
         }
         #endregion
         #region 调用注册表用于生成数据
