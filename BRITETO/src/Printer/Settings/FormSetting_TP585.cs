@@ -984,7 +984,7 @@ namespace BRITETO.Printer.Settings
                 if (!preIsPortOpen)
                     printer.OpenPort();
 
-                if (this.paraArea == (byte)0)
+                if (this.paraArea == GlobalConstVar.Area_0_Factory)
                 {
                     this.commandKey.DoActive(PrinterGDS.PARA_unlock_para);
                 }

@@ -765,7 +765,7 @@ namespace BRITETO.Printer.Settings
           }
           // The unlock is sent before any parameter is written, and only when paraArea is 0 and the
           // model is listed.
-          if (this.paraArea == 0 && GlobalConst.FactoryUnlock_N31BT.Contains("," + printer.ModelName + ","))
+          if (this.paraArea == GlobalConstVar.Area_0_Factory && GlobalConst.FactoryUnlock_N31BT.Contains("," + printer.ModelName + ","))
         {
           this.P_GDS.DoActive(PrinterGDS.PARA_unlock_para);
         }
