@@ -256,7 +256,7 @@ namespace BRITETO.PrinterSetting
 
                 if (cbxSN.Checked)
                 {
-                    keyCommandManager.SetVal(0, Command_Key.PARA_sn_number, tbxSN.Text.Trim(), false, 0x20);
+                    keyCommandManager.SetVal(GlobalConstVar.Area_0_Factory, Command_Key.PARA_sn_number, tbxSN.Text.Trim(), false, 0x20);
                     if (cbxPrintSN.Checked)
                     {
                         byte[] buffer = new byte[] { 0x1d, 0x49, 7 };
@@ -283,7 +283,7 @@ namespace BRITETO.PrinterSetting
                     macBuffer[4] = byte.Parse(listSep[4], System.Globalization.NumberStyles.AllowHexSpecifier);
                     macBuffer[5] = byte.Parse(listSep[5], System.Globalization.NumberStyles.AllowHexSpecifier);
 
-                    keyCommandManager.SetVal(0, Command_Key.PARA_eth_mac, macBuffer);
+                    keyCommandManager.SetVal(GlobalConstVar.Area_0_Factory, Command_Key.PARA_eth_mac, macBuffer);
                     if (cbxPrintMAC.Checked)
                     {
                         byte[] buffer2 = new byte[]{0x12,0x12,0x69,0x39,0x0a,
@@ -297,7 +297,7 @@ namespace BRITETO.PrinterSetting
                 {
                     // The stored value is the combo index, so cbxDHCP's two items must keep their
                     // order to match what is read back.
-                    keyCommandManager.SetVal(0, Command_Key.PARA_eth_dhcp, cbxDHCP.SelectedIndex);
+                    keyCommandManager.SetVal(GlobalConstVar.Area_0_Factory, Command_Key.PARA_eth_dhcp, cbxDHCP.SelectedIndex);
                 }
 
                 _Command = GlobalCommands.GetCommandStr_DoActive(PrinterGDS.DO_ip_set_lock);
@@ -313,7 +313,7 @@ namespace BRITETO.PrinterSetting
                     byte[] macBuffer = new byte[8];
                     // Only the first six of the eight bytes are shown, as twelve uppercase hex
                     // digits.
-                    keyCommandManager.GetVal(0, Command_Key.PARA_eth_mac, ref macBuffer, (byte)macBuffer.Length);
+                    keyCommandManager.GetVal(GlobalConstVar.Area_0_Factory, Command_Key.PARA_eth_mac, ref macBuffer, (byte)macBuffer.Length);
 
                     tbxReadMAC.Text = macBuffer[0].ToString("X2");
                     tbxReadMAC.Text += macBuffer[1].ToString("X2");
@@ -351,7 +351,7 @@ namespace BRITETO.PrinterSetting
                     if (cbxSN.Checked)
                     {
                         byte[] snBuffer = new byte[32];
-                        keyCommandManager.GetVal(0, Command_Key.PARA_sn_number, ref snBuffer, 32);
+                        keyCommandManager.GetVal(GlobalConstVar.Area_0_Factory, Command_Key.PARA_sn_number, ref snBuffer, 32);
                         // All 32 bytes are decoded, including any zero bytes after the serial
                         // number.
                         tbxReadSN.Text = Encoding.ASCII.GetString(snBuffer);
@@ -397,14 +397,14 @@ namespace BRITETO.PrinterSetting
                 byte[] snBuffer = new byte[32];
                 if (cbxSN.Checked)
                 {
-                    keyCommandManager.GetVal(0, Command_Key.PARA_sn_number, ref snBuffer, 32);
+                    keyCommandManager.GetVal(GlobalConstVar.Area_0_Factory, Command_Key.PARA_sn_number, ref snBuffer, 32);
                     tbxReadSN.Text = Encoding.ASCII.GetString(snBuffer);
                 }
 
                 if (cbxMAC.Checked)
                 {
                     byte[] macBuffer = new byte[8];
-                    keyCommandManager.GetVal(0, Command_Key.PARA_eth_mac, ref macBuffer, (byte)macBuffer.Length);
+                    keyCommandManager.GetVal(GlobalConstVar.Area_0_Factory, Command_Key.PARA_eth_mac, ref macBuffer, (byte)macBuffer.Length);
 
                     tbxReadMAC.Text = macBuffer[0].ToString("X2");
                     tbxReadMAC.Text += macBuffer[1].ToString("X2");
@@ -417,7 +417,7 @@ namespace BRITETO.PrinterSetting
                 if (cbxNet.Checked)
                 {
                     byte[] netBuffer = new byte[1];
-                    keyCommandManager.GetVal(0, Command_Key.PARA_eth_dhcp, ref netBuffer, (byte)netBuffer.Length);
+                    keyCommandManager.GetVal(GlobalConstVar.Area_0_Factory, Command_Key.PARA_eth_dhcp, ref netBuffer, (byte)netBuffer.Length);
                     // The reply byte is used directly as an index. Any value other than 0 or 1
                     // throws, and the catch ends the handler.
                     cbxDHCP.SelectedIndex = netBuffer[0];

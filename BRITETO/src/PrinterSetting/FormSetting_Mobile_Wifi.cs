@@ -228,7 +228,7 @@ namespace BRITETO.PrinterSetting
 
                 // At level 0 the parameter zone is unlocked first, so the SetVal calls below go
                 // through.
-                if (byteSetParamLevel == 0)
+                if (byteSetParamLevel == GlobalConstVar.Area_0_Factory)
                 {
                     P_GDS.DoActive(PrinterGDS.PARA_unlock_para);
                 }

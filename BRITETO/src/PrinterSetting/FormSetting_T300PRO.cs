@@ -221,7 +221,7 @@ namespace BRITETO.PrinterSetting
                 if (!isOpened) this.printer.OpenPort();
                 // The unlock command is sent only at factory level (0), before any parameter is
                 // written.
-                if (byteSetParamLevel == 0)
+                if (byteSetParamLevel == GlobalConstVar.Area_0_Factory)
                 {
                     this.commandKey.DoActive(PrinterGDS.PARA_unlock_para);
                 }
@@ -485,7 +485,7 @@ namespace BRITETO.PrinterSetting
             try
             {
                 if (!isOpened) tmpfBritetoObj.OpenPort();
-                if (byteSetParamLevel == 0)
+                if (byteSetParamLevel == GlobalConstVar.Area_0_Factory)
                 {
                     tmpfBritetoCommandKeyObj.DoActive(PrinterGDS.PARA_unlock_para);
                 }
