@@ -636,6 +636,10 @@ namespace BRITETO.Printer.Settings
         }
         return;
       }
+      // The model branches below write at once, so the port is opened before them; an open that
+      // fails is tried again, and shown, in the try below.
+      bool isPortOpen = this.printer.IsPortOpen;
+      this.printer.OpenPort(true);
       if (GlobalConst.FormConfigurationPrinting_AD_POS80K.Contains("," + printer.ModelName + ","))
       {
         System.Text.RegularExpressions.Regex regex = new System.Text.RegularExpressions.Regex("^\\d+$");
@@ -750,7 +754,6 @@ namespace BRITETO.Printer.Settings
           return;
         }
       }
-      bool isPortOpen = this.printer.IsPortOpen;
       try
       {
         // These flags are set before SetCursorStart and cleared after SetCursorStop; keep that
